@@ -1,0 +1,56 @@
+using Antlr.Runtime.Tree;
+using VALRELIO.Runtime.GSql.Tree;
+using VALRELIO.Runtime.GSql.Tree.Element;
+using VALRELIO.Runtime.GSql.Tree.Expression;
+using System.Text;
+
+namespace VALRELIO.Runtime.GSql.Dialect.GSql.Element
+{
+    class ValueListWalker : BaseTreeWalker
+    {
+        public static void transformTree(BaseDialect dialect,
+                                GSqlCommonTree tree,
+                                StringBuilder buf)
+        {
+            var node = tree as ValueListTree;
+
+            buf.Append("VALUES");
+            
+            buf.Append(' ');
+            
+            buf.Append("(");
+
+            for (int i = 0; i < node.ChildCount; i++)
+            {
+                if (i > 0)
+                {
+                    buf.Append(",");
+                    
+                    buf.Append(' ');
+                }
+
+                var item = node.GetValueItem(i);
+
+                if (item is ExpressionTree)
+                {
+                    dialect.ToNativeSnippet(item as ExpressionTree, buf);
+                }
+                else if (item is CommonTree)
+                {
+                    CommonTree tv = (CommonTree)(item as CommonTree);
+
+                    if (tv.token.Type == GSqlLexer.NULL)
+                    {
+                        buf.Append("NULL");
+                    }
+                    else if (tv.token.Type == GSqlLexer.DEFAULT)
+                    {
+                        buf.Append("DEFAULT");
+                    }
+                }
+            }
+
+            buf.Append(")");
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using VALRELIO.Runtime.GSql.Tree.Expression;
+using VALRELIO.Runtime.GSql.Tree;
+using System.Text;
+
+namespace VALRELIO.Runtime.GSql.Dialect.GSql.Expression
+{
+	class BoolLiteralWalker : BaseTreeWalker
+	{
+        public static void transformTree(BaseDialect dialect,
+                             GSqlCommonTree tree,
+                             StringBuilder buf)
+        {
+            var node = tree as BoolLiteralTree;
+
+            if (node.Literal != null)
+            {
+                if(node.Literal.Type == GSqlLexer.TRUE)
+                {
+                    buf.Append("1");
+                }
+                else
+                {
+                    buf.Append("0");
+                }
+            }
+        }
+	}
+}

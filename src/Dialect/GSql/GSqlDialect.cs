@@ -1,0 +1,9 @@
+namespace VALRELIO.Runtime.GSql.Dialect.GSql
+{
+    class GSqlDialect : BaseDialect
+    {
+        public GSqlDialect() : base()
+        {
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using System.Data;
+using System.Text;
+
+using Antlr.Runtime.Tree;
+
+using VALRELIO.Runtime.GSql.Tree.Statement;
+using VALRELIO.Runtime.GSql.Tree;
+using VALRELIO.Runtime.GSql.Tree.Element;
+using VALRELIO.Runtime.GSql.Tree.Helper;
+
+
+namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
+    internal class DeleteStmtWalker : BaseTreeWalker {
+
+        public static new void transformTree(BaseDialect dialect, GSqlCommonTree tree,
+                            StringBuilder buf) {
+            DeleteStmtTree deleteStmt = tree as DeleteStmtTree;
+
+            buf.Append(TokensText.Delete);
+            if (deleteStmt.HasFrom) {
+                buf.Append(ConstTexts.Space);
+                buf.Append(TokensText.From);
+            }
+
+            if (deleteStmt.TableName != null) {
+                buf.Append(ConstTexts.Space);
+                buf.Append(dialect.PreDealTempTableName(deleteStmt.TableName.Text));
+            }
+            
+            SearchConditionTree conds = deleteStmt.GetSearchCondition();
+            if (conds != null) {
+                buf.Append(ConstTexts.Space);
+                buf.Append(TokensText.Where);
+                buf.Append(ConstTexts.Space);
+                dialect.ToNativeSnippet(conds, buf);
+            }
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Text;
+
+using Antlr.Runtime.Tree;
+
+using VALRELIO.Runtime.GSql.Tree.Clause;
+using VALRELIO.Runtime.GSql.Tree.Statement;
+using VALRELIO.Runtime.GSql.Tree;
+using VALRELIO.Runtime.GSql.Tree.Element;
+using VALRELIO.Runtime.GSql.Tree.Helper;
+
+
+namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
+    internal class DropIndexStmtWalker : BaseTreeWalker {
+
+        public static new void transformTree(BaseDialect dialect, GSqlCommonTree tree,
+                            StringBuilder buf) {
+
+            DropIndexStmtTree stmt = tree as DropIndexStmtTree;
+
+            buf.Append(TokensText.Drop);
+            buf.Append(ConstTexts.Space);
+            buf.Append(TokensText.Index);
+
+            if (stmt.IndexName != null) {
+                buf.Append(ConstTexts.Space);
+                buf.Append(stmt.IndexName);
+            }
+            buf.Append(ConstTexts.Space);
+            buf.Append(TokensText.On);
+            if (stmt.TableName != null) {
+                buf.Append(ConstTexts.Space);
+                buf.Append(stmt.TableName.Text);
+            }
+        }
+    }
+}

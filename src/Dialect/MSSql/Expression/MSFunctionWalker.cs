@@ -1,0 +1,352 @@
+using System;
+using System.Linq;
+using System.Text;
+using Antlr.Runtime.Tree;
+using VALRELIO.Runtime.GSql.Tree.Expression;
+using VALRELIO.Runtime.GSql.Dialect.GSql.Expression;
+using VALRELIO.Runtime.GSql.Tree;
+
+namespace VALRELIO.Runtime.GSql.Dialect.MSSql.Expression
+{
+    internal class MSFunctionWalker : BaseTreeWalker
+    {
+        public static void transformTree(BaseDialect dialect, GSqlCommonTree tree, StringBuilder buf)
+        {
+            FunctionTree function = tree as FunctionTree;
+            switch (function.FunctionType)
+            {
+                case GSqlLexer.EXISTS_OBJECT:
+			        buf.Append("dbo.EXISTS_OBJECT(");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(",");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+
+			        if (function.GetParamCount() == 2)
+			        {
+				        buf.Append(",NULL");
+			        }
+			        else
+			        {
+				        buf.Append(",");
+                        dialect.ToNativeSnippet(((BaseTree)function).Children[2] as GSqlCommonTree, buf);
+			        }
+
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.EXISTS_TABLE:
+			        buf.Append("dbo.EXISTSTABLE(");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_TO_CHAR:
+			        if (function.GetParamCount() == 1)
+			        {
+				        buf.Append("CONVERT(VARCHAR,");
+				        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        }
+			        else
+			        {
+				        string chartype = ((GSqlCommonTree)((BaseTree)function).Children[1]).Token.Text;
+				        if ("'d'".Equals(chartype))
+				        {
+					        buf.Append("CONVERT(CHAR(10),");
+					        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+					        buf.Append(",120");
+				        }
+				        else if ("'t'".Equals(chartype))
+				        {
+					        buf.Append("CONVERT(CHAR(8),");
+					        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+					        buf.Append(",114");
+				        }
+				        else if ("'ts'".Equals(chartype))
+				        {
+					        buf.Append("CONVERT(CHAR(19),");
+					        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+					        buf.Append(",120");
+				        }
+				        else if ("'tm'".Equals(chartype))
+				        {
+					        buf.Append("CONVERT(VARCHAR,");
+					        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+					        buf.Append(",121");
+				        }
+			        }
+
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_TO_NUMBER:
+			        buf.Append("CONVERT(FLOAT,");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_TO_DATE:
+			        buf.Append("CONVERT(DATETIME,");
+			        if (function.GetParamCount() == 1)
+			        {
+				        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+				        buf.Append(",120");
+			        }
+			        else
+			        {
+				        string chartype = ((GSqlCommonTree)((BaseTree)function).Children[1]).Token.Text;
+				        if ("'d'".Equals(chartype))
+				        {
+					        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+					        buf.Append("+' 00:00:00',120");
+				        }
+                        else if ("'t'".Equals(chartype))
+				        {
+					        buf.Append("'1900-01-01 '+");
+                            dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+					        buf.Append(",120");
+				        }
+				        else if ("'ts'".Equals(chartype))
+				        {
+					        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+					        buf.Append(",120");
+				        }
+				        else if ("'tm'".Equals(chartype))
+				        {
+					        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+					        buf.Append(",121");
+                        }
+			        }
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_NEW_GUID:
+			        buf.Append("CONVERT(VARCHAR(36),NEWID())");
+                    break;
+		        case GSqlLexer.OP_MOD:
+			        buf.Append("(");
+
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(" % ");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.OP_STR_CONCAT:
+
+			        buf.Append("(");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+
+			        int last = function.GetParamCount();
+			        for (int i = 1; i < last; i++)
+			        {
+				        buf.Append(" + ");
+				        dialect.ToNativeSnippet(((BaseTree)function).Children[i] as GSqlCommonTree, buf);
+			        }
+
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_SUBSTR:
+			        buf.Append("SUBSTRING");
+			        buf.Append("(");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(",CONVERT(INT,");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        buf.Append(")");
+			        buf.Append(",CONVERT(INT,");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[2] as GSqlCommonTree, buf);
+			        buf.Append(")");
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_INSTR:
+			        buf.Append("CHARINDEX");
+			        buf.Append("(");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(",");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+
+			        if (function.GetParamCount() >= 3)
+			        {
+				        buf.Append(",CONVERT(INT,");
+				        dialect.ToNativeSnippet(((BaseTree)function).Children[2] as GSqlCommonTree, buf);
+				        buf.Append(")");
+			        }
+
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_SYSDATE:
+			        buf.Append("GETDATE()");
+                    break;
+		        case GSqlLexer.FUNC_SYSDATE_D:
+			        buf.Append("DATEADD(DAY, 0, DATEDIFF(DAY, 0, GETDATE()))");
+                    break;
+		        case GSqlLexer.FUNC_SYSDATE_TS:
+			        buf.Append("CONVERT(CHAR(19),GETDATE(),120)");
+                    break;
+		        case GSqlLexer.FUNC_SYSDATE_DS:
+			        buf.Append("CONVERT(CHAR(10),GETDATE(),120)");
+                    break;
+		        case GSqlLexer.FUNC_SYSDATE_T:
+			        buf.Append("CONVERT(CHAR(8),GETDATE(),114)");
+                    break;
+		        case GSqlLexer.FUNC_MONTH_NAME:
+			        buf.Append("DATENAME(MONTH,");
+                    dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_DAY_NAME:
+			        buf.Append("DATENAME(WEEKDAY,");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_YEAR_NUMBER:
+			        buf.Append("YEAR(");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_MONTH_NUMBER:
+			        buf.Append("MONTH(");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_YEAR_DAY_NUMBER:
+			        buf.Append("DATEPART(DAYOFYEAR,");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_MONTH_DAY_NUMBER:
+			        buf.Append("DAY(");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_WEEK_DAY_NUMBER:
+			        buf.Append("DATEPART(WEEKDAY,");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(")");
+                    break;
+
+		        case GSqlLexer.FUNC_HOUR:
+			        buf.Append("DATEPART(HOUR,");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_MINUTES:
+			        buf.Append("DATEPART(MINUTE,");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_SECOND:
+			        buf.Append("DATEPART(SECOND,");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_QUARTER:
+			        buf.Append("DATEPART(QUARTER,");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_YEAR_WEEK_NUMBER:
+			        buf.Append("DATEPART(WEEK,");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_ADD_YEAR:
+			        buf.Append("DATEADD(YEAR,");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        buf.Append(",");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_ADD_MONTH:
+			        buf.Append("DATEADD(MONTH,");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        buf.Append(",");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_ADD_DAY:
+			        buf.Append("DATEADD(DAY,");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        buf.Append(",");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_ADD_HOUR:
+			        buf.Append("DATEADD(HOUR,");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        buf.Append(",");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_ADD_MINUTE:
+			        buf.Append("DATEADD(MINUTE,");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        buf.Append(",");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_ADD_SECOND:
+			        buf.Append("DATEADD(SECOND,");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        buf.Append(",");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_ADD_WEEK:
+			        buf.Append("DATEADD(WEEK,");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        buf.Append(",");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(")");
+                    break;
+
+		        case GSqlLexer.FUNC_DIFF_YEAR:
+			        buf.Append("DATEDIFF(YEAR,");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(",");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_DIFF_MONTH:
+			        buf.Append("DATEDIFF(MONTH,");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(",");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_DIFF_DAY:
+			        buf.Append("DATEDIFF(DAY,");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(",");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_DIFF_HOUR:
+			        buf.Append("DATEDIFF(HOUR,");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(",");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_DIFF_MINUTE:
+			        buf.Append("DATEDIFF(MINUTE,");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(",");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_DIFF_SECOND:
+			        buf.Append("DATEDIFF(SECOND,");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(",");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        buf.Append(")");
+                    break;
+		        case GSqlLexer.FUNC_DIFF_WEEK:
+			        buf.Append("DATEDIFF(WEEK,");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        buf.Append(",");
+			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        buf.Append(")");
+                    break;
+		        default:
+			        CommonFunctionWalker.transformFunction(dialect, function, buf);
+                    break;
+            }
+        }
+    }
+}

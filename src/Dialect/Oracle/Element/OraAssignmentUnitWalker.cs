@@ -1,0 +1,47 @@
+using System;
+using System.Text;
+using Antlr.Runtime;
+using Antlr.Runtime.Tree;
+using VALRELIO.Runtime.GSql.Tree;
+using VALRELIO.Runtime.GSql.Common;
+using VALRELIO.Runtime.GSql.Tree.Element;
+using VALRELIO.Runtime.GSql.Tree.Expression;
+using VALRELIO.Runtime.GSql.Tree.Function;
+using VALRELIO.Runtime.GSql.Tree.Statement;
+using VALRELIO.Runtime.GSql.Dialect.Oracle.Expression;
+
+namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Element
+{
+    internal class OraAssignmentUnitWalker : BaseTreeWalker
+    {
+        public static void transformTree(BaseDialect dialect, GSqlCommonTree tree, StringBuilder buf)
+        {
+            AssignmentUnitTree _tree = tree as AssignmentUnitTree;
+            if (_tree.LeftValue != null)
+            {
+                switch (_tree.LeftValue.Type)
+                {
+                    case SqlLexer.PARAM_MARK:
+                        if (dialect.Parameters != null)
+                        {
+                            dialect.Parameters.Add(_tree.LeftValue.Text);
+                        }
+                        buf.Append(_tree.LeftValue.Text);
+                        break;
+                    case SqlLexer.VARIABLE:
+                        buf.Append(OraValueAtomWalker.TransformVariableName(_tree.LeftValue.Text));
+                        break;
+                    default:
+                        buf.Append(_tree.LeftValue.Text);
+                        break;
+                }
+            }
+            buf.Append(":=");
+            ExpressionTree rtTree = _tree.GetRightValue();
+            if (rtTree != null)
+            {
+                dialect.ToNativeSnippet(rtTree, buf);
+            }
+        }
+    }
+}

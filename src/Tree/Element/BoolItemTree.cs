@@ -1,0 +1,120 @@
+using System;
+
+namespace VALRELIO.Runtime.GSql.Tree.Element
+{
+    public class BoolItemTree : GSqlCommonTree
+    {
+        private bool hasNot;
+        private int prefixBoolOp = 1;
+
+        public BoolItemTree()
+            : base()
+        {
+        }
+
+        public BoolItemTree(Antlr.Runtime.Tree.CommonTree node)
+            : base(node)
+        {
+        }
+
+        public BoolItemTree(Antlr.Runtime.IToken t)
+            : base(t)
+        {
+        }
+
+        public BoolItemTree(int type)
+            : base(type)
+        {
+        }
+
+        public BoolItemTree(int type, string text)
+            : base(type, text)
+        {
+        }
+
+        public BoolItemTree(int type, Antlr.Runtime.IToken k_not)
+            : base(type)
+        {
+            if (k_not != null)
+            {
+                hasNot = true;
+            }
+        }
+
+        public override Antlr.Runtime.Tree.ITree DupNode()
+        {
+            return new BoolItemTree(this) { prefixBoolOp = this.prefixBoolOp, hasNot = this.hasNot };
+        }
+
+        public bool HasNot
+        {
+            get
+            {
+                return hasNot;
+            }
+        }
+
+        public int PrefixBoolOp
+        {
+            get
+            {
+                return prefixBoolOp;
+            }
+        }
+
+        public void SetPrefixBoolOp(Antlr.Runtime.IToken boolOp)
+        {
+            if (boolOp != null)
+            {
+                if (boolOp.Type == 147)
+                {
+                    prefixBoolOp = 147;
+                }
+                else if (boolOp.Type == 148)
+                {
+                    prefixBoolOp = 148;
+                }
+                else
+                {
+                    prefixBoolOp = 1;
+                }
+            }
+            else
+            {
+                prefixBoolOp = 1;
+            }
+        }
+
+        public VALRELIO.Runtime.GSql.Tree.Predicate.PredicateTree GetPredicate()
+        {
+            if (this.ChildCount != 1)
+            {
+                return null;
+            }
+
+            Antlr.Runtime.Tree.ITree subTree = this.Children[0];
+            if (subTree is VALRELIO.Runtime.GSql.Tree.Predicate.PredicateTree)
+            {
+                return subTree as VALRELIO.Runtime.GSql.Tree.Predicate.PredicateTree;
+            }
+
+            return null;
+        }
+
+        public SearchConditionTree GetSearchCondition()
+        {
+            if (this.ChildCount != 1)
+            {
+                return null;
+            }
+
+            Antlr.Runtime.Tree.ITree subTree = this.Children[0];
+            if (subTree is SearchConditionTree)
+            {
+                return subTree as SearchConditionTree;
+            }
+
+            return null;
+        }
+    }
+}
