@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 
 using VALRELIO.Runtime.GSql.Tree;
-using VALRELIO.Runtime.GSql.Meta;
-using VALRELIO.Runtime.GSql.Message;
-using VALRELIO.Runtime.GSql.Util;
 using VALRELIO.Runtime.GSql.Tree.Element;
 using VALRELIO.Runtime.GSql.Tree.Clause;
 using VALRELIO.Runtime.GSql.Tree.Expression;

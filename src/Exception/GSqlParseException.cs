@@ -38,7 +38,7 @@ namespace VALRELIO.Runtime.GSql.Exception
             {
                 UnwantedTokenException ute = (UnwantedTokenException)e;
                 string tokenName = "<unknown>";
-                if (ute.Expecting == Token.EOF)
+                if (ute.Expecting == TokenTypes.EndOfFile)
                 {
                     tokenName = "EndOfFile";
                 }
@@ -59,7 +59,7 @@ namespace VALRELIO.Runtime.GSql.Exception
             {
                 MissingTokenException mte = (MissingTokenException)e;
                 string tokenName = "<unknown>";
-                if (mte.Expecting == Token.EOF)
+                if (mte.Expecting == TokenTypes.EndOfFile)
                 {
                     tokenName = "EndOfFile";
                 }
@@ -77,7 +77,7 @@ namespace VALRELIO.Runtime.GSql.Exception
             {
                 MismatchedTokenException mte = (MismatchedTokenException)e;
                 string tokenName = "<unknown>";
-                if (mte.Expecting == Token.EOF)
+                if (mte.Expecting == TokenTypes.EndOfFile)
                 {
                     tokenName = "EndOfFile";
                 }
@@ -96,7 +96,7 @@ namespace VALRELIO.Runtime.GSql.Exception
             {
                 MismatchedTreeNodeException mtne = (MismatchedTreeNodeException)e;
                 string tokenName = "<unknown>";
-                if (mtne.Expecting == Token.EOF)
+                if (mtne.Expecting == TokenTypes.EndOfFile)
                 {
                     tokenName = "EndOfFile";
                 }
@@ -154,7 +154,7 @@ namespace VALRELIO.Runtime.GSql.Exception
             string s = t.Text;
             if (s == null)
             {
-                if (t.Type == Token.EOF)
+                if (t.Type == TokenTypes.EndOfFile)
                 {
                     s = "<EOF>";
                 }

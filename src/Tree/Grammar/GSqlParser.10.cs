@@ -25,7 +25,6 @@ using ITreeAdaptor = Antlr.Runtime.Tree.ITreeAdaptor;
 using RewriteRuleSubtreeStream = Antlr.Runtime.Tree.RewriteRuleSubtreeStream;
 using RewriteRuleTokenStream = Antlr.Runtime.Tree.RewriteRuleTokenStream;
 
-using VALRELIO.Runtime.GSql.Tree.Column;
 using VALRELIO.Runtime.GSql.Tree.Element;
 using VALRELIO.Runtime.GSql.Tree.Statement;
 

@@ -15,9 +15,7 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
     using Antlr.Runtime.Tree;
     using VALRELIO.Runtime.GSql.Tree;
     using VALRELIO.Runtime.GSql.Tree.Clause;
-    using VALRELIO.Runtime.GSql.Tree.Condition;
     using VALRELIO.Runtime.GSql.Tree.Element;
-    using VALRELIO.Runtime.GSql.Tree.Unit;
 
     public partial class GSqlParser : Antlr.Runtime.Parser
     {

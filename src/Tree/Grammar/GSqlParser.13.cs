@@ -13,7 +13,6 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
     using Antlr.Runtime.Tree;
     using VALRELIO.Runtime.GSql.Tree.Clause;
     using VALRELIO.Runtime.GSql.Tree.Element;
-    using VALRELIO.Runtime.GSql.Tree.Output;
 
     public partial class GSqlParser : Parser
     {

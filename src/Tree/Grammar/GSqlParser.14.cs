@@ -13,7 +13,6 @@ using Antlr.Runtime.Tree;
 using VALRELIO.Runtime.GSql.Tree;
 using VALRELIO.Runtime.GSql.Tree.Element;
 using VALRELIO.Runtime.GSql.Tree.Clause;
-using VALRELIO.Runtime.GSql.Tree.Instruction;
 
 
 namespace  VALRELIO.Runtime.GSql.Tree.Grammar 

@@ -21,20 +21,7 @@ using ArrayList_GSqlCommonTree = System.Collections.ArrayList;
 using Stack_GSqlCommonTree = System.Collections.Stack;
 
 
-using VALRELIO.Runtime.GSql.Tree.Node;
 using VALRELIO.Runtime.GSql.Tree.Predicate;
-using VALRELIO.Runtime.GSql.Tree.Option;
-using VALRELIO.Runtime.GSql.Tree.setOper;
-using VALRELIO.Runtime.GSql.Tree.Select;
-using VALRELIO.Runtime.GSql.Tree.Sort;
-using VALRELIO.Runtime.GSql.Tree.Source;
-using VALRELIO.Runtime.GSql.Tree.Datatype;
-using VALRELIO.Runtime.GSql.Tree.Function;
-using VALRELIO.Runtime.GSql.Tree.Dml;
-using VALRELIO.Runtime.GSql.Tree.Oper;
-using VALRELIO.Runtime.GSql.Tree.Constant;
-using VALRELIO.Runtime.GSql.Tree.Ddl;
-using VALRELIO.Runtime.GSql.Tree.Var;
 
 namespace  VALRELIO.Runtime.GSql.Tree.Grammar 
 {

@@ -6,7 +6,6 @@ using System;
 using Antlr.Runtime;
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
-using Stack 		= Antlr.Runtime.Collections.StackList;
 
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
@@ -18,9 +17,6 @@ using ITree 	= Antlr.Runtime.Tree.ITree;
 namespace  VALRELIO.Runtime.GSql.Tree.Grammar  {
 using System.Collections.Generic;
 
-using VALRELIO.Runtime.GSql.Collections;
-using VALRELIO.Runtime.GSql.Trees;
-using Rules;
 
 [System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.3 Nov 30, 2010 12:45:30")]
 [System.CLSCompliant(false)]

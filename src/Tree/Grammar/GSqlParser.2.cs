@@ -21,11 +21,6 @@ using Hashtable 	= System.Collections.Hashtable;
 using VALRELIO.Runtime.GSql.Tree.Grammar;
 using VALRELIO.Runtime.GSql.Tree.Statement;
 using VALRELIO.Runtime.GSql.Tree.Expression;
-using VALRELIO.Runtime.GSql.Tree.DataType;
-using VALRELIO.Runtime.GSql.Tree.Query;
-using VALRELIO.Runtime.GSql.Tree.Variable;
-using VALRELIO.Runtime.GSql.Tree.Where;
-using VALRELIO.Runtime.GSql.Tree.Literal;
 
 using Antlr.Runtime.Tree;
 

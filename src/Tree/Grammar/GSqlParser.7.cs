@@ -17,7 +17,6 @@ using IList 		= System.Collections.IList;
 
 using ArrayList 	= System.Collections.ArrayList;
 
-using Stack 		= Antlr.Runtime.Collections.StackList;
 
 
 
@@ -28,19 +27,10 @@ using Hashtable 	= System.Collections.Hashtable;
 
 using VALRELIO.Runtime.GSql.Tree;
 using VALRELIO.Runtime.GSql.Tree.Element;
-using VALRELIO.Runtime.GSql.Tree.Element.Define;
-using VALRELIO.Runtime.GSql.Tree.Element.Literal;
-using VALRELIO.Runtime.GSql.Tree.Element.Expression;
-using VALRELIO.Runtime.GSql.Sql;
-using VALRELIO.Runtime.GSql.Tree.Element.Logic;
 using VALRELIO.Runtime.GSql.Tree.Expression;
-using VALRELIO.Runtime.GSql.Tree.Select;
-using VALRELIO.Runtime.GSql.Tree.Define.Table;
-using VALRELIO.Runtime.GSql.Tree.Define.View;
 
 
 using Antlr.Runtime.Tree;
-using ANTLR.Contrib;
 
 
 

@@ -13,17 +13,8 @@ using Hashtable 	= System.Collections.Hashtable;
 using Antlr.Runtime.Tree;
 using VALRELIO.Runtime.GSql.Exception;
 
-using VALRELIO.Runtime.GSql.Tree.Command;
-using VALRELIO.Runtime.GSql.Tree.Function;
 using VALRELIO.Runtime.GSql.Tree.Expression;
-using VALRELIO.Runtime.GSql.Tree.Query;
-using VALRELIO.Runtime.GSql.Tree.Table;
 using VALRELIO.Runtime.GSql.Tree.Statement;
-using VALRELIO.Runtime.GSql.Tree.View;
-using VALRELIO.Runtime.GSql.Tree.Index;
-using VALRELIO.Runtime.GSql.Tree.Column;
-using VALRELIO.Runtime.GSql.Tree.DML;
-using VALRELIO.Runtime.GSql.Tree.Alter;
 
 [System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.3 Nov 30, 2010 12:45:30")]
 [System.CLSCompliant(false)]

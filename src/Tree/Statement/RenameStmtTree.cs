@@ -1,7 +1,6 @@
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 
-using VALRELIO.Runtime.GSql.Meta;
 using VALRELIO.Runtime.GSql.Tree.Element;
 using VALRELIO.Runtime.GSql.Tree.Grammar;
 

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Text;
 using Antlr.Runtime;
 
-using VALRELIO.Runtime.GSql.Helper;
-using VALRELIO.Runtime.GSql.Token;
 using VALRELIO.Runtime.GSql.Tree;
 using VALRELIO.Runtime.GSql.Tree.Clause;
 using VALRELIO.Runtime.GSql.Tree.Element;

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Text;
 using Antlr.Runtime.Tree;
-using VALRELIO.Runtime.GSql.Helper;
 using VALRELIO.Runtime.GSql.Tree.Element;
 using VALRELIO.Runtime.GSql.Tree.Clause;
 using VALRELIO.Runtime.GSql.Tree;

@@ -2,15 +2,12 @@ using System;
 using System.Linq;
 using System.Text;
 
-using VALRELIO.Runtime.GSql.Helper;
 using VALRELIO.Runtime.GSql.Tree;
-using VALRELIO.Runtime.GSql.Tree.Builder;
 using VALRELIO.Runtime.GSql.Tree.Element;
 
 using VALRELIO.Runtime.GSql.Tree.Clause;
 using VALRELIO.Runtime.GSql.Tree.Expression;
 
-using VALRELIO.Runtime.GSql.Token;
 using Antlr.Runtime;
 
 using VALRELIO.Runtime.GSql.Tree.Helper;

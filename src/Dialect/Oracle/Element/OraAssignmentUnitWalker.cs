@@ -3,10 +3,8 @@ using System.Text;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using VALRELIO.Runtime.GSql.Tree;
-using VALRELIO.Runtime.GSql.Common;
 using VALRELIO.Runtime.GSql.Tree.Element;
 using VALRELIO.Runtime.GSql.Tree.Expression;
-using VALRELIO.Runtime.GSql.Tree.Function;
 using VALRELIO.Runtime.GSql.Tree.Statement;
 using VALRELIO.Runtime.GSql.Dialect.Oracle.Expression;
 

@@ -1,9 +1,7 @@
 using System.Linq;
 using System.Text;
 
-using VALRELIO.Runtime.GSql.Helper;
 using VALRELIO.Runtime.GSql.Tree;
-using VALRELIO.Runtime.GSql.Tree.Builder;
 using VALRELIO.Runtime.GSql.Tree.Element;
 
 using VALRELIO.Runtime.GSql.Tree.Helper;

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Text;
 using VALRELIO.Runtime.GSql.Tree;
 using VALRELIO.Runtime.GSql.Tree.Expression;
-using VALRELIO.Runtime.GSql.Tree.Builder;
-using VALRELIO.Runtime.GSql.Helper;
 using Antlr.Runtime;
 
 namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression

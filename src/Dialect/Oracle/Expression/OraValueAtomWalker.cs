@@ -3,7 +3,6 @@ using VALRELIO.Runtime.GSql.Tree.Expression;
 using Antlr.Runtime;
 using System.Text;
 using VALRELIO.Runtime.GSql.Tree;
-using VALRELIO.Runtime.GSql.Common;
 
 namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
 {
