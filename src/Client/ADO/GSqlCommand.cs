@@ -393,6 +393,10 @@ namespace VALRELIO.Runtime.GSql.Client.ADO
                     }
                 }
             }
+            else
+            {
+                _nativeCommand.Parameters.Clear(); //清除上次加入的用户参数
+            }
 
             foreach (GSqlParameter gp in Parameters)
             {

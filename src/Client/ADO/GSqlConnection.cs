@@ -247,7 +247,7 @@ namespace VALRELIO.Runtime.GSql.Client.ADO
                 //根据ConnectionString解析信息
                 GSqlConnectionStringBuilder builder = GSqlConnectionStringBuilder.parseString(value);
 
-                if (builder._nativeDB == NativeDb.NULL)
+                if (builder._nativeDB == NativeDb.NOT_SUPPORT)
                 {
                     throw new GSqlException("必须设置正确的底层数据库类型：'" + builder._nativeDB + "'。");
                 }
