@@ -75,7 +75,7 @@ namespace VALRELIO.Runtime.GSql.Dialect
         internal protected virtual void ToNativeSnippet(GSqlCommonTree subTree, StringBuilder buf)
         {
             TransformFunction fun;
-            Antlr.Runtime.IToken tok = subTree.token;
+            Antlr.Runtime.IToken tok = subTree.Token;
             fun = this.TokenWalkerMap[tok.Type];
             fun(this, subTree, buf);
         }

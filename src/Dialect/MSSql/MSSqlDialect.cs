@@ -6,6 +6,7 @@ using VALRELIO.Runtime.GSql.Dialect.MSSql.Clause;
 using VALRELIO.Runtime.GSql.Dialect.MSSql.Element;
 using VALRELIO.Runtime.GSql.Dialect.MSSql.Expression;
 using VALRELIO.Runtime.GSql.Dialect.MSSql.Statement;
+using VALRELIO.Runtime.GSql.Tree.Grammar;
 
 namespace VALRELIO.Runtime.GSql.Dialect.MSSql
 {
@@ -26,24 +27,24 @@ namespace VALRELIO.Runtime.GSql.Dialect.MSSql
                 _msTokenWalkerMap[i] = BaseDialect._tokenWalkerMap[i];
             }
 
-            _msTokenWalkerMap[GSqlLexer.DATA_TYPE] = MSDataTypeWalker.transformTree;
+            _msTokenWalkerMap[GSqlLexer.DATATYPE] = MSDataTypeWalker.transformTree;
             _msTokenWalkerMap[GSqlLexer.DATE_LITERAL] = MSDateLiteralWalker.transformTree;
-	        _msTokenWalkerMap[GSqlLexer.VALUE_ATOM] = MSValueAtomWalker.transformTree;
+	        _msTokenWalkerMap[GSqlLexer.VALUEATOM] = MSValueAtomWalker.transformTree;
 	        _msTokenWalkerMap[GSqlLexer.FUNCTION] = MSFunctionWalker.transformTree;
 
-	        _msTokenWalkerMap[GSqlLexer.CREATE_TABLE_STMT] = MSCreateTableStmtWalker.transformTree;
+	        _msTokenWalkerMap[GSqlLexer.CREATETABLESTMT] = MSCreateTableStmtWalker.transformTree;
 
-	        _msTokenWalkerMap[GSqlLexer.ASSIGNMENT_UNIT] = MSAssignmentUnitWalker.transformTree;
+	        _msTokenWalkerMap[GSqlLexer.ASSIGNUNIT] = MSAssignmentUnitWalker.transformTree;
 
-	        _msTokenWalkerMap[GSqlLexer.CONDITIONAL_STATMENT] = MSConditionalStmtWalker.transformTree;
-	        _msTokenWalkerMap[GSqlLexer.WHILE_STATMENT] = MSWhileStmtWalker.transformTree;
+	        _msTokenWalkerMap[GSqlLexer.CONDITIONALSTMT] = MSConditionalStmtWalker.transformTree;
+	        _msTokenWalkerMap[GSqlLexer.WHILESTMT] = MSWhileStmtWalker.transformTree;
 
-            _msTokenWalkerMap[GSqlLexer.SELECT_STATEMENT] = MSSelectStmtWalker.transformTree;
-	        _msTokenWalkerMap[GSqlLexer.SELECT_CLAUSE] = MSSelectClauseWalker.transformTree;
+            _msTokenWalkerMap[GSqlLexer.SELECTSTMT] = MSSelectStmtWalker.transformTree;
+	        _msTokenWalkerMap[GSqlLexer.K_SELECT] = MSSelectClauseWalker.transformTree;
 
-	        _msTokenWalkerMap[GSqlLexer.RENAME_STATEMENT] = MSRenameStmtWalker.transformTree;
+	        _msTokenWalkerMap[GSqlLexer.RENAMESTMT] = MSRenameStmtWalker.transformTree;
 
-	        _msTokenWalkerMap[GSqlLexer.TABLE_ITEM] = MSTableItemWalker.transformTree;
+	        _msTokenWalkerMap[GSqlLexer.TABLEITEM] = MSTableItemWalker.transformTree;
         }
 
         protected internal override TransformParamName GetTransformParamNameFunc()

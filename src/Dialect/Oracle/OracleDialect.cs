@@ -9,6 +9,7 @@ using VALRELIO.Runtime.GSql.Tree;
 using VALRELIO.Runtime.GSql.Tree.Clause;
 using VALRELIO.Runtime.GSql.Tree.Element;
 using VALRELIO.Runtime.GSql.Tree.Statement;
+using VALRELIO.Runtime.GSql.Tree.Grammar;
 
 namespace VALRELIO.Runtime.GSql.Dialect.Oracle {
     /// <summary>
@@ -57,44 +58,44 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle {
                 _oraTokenWalkerMap[i] = BaseDialect._tokenWalkerMap[i];
             }
 
-            _oraTokenWalkerMap[GSqlTree.DATATYPE] = Dialect.Oracle.Element.OraDataTypeWalker.transformTree;
+            _oraTokenWalkerMap[GSqlParser.DATATYPE] = Dialect.Oracle.Element.OraDataTypeWalker.transformTree;
 
-            _oraTokenWalkerMap[GSqlTree.DATE_LITERAL] = Dialect.Oracle.Expression.OraDateLiteralWalker.transformTree;
-            _oraTokenWalkerMap[GSqlTree.ValueAtom] = Dialect.Oracle.Expression.OraValueAtomWalker.transformTree;
-            _oraTokenWalkerMap[GSqlTree.FUNCTION] = Dialect.Oracle.Expression.OraFunctionWalker.transformTree;
+            _oraTokenWalkerMap[GSqlParser.DATE_LITERAL] = Dialect.Oracle.Expression.OraDateLiteralWalker.transformTree;
+            _oraTokenWalkerMap[GSqlParser.VALUEATOM] = Dialect.Oracle.Expression.OraValueAtomWalker.transformTree;
+            _oraTokenWalkerMap[GSqlParser.FUNCTION] = Dialect.Oracle.Expression.OraFunctionWalker.transformTree;
 
-            _oraTokenWalkerMap[GSqlTree.CREATE_TABLE_STMT] = Dialect.Oracle.Statement.OraCreateTableStmtWalker.transformTree;
+            _oraTokenWalkerMap[GSqlParser.CREATETABLESTMT] = Dialect.Oracle.Statement.OraCreateTableStmtWalker.transformTree;
 
-            _oraTokenWalkerMap[GSqlTree.COL_CONSTRAINT] = Dialect.Oracle.Element.OraColumnConstraintWalker.transformTree;
-            _oraTokenWalkerMap[GSqlTree.TABLE_CONSTRAINT] = Dialect.Oracle.Element.OraTableConstraintWalker.transformTree;
+            _oraTokenWalkerMap[GSqlParser.COLUMNCONSTRAINT] = Dialect.Oracle.Element.OraColumnConstraintWalker.transformTree;
+            _oraTokenWalkerMap[GSqlParser.TABLECONSTRAINT] = Dialect.Oracle.Element.OraTableConstraintWalker.transformTree;
 
-            _oraTokenWalkerMap[GSqlTree.INDEX_COLUMN] = Dialect.Oracle.Element.OraIndexColumnItemWalker.transformTree;
-            _oraTokenWalkerMap[GSqlTree.ALTER_ADD_PART] = Dialect.Oracle.Element.OraAlterAddPartWalker.transformTree;
-            _oraTokenWalkerMap[GSqlTree.ALTER_COLUMN_PART] = Dialect.Oracle.Element.OraAlterColumnPartWalker.transformTree;
-            _oraTokenWalkerMap[GSqlTree.ALTER_DROP_PART] = Dialect.Oracle.Element.OraAlterDropPartWalker.transformTree;
-            _oraTokenWalkerMap[GSqlTree.TableItem] = Dialect.Oracle.Element.OraTableItemWalker.transformTree;
+            _oraTokenWalkerMap[GSqlParser.INDEXCOLUMNITEM] = Dialect.Oracle.Element.OraIndexColumnItemWalker.transformTree;
+            _oraTokenWalkerMap[GSqlParser.ALTERADDPART] = Dialect.Oracle.Element.OraAlterAddPartWalker.transformTree;
+            _oraTokenWalkerMap[GSqlParser.ALTERCOLUMNPART] = Dialect.Oracle.Element.OraAlterColumnPartWalker.transformTree;
+            _oraTokenWalkerMap[GSqlParser.ALTERDROPPART] = Dialect.Oracle.Element.OraAlterDropPartWalker.transformTree;
+            _oraTokenWalkerMap[GSqlParser.TABLEITEM] = Dialect.Oracle.Element.OraTableItemWalker.transformTree;
 
-            _oraTokenWalkerMap[GSqlTree.SelectClause] = Dialect.Oracle.Clause.OraSelectClauseWalker.transformTree;
+            _oraTokenWalkerMap[GSqlParser.K_SELECT] = Dialect.Oracle.Clause.OraSelectClauseWalker.transformTree;
 
             // 语句级别
-            _oraTokenWalkerMap[GSqlTree.SELECT_STMT] = Dialect.Oracle.Statement.OraSelectStmtWalker.transformTree;
-            _oraTokenWalkerMap[GSqlTree.DROP_TABLE_STMT] = Dialect.Oracle.Statement.OraDropTableStmtWalker.transformTree;
-            _oraTokenWalkerMap[GSqlTree.DROP_VIEW_STMT] = Dialect.Oracle.Statement.OraDropViewStmtWalker.transformTree;
-            _oraTokenWalkerMap[GSqlTree.DROP_IDX_STMT] = Dialect.Oracle.Statement.OraDropIndexStmtWalker.transformTree;
+            _oraTokenWalkerMap[GSqlParser.SELECTSTMT] = Dialect.Oracle.Statement.OraSelectStmtWalker.transformTree;
+            _oraTokenWalkerMap[GSqlParser.DROPTABLESTMT] = Dialect.Oracle.Statement.OraDropTableStmtWalker.transformTree;
+            _oraTokenWalkerMap[GSqlParser.DROPVIEWSTMT] = Dialect.Oracle.Statement.OraDropViewStmtWalker.transformTree;
+            _oraTokenWalkerMap[GSqlParser.DROPINDEXSTMT] = Dialect.Oracle.Statement.OraDropIndexStmtWalker.transformTree;
 
 
-            _oraTokenWalkerMap[GSqlTree.CREATE_IDX_STMT] = Dialect.Oracle.Statement.OraCreateIndexStmtWalker.transformTree;
-            _oraTokenWalkerMap[GSqlTree.QuerySpecification] = Dialect.Oracle.Clause.OraQuerySpecificationWalker.transformTree;
+            _oraTokenWalkerMap[GSqlParser.CREATEINDEXSTMT] = Dialect.Oracle.Statement.OraCreateIndexStmtWalker.transformTree;
+            _oraTokenWalkerMap[GSqlParser.QUERYSPEC] = Dialect.Oracle.Clause.OraQuerySpecificationWalker.transformTree;
 
-            _oraTokenWalkerMap[GSqlTree.DECLARE_STMT] = Dialect.Oracle.Statement.OraDeclareStmtWalker.transformTree;
-            _oraTokenWalkerMap[GSqlTree.ASSIGN_STMT] = Dialect.Oracle.Statement.OraAssignmentStmtWalker.transformTree;
-            _oraTokenWalkerMap[GSqlTree.BREAK_STMT] = Dialect.Oracle.Statement.OraBreakStmtWalker.transformTree;
-            _oraTokenWalkerMap[GSqlTree.WHILE_STMT] = Dialect.Oracle.Statement.OraWhileStmtWalker.transformTree;
-            _oraTokenWalkerMap[GSqlTree.CONDITION_STMT] = Dialect.Oracle.Statement.OraConditionalStmtWalker.transformTree;
-            _oraTokenWalkerMap[GSqlTree.ASSIGN_UNIT] = Dialect.Oracle.Element.OraAssignmentUnitWalker.transformTree;
-            _oraTokenWalkerMap[GSqlTree.StatementBlock] = Dialect.Oracle.Statement.OraStatementBlockWalker.transformTree;
+            _oraTokenWalkerMap[GSqlParser.DECLARESTMT] = Dialect.Oracle.Statement.OraDeclareStmtWalker.transformTree;
+            _oraTokenWalkerMap[GSqlParser.ASSIGNSTMT] = Dialect.Oracle.Statement.OraAssignmentStmtWalker.transformTree;
+            _oraTokenWalkerMap[GSqlParser.BREAKSTMT] = Dialect.Oracle.Statement.OraBreakStmtWalker.transformTree;
+            _oraTokenWalkerMap[GSqlParser.WHILESTMT] = Dialect.Oracle.Statement.OraWhileStmtWalker.transformTree;
+            _oraTokenWalkerMap[GSqlParser.CONDITIONALSTMT] = Dialect.Oracle.Statement.OraConditionalStmtWalker.transformTree;
+            _oraTokenWalkerMap[GSqlParser.ASSIGNUNIT] = Dialect.Oracle.Element.OraAssignmentUnitWalker.transformTree;
+            _oraTokenWalkerMap[GSqlParser.STMTBLOCK] = Dialect.Oracle.Statement.OraStatementBlockWalker.transformTree;
 
-            _oraTokenWalkerMap[GSqlTree.RENAME_STMT] = Dialect.Oracle.Statement.OraRenameStmtWalker.transformTree;
+            _oraTokenWalkerMap[GSqlParser.RENAMESTMT] = Dialect.Oracle.Statement.OraRenameStmtWalker.transformTree;
         }
         internal override TransformFunction[] TokenWalkerMap {
             get { return _oraTokenWalkerMap; }
@@ -159,7 +160,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle {
                     GSqlCommonTree stmt = batch.Children[0] as GSqlCommonTree;
                     IToken stmtNode = stmt.Token;
                     switch(stmtNode.Type) {
-                        case GSqlTree.SELECT_STMT:
+                        case GSqlParser.SELECTSTMT:
                             SelectClauseTree clause = ((SelectStmtTree)stmt).GetQuerySpecification(0).GetSelectClause();
                             if(clause.AsteriskToken == null && clause.Children[0] is AssignmentUnitTree) {
                                 buf.Append("BEGIN\n");
@@ -171,17 +172,17 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle {
                                 this._cmd.CommandText = buf.ToString();
                             }
                             break;
-                        case GSqlTree.CREATE_TABLE_STMT:
-                        case GSqlTree.DROP_TABLE_STMT:
-                        case GSqlTree.DROP_VIEW_STMT:
-                        case GSqlTree.DROP_IDX_STMT:
-                        case GSqlTree.INSERT_STMT:
-                        case GSqlTree.UPDATE_STMT:
-                        case GSqlTree.DELETE_STMT:
-                        case GSqlTree.CREATE_VIEW_STMT:
-                        case GSqlTree.CREATE_IDX_STMT:
-                        case GSqlTree.ALTER_TABLE_STMT:
-                        case GSqlTree.TRUNCATE_TABLE_STMT:
+                        case GSqlParser.CREATETABLESTMT:
+                        case GSqlParser.DROPTABLESTMT:
+                        case GSqlParser.DROPVIEWSTMT:
+                        case GSqlParser.DROPINDEXSTMT:
+                        case GSqlParser.INSERTSTMT:
+                        case GSqlParser.UPDATESTMT:
+                        case GSqlParser.DELETESTMT:
+                        case GSqlParser.CREATEVIEWSTMT:
+                        case GSqlParser.CREATEINDEXSTMT:
+                        case GSqlParser.ALTERTABLESTMT:
+                        case GSqlParser.TRUNCATESTMT:
                             this.ToNativeSnippet(stmt, buf);
                             this._cmd.CommandText = buf.ToString();
                             break;
@@ -234,14 +235,14 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle {
                 GSqlCommonTree subSubTree = subTree.Children[i] as GSqlCommonTree;
                 IToken subSubTreeNode = subSubTree.Token;
                 switch(subSubTreeNode.Type) {
-                    case GSqlTree.ASSIGN_STMT:
-                    case GSqlTree.CONDITION_STMT:
-                    case GSqlTree.WHILE_STMT:
-                    case GSqlTree.BREAK_STMT:
+                    case GSqlParser.ASSIGNSTMT:
+                    case GSqlParser.CONDITIONALSTMT:
+                    case GSqlParser.WHILESTMT:
+                    case GSqlParser.BREAKSTMT:
                         ToNativeSnippet(subSubTree, buf);
                         buf.Append(";\n");
                         break;
-                    case GSqlTree.CREATE_TABLE_STMT:
+                    case GSqlParser.CREATETABLESTMT:
                         CreateTableStmtTree ctStmt = (CreateTableStmtTree) subSubTree;
 
                         bool tempFlag = IsTempTableName(ctStmt.TableName.Text);
@@ -282,16 +283,16 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle {
                         }
 
                         break;
-                    case GSqlTree.DROP_TABLE_STMT:
-                    case GSqlTree.DROP_VIEW_STMT:
-                    case GSqlTree.DROP_IDX_STMT:
-                    case GSqlTree.INSERT_STMT:
-                    case GSqlTree.UPDATE_STMT:
-                    case GSqlTree.DELETE_STMT:
-                    case GSqlTree.CREATE_VIEW_STMT:
-                    case GSqlTree.CREATE_IDX_STMT:
-                    case GSqlTree.ALTER_TABLE_STMT:
-                    case GSqlTree.TRUNCATE_TABLE_STMT:
+                    case GSqlParser.DROPTABLESTMT:
+                    case GSqlParser.DROPVIEWSTMT:
+                    case GSqlParser.DROPINDEXSTMT:
+                    case GSqlParser.INSERTSTMT:
+                    case GSqlParser.UPDATESTMT:
+                    case GSqlParser.DELETESTMT:
+                    case GSqlParser.CREATEVIEWSTMT:
+                    case GSqlParser.CREATEINDEXSTMT:
+                    case GSqlParser.ALTERTABLESTMT:
+                    case GSqlParser.TRUNCATESTMT:
                         _bindVars = new List<string>();
                         ToNativeSnippet(subSubTree, innerBuf);
                         dynamicSql = innerBuf.ToString();
@@ -317,7 +318,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle {
                             this._cmd.Parameters.Add(param);
                         }
                         break;
-                    case GSqlTree.SELECT_STMT:
+                    case GSqlParser.SELECTSTMT:
                         _bindVars = new List<string>();
                         ToNativeSnippet(subSubTree, innerBuf);
                         dynamicSql = innerBuf.ToString();

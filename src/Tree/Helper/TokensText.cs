@@ -498,5 +498,12 @@ namespace VALRELIO.Runtime.GSql.Tree.Helper
             }
             return null;
         }
+
+        // Microsoft SQL Server type names (MSDataTypeWalker)
+        public const string Bit = "BIT";
+        public const string Image = "IMAGE";
+        public const string Text = "TEXT";
+        public const string NText = "NTEXT";
+        public const string Decimal = "DECIMAL";
     }
 }

@@ -11,7 +11,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Element
         public static void transformTree(BaseDialect dialect, GSqlCommonTree tree, StringBuilder buf)
         {
             ColumnItemAsteriskTree colItemAsterisk = tree as ColumnItemAsteriskTree;
-            buf.Append(colItemAsterisk.token.Text);
+            buf.Append(colItemAsterisk.Token.Text);
         }
     }
 }

@@ -11,7 +11,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Element
         public static void transformTree(BaseDialect dialect, GSqlCommonTree tree, StringBuilder buf)
         {
             ColumnItemTableAsteriskTree colItemTableAsterisk = tree as ColumnItemTableAsteriskTree;
-            buf.Append(colItemTableAsterisk.token.Text);
+            buf.Append(colItemTableAsterisk.Token.Text);
         }
     }
 }

@@ -2,6 +2,7 @@ using VALRELIO.Runtime.GSql.Tree.Element;
 using VALRELIO.Runtime.GSql.Tree.Helper;
 using VALRELIO.Runtime.GSql.Tree;
 using System.Text;
+using VALRELIO.Runtime.GSql.Tree.Grammar;
 
 namespace VALRELIO.Runtime.GSql.Dialect.GSql.Element
 {
@@ -18,7 +19,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Element
                 buf.Append(node.ColumnName);
             }
 
-            if (node.SortType != GSqlLexer.ASC)
+            if (node.SortType != GSqlLexer.K_ASC)
             {
                 buf.Append(' ');
                 buf.Append(TokensText.Get(node.SortType));

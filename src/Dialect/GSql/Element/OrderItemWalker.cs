@@ -2,6 +2,7 @@ using VALRELIO.Runtime.GSql.Tree;
 using VALRELIO.Runtime.GSql.Tree.Element;
 using VALRELIO.Runtime.GSql.Tree.Helper;
 using System.Text;
+using VALRELIO.Runtime.GSql.Tree.Grammar;
 namespace VALRELIO.Runtime.GSql.Dialect.GSql.Element
 {
     class OrderItemWalker : BaseTreeWalker
@@ -14,7 +15,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Element
 
             dialect.ToNativeSnippet(node.Expr, buf);
 
-            if (node.SortType != GSqlLexer.ASC)
+            if (node.SortType != GSqlLexer.K_ASC)
             {
                 buf.Append(' ');
                 buf.Append(TokensText.Get(node.SortType));

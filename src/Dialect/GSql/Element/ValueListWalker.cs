@@ -3,6 +3,7 @@ using VALRELIO.Runtime.GSql.Tree;
 using VALRELIO.Runtime.GSql.Tree.Element;
 using VALRELIO.Runtime.GSql.Tree.Expression;
 using System.Text;
+using VALRELIO.Runtime.GSql.Tree.Grammar;
 
 namespace VALRELIO.Runtime.GSql.Dialect.GSql.Element
 {
@@ -39,11 +40,11 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Element
                 {
                     CommonTree tv = (CommonTree)(item as CommonTree);
 
-                    if (tv.token.Type == GSqlLexer.NULL)
+                    if (tv.Token.Type == GSqlLexer.K_NULL)
                     {
                         buf.Append("NULL");
                     }
-                    else if (tv.token.Type == GSqlLexer.DEFAULT)
+                    else if (tv.Token.Type == GSqlLexer.K_DEFAULT)
                     {
                         buf.Append("DEFAULT");
                     }

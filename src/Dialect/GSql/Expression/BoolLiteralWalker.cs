@@ -1,6 +1,7 @@
 using VALRELIO.Runtime.GSql.Tree.Expression;
 using VALRELIO.Runtime.GSql.Tree;
 using System.Text;
+using VALRELIO.Runtime.GSql.Tree.Grammar;
 
 namespace VALRELIO.Runtime.GSql.Dialect.GSql.Expression
 {
@@ -14,7 +15,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Expression
 
             if (node.Literal != null)
             {
-                if(node.Literal.Type == GSqlLexer.TRUE)
+                if(node.Literal.Type == GSqlLexer.K_TRUE)
                 {
                     buf.Append("1");
                 }

@@ -2,6 +2,7 @@ using VALRELIO.Runtime.GSql.Tree;
 using VALRELIO.Runtime.GSql.Tree.Expression;
 using VALRELIO.Runtime.GSql.Tree.Helper;
 using System.Text;
+using VALRELIO.Runtime.GSql.Tree.Grammar;
 
 namespace VALRELIO.Runtime.GSql.Dialect.GSql.Expression
 {
@@ -24,7 +25,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Expression
         {
             switch (t.FunctionType)
             {
-                case GSqlLexer.CASE:
+                case GSqlLexer.K_CASE:
                     {
                         buf.Append("CASE");
 
@@ -35,7 +36,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Expression
                             buf.Append(' ');
 
                             if (i == t.ChildCount - 1 &&
-                                item.Type != GSqlLexer.WHEN_CONDITION_ELEMENT)
+                                item.Type != GSqlLexer.K_WHEN)
                             {
                                 buf.Append("ELSE");
                                 buf.Append(' ');
@@ -49,7 +50,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Expression
                     }
 
                     break;
-                case GSqlLexer.IF:
+                case GSqlLexer.K_IIF:
                     {
                         buf.Append("CASE");
                         buf.Append(' ');
@@ -78,7 +79,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Expression
                     }
 
                     break;
-                case GSqlLexer.COUNT:
+                case GSqlLexer.K_COUNT:
                     {
                         buf.Append("COUNT");
                         buf.Append("(");
@@ -96,7 +97,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Expression
                     }
 
                     break;
-                case GSqlLexer.ROWNUMBER:
+                case GSqlLexer.K_ROW_NUMBER:
                     {
                         buf.Append("ROW_NUMBER");
                         buf.Append("() ");

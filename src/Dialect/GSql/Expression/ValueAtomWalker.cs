@@ -2,6 +2,7 @@ using VALRELIO.Runtime.GSql.Tree.Expression;
 using VALRELIO.Runtime.GSql.Tree.Element;
 using VALRELIO.Runtime.GSql.Tree;
 using System.Text;
+using VALRELIO.Runtime.GSql.Tree.Grammar;
 
 namespace VALRELIO.Runtime.GSql.Dialect.GSql.Expression
 {
@@ -15,7 +16,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Expression
             if (node.Literal != null)
             {
                 if (dialect.Parameters != null
-                    && node.Literal.Type == GSqlLexer.PARAM_USER_DEFINE)
+                    && node.Literal.Type == GSqlLexer.PARAMETER)
                 {
                     dialect.Parameters.Add(node.Literal.Text);
                 }

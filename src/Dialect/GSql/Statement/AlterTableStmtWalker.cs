@@ -14,9 +14,9 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
 
             AlterTableStmtTree stmt = tree as AlterTableStmtTree;
 
-            buf.Append(TokensText.Alter);
+            buf.Append(TokensText.K_ALTER);
             buf.Append(ConstTexts.Space);
-            buf.Append(TokensText.Table);
+            buf.Append(TokensText.K_TABLE);
 
             if (stmt.TableName != null) {
                 buf.Append(ConstTexts.Space);

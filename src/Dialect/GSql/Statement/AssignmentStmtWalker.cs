@@ -13,7 +13,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
                             StringBuilder buf) {
             AssignmentStmtTree stmt = tree as AssignmentStmtTree;
 
-            buf.Append(TokensText.Set);
+            buf.Append(TokensText.K_SET);
             AssignmentUnitTree item = stmt.GetAssignUnit();
             if (item != null) {
                 buf.Append(ConstTexts.Space);

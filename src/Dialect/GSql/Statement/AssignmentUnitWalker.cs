@@ -2,6 +2,7 @@ using System.Text;
 using VALRELIO.Runtime.GSql.Tree;
 using VALRELIO.Runtime.GSql.Tree.Element;
 using VALRELIO.Runtime.GSql.Tree.Expression;
+using VALRELIO.Runtime.GSql.Tree.Grammar;
 
 namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement
 {
@@ -16,7 +17,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement
              if (visitor.LeftValue != null)
              {
                  if (dialect.Parameters != null
-                     && visitor.LeftValue.Type == GSqlLexer.PARAM_USER_DEFINE)
+                     && visitor.LeftValue.Type == GSqlLexer.PARAMETER)
                  {
                      dialect.Parameters.Add(visitor.LeftValue.Text);
                  }

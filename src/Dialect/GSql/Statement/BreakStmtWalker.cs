@@ -12,7 +12,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
 
         public static new void transformTree(BaseDialect dialect, GSqlCommonTree tree,
                             StringBuilder buf) {
-            buf.Append(TokensText.Break);
+            buf.Append(TokensText.K_BREAK);
         }
     }
 }

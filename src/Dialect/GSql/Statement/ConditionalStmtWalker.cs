@@ -14,7 +14,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
                     StringBuilder buf) {
             ConditionalStmtTree stmt = tree as ConditionalStmtTree;
 
-            buf.Append(TokensText.If);
+            buf.Append(TokensText.K_IF);
             SearchConditionTree cond = stmt.GetSearchCondition();
             if (cond != null) {
                 buf.Append(ConstTexts.Space);
@@ -23,7 +23,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
                 buf.Append(ConstTexts.BracketRight);
             }
             buf.Append(ConstTexts.Space);
-            buf.Append(TokensText.Then);
+            buf.Append(TokensText.K_THEN);
             buf.Append(ConstTexts.Return);
 
             StatementBlockTree tblock = stmt.GetTruePartBlock();
@@ -33,12 +33,12 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
 
             StatementBlockTree fblock = stmt.GetFalsePartBlock();
             if (fblock != null) {
-                buf.Append(TokensText.Else);
+                buf.Append(TokensText.K_ELSE);
                 buf.Append(ConstTexts.Return);
 
                 dialect.ToNativeSnippet(fblock, buf);
             }
-            buf.Append(TokensText.End);
+            buf.Append(TokensText.K_END);
         }
     }
 }

@@ -19,24 +19,24 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
 
             CreateIndexStmtTree stmt = tree as CreateIndexStmtTree;
 
-            buf.Append(TokensText.Create);
+            buf.Append(TokensText.K_CREATE);
 
             if (stmt.HasUnique) {
                 buf.Append(' ');
-                buf.Append(TokensText.Unique);
+                buf.Append(TokensText.K_UNIQUE);
             }
             
             if (stmt.HasClustered) {
                 buf.Append(' ');
-                buf.Append(TokensText.Clustered);
+                buf.Append(TokensText.K_CLUSTERED);
             }
             else if (stmt.HasNonClustered) {
                 buf.Append(' ');
-                buf.Append(TokensText.NonClustered);
+                buf.Append(TokensText.K_NONCLUSTERED);
             }
             
             buf.Append(' ');
-            buf.Append(TokensText.Index);
+            buf.Append(TokensText.K_INDEX);
 
             if (stmt.IndexName != null) {
                 buf.Append(' ');
@@ -44,7 +44,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
             }
 
             buf.Append(' ');
-            buf.Append(TokensText.On);
+            buf.Append(TokensText.K_ON);
 
             if (stmt.TableName != null) {
                 buf.Append(' ');

@@ -19,7 +19,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
 
             if (ctable.K_AS != null) {
                 buf.Append(ConstTexts.Space);
-                buf.Append(TokensText.As);
+                buf.Append(TokensText.K_AS);
                 buf.Append(ConstTexts.Space);
                 dialect.ToNativeSnippet(ctable.GetSubQuery(), buf);
             }
@@ -30,9 +30,9 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
 
         public static void outputheader(BaseDialect dialect, CreateTableStmtTree t,
                                 StringBuilder buf) {
-            buf.Append(TokensText.Create);
+            buf.Append(TokensText.K_CREATE);
             buf.Append(ConstTexts.Space);
-            buf.Append(TokensText.Table);
+            buf.Append(TokensText.K_TABLE);
 
             if (t.TableName != null) {
                 buf.Append(ConstTexts.Space);

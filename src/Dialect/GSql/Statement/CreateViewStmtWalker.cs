@@ -14,9 +14,9 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
                             StringBuilder buf) {
             CreateViewStmtTree ctable = tree as CreateViewStmtTree;
 
-            buf.Append(TokensText.Create);
+            buf.Append(TokensText.K_CREATE);
             buf.Append(ConstTexts.Space);
-            buf.Append(TokensText.View);
+            buf.Append(TokensText.K_VIEW);
 
             if (ctable.TableName != null) {
                 buf.Append(ConstTexts.Space);
@@ -30,7 +30,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
             }
 
             buf.Append(ConstTexts.Space);
-            buf.Append(TokensText.As);
+            buf.Append(TokensText.K_AS);
 
             SelectStmtTree select = ctable.GetSubQuery();
             if (select != null) {

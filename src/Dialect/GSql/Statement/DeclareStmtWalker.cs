@@ -6,6 +6,7 @@ using VALRELIO.Runtime.GSql.Tree;
 using VALRELIO.Runtime.GSql.Tree.Element;
 using VALRELIO.Runtime.GSql.Tree.Helper;
 using VALRELIO.Runtime.GSql.Tree.Statement;
+using VALRELIO.Runtime.GSql.Tree.Grammar;
 
 
 namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
@@ -16,7 +17,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
 
             DeclareStmtTree dtree = tree as DeclareStmtTree;
 
-            buf.Append(TokensText.Declare);
+            buf.Append(TokensText.K_DECLARE);
             buf.Append(ConstTexts.Space);
 
             int n = dtree.ChildCount;
@@ -44,7 +45,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
                         if (t.Token.Type == GSqlParser.K_AS)
                         {
                             buf.Append(ConstTexts.Space);
-                            buf.Append(TokensText.As);
+                            buf.Append(TokensText.K_AS);
                         }
                     }
                 }

@@ -16,10 +16,10 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
                             StringBuilder buf) {
             DeleteStmtTree deleteStmt = tree as DeleteStmtTree;
 
-            buf.Append(TokensText.Delete);
+            buf.Append(TokensText.K_DELETE);
             if (deleteStmt.HasFrom) {
                 buf.Append(ConstTexts.Space);
-                buf.Append(TokensText.From);
+                buf.Append(TokensText.K_FROM);
             }
 
             if (deleteStmt.TableName != null) {
@@ -30,7 +30,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
             SearchConditionTree conds = deleteStmt.GetSearchCondition();
             if (conds != null) {
                 buf.Append(ConstTexts.Space);
-                buf.Append(TokensText.Where);
+                buf.Append(TokensText.K_WHERE);
                 buf.Append(ConstTexts.Space);
                 dialect.ToNativeSnippet(conds, buf);
             }

@@ -18,16 +18,16 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
 
             DropIndexStmtTree stmt = tree as DropIndexStmtTree;
 
-            buf.Append(TokensText.Drop);
+            buf.Append(TokensText.K_DROP);
             buf.Append(ConstTexts.Space);
-            buf.Append(TokensText.Index);
+            buf.Append(TokensText.K_INDEX);
 
             if (stmt.IndexName != null) {
                 buf.Append(ConstTexts.Space);
                 buf.Append(stmt.IndexName);
             }
             buf.Append(ConstTexts.Space);
-            buf.Append(TokensText.On);
+            buf.Append(TokensText.K_ON);
             if (stmt.TableName != null) {
                 buf.Append(ConstTexts.Space);
                 buf.Append(stmt.TableName.Text);

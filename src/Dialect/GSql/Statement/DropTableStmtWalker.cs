@@ -9,9 +9,9 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
                             StringBuilder buf) {
             DropTableStmtTree dtable = tree as DropTableStmtTree;
 
-            buf.Append(VALRELIO.Runtime.GSql.Tree.Helper.TokensText.Drop);
+            buf.Append(VALRELIO.Runtime.GSql.Tree.Helper.TokensText.K_DROP);
             buf.Append(VALRELIO.Runtime.GSql.Tree.ConstTexts.Space);
-            buf.Append(VALRELIO.Runtime.GSql.Tree.Helper.TokensText.Table);
+            buf.Append(VALRELIO.Runtime.GSql.Tree.Helper.TokensText.K_TABLE);
 
             int n = dtable.GetTableCount();
             for (int i = 0; i < n; i++) {

@@ -12,9 +12,9 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
                             StringBuilder buf) {
             DropViewStmtTree dview = tree as DropViewStmtTree;
 
-            buf.Append(TokensText.Drop);
+            buf.Append(TokensText.K_DROP);
             buf.Append(ConstTexts.Space);
-            buf.Append(TokensText.View);
+            buf.Append(TokensText.K_VIEW);
 
             int n = dview.GetViewCount();
             for (int i = 0; i < n; i++) {

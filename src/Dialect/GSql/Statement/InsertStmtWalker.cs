@@ -15,9 +15,9 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
                             StringBuilder buf) {
             InsertStmtTree insertStmt = tree as InsertStmtTree;
 
-            buf.Append(TokensText.Insert);
+            buf.Append(TokensText.K_INSERT);
             buf.Append(ConstTexts.Space);
-            buf.Append(TokensText.Into);
+            buf.Append(TokensText.K_INTO);
 
             if (insertStmt.TableName != null) {
                 buf.Append(ConstTexts.Space);

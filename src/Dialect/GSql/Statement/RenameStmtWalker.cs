@@ -13,13 +13,13 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
 
             RenameStmtTree stmt = tree as RenameStmtTree;
 
-            buf.Append(TokensText.Rename);
+            buf.Append(TokensText.K_RENAME);
             buf.Append(ConstTexts.Space);
 
             if (stmt.TableName == null) {
-                buf.Append(TokensText.Table);
+                buf.Append(TokensText.K_TABLE);
             } else {
-                buf.Append(TokensText.Column);
+                buf.Append(TokensText.K_COLUMN);
             }
 
             buf.Append(ConstTexts.Space);
@@ -28,7 +28,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
             }
 
             buf.Append(ConstTexts.Space);
-            buf.Append(TokensText.To);
+            buf.Append(TokensText.K_TO);
             buf.Append(ConstTexts.Space);
             if (stmt.NewName != null) {
                 buf.Append(stmt.NewName.Text);
@@ -36,7 +36,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
 
             if (stmt.TableName != null) {
                 buf.Append(ConstTexts.Space);
-                buf.Append(TokensText.On);
+                buf.Append(TokensText.K_ON);
                 buf.Append(ConstTexts.Space);
                 buf.Append(stmt.TableName.Text);
             }

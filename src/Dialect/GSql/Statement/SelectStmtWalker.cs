@@ -22,10 +22,10 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
                 if (i > 0) {
                     buf.Append(ConstTexts.Space);
                     if (query.HasPrefixUnion) {
-                        buf.Append(TokensText.Union);
+                        buf.Append(TokensText.K_UNION);
                         buf.Append(" ");
                         if (query.HasPrefixAll) {
-                            buf.Append(TokensText.All);
+                            buf.Append(TokensText.K_ALL);
                             buf.Append(" ");
                         }
                     }
@@ -43,9 +43,9 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
 
             if (select.HasForUpdate) {
                 buf.Append(ConstTexts.Space);
-                buf.Append(TokensText.For);
+                buf.Append(TokensText.K_FOR);
                 buf.Append(ConstTexts.Space);
-                buf.Append(TokensText.Update);
+                buf.Append(TokensText.K_UPDATE);
             }
         }
     }

@@ -15,9 +15,9 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
                             StringBuilder buf) {
             TruncateStmtTree truncateStmt = tree as TruncateStmtTree;
 
-            buf.Append(TokensText.Truncate);
+            buf.Append(TokensText.K_TRUNCATE);
             buf.Append(ConstTexts.Space);
-            buf.Append(TokensText.Table);
+            buf.Append(TokensText.K_TABLE);
 
             if (truncateStmt.TableName != null) {
                 buf.Append(ConstTexts.Space);

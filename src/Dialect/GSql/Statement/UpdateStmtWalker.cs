@@ -16,7 +16,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
                             StringBuilder buf) {
             UpdateStmtTree updateStmt = tree as UpdateStmtTree;
 
-            buf.Append(TokensText.Update);
+            buf.Append(TokensText.K_UPDATE);
 
             if (updateStmt.TableName != null) {
                 buf.Append(ConstTexts.Space);
@@ -24,7 +24,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
             }
 
             buf.Append(ConstTexts.Space);
-            buf.Append(TokensText.Set);
+            buf.Append(TokensText.K_SET);
 
             int n = updateStmt.GetUpdateItemCount();
             for (int i = 0; i < n; i++) {
@@ -40,7 +40,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
             SearchConditionTree conds = updateStmt.GetSearchCondition();
             if (conds != null) {
                 buf.Append(ConstTexts.Space);
-                buf.Append(TokensText.Where);
+                buf.Append(TokensText.K_WHERE);
 
                 buf.Append(ConstTexts.Space);
                 dialect.ToNativeSnippet(conds, buf);

@@ -12,7 +12,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
                                 StringBuilder buf) {
             WhileStmtTree stmt = tree as WhileStmtTree;
 
-            buf.Append(TokensText.While);
+            buf.Append(TokensText.K_WHILE);
             SearchConditionTree cond = stmt.GetSearchCondition();
             if (cond != null) {
                 buf.Append(ConstTexts.Space);
@@ -21,7 +21,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
                 buf.Append(ConstTexts.BracketRight);
             }
             buf.Append(ConstTexts.Space);
-            buf.Append(TokensText.Loop);
+            buf.Append(TokensText.K_LOOP);
             buf.Append(ConstTexts.Return);
 
             StatementBlockTree block = stmt.GetStatementBlock();
@@ -29,7 +29,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Statement {
                 dialect.ToNativeSnippet(block, buf);
             }
 
-            buf.Append(TokensText.End);
+            buf.Append(TokensText.K_END);
         }
     }
 }

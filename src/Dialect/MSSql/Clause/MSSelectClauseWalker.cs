@@ -15,7 +15,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.MSSql.Clause {
 
             SelectClauseTree select = tree as SelectClauseTree;
 
-            buf.Append(TokensText.Select);
+            buf.Append(TokensText.K_SELECT);
             buf.Append(ConstTexts.Space);
             
             if (select.AllToken != null) {
@@ -24,7 +24,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.MSSql.Clause {
             }
 
             if (select.RowCount != null) {
-                buf.Append(TokensText.Top); // process MSSQL TOP expr + OFFSET a limit b 
+                buf.Append(TokensText.K_TOP); // process MSSQL TOP expr + OFFSET a limit b 
                 buf.Append(ConstTexts.Space);
                 
                 if (select.Offset == null) {
@@ -43,7 +43,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.MSSql.Clause {
             }
 
             if (select.AsteriskToken != null) {
-                buf.Append(TokensText.Asterisk);
+                buf.Append(TokensText.K_ASTERISK);
             }
             else {
                 int n = select.GetItemCount();

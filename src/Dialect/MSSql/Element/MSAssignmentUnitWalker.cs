@@ -5,6 +5,8 @@ using VALRELIO.Runtime.GSql.Tree.Expression;
 using VALRELIO.Runtime.GSql.Tree.Element;
 using Antlr.Runtime;
 using VALRELIO.Runtime.GSql.Tree;
+using VALRELIO.Runtime.GSql.Dialect.MSSql.Expression;
+using VALRELIO.Runtime.GSql.Tree.Grammar;
 
 namespace VALRELIO.Runtime.GSql.Dialect.MSSql.Element
 {

@@ -5,6 +5,7 @@ using VALRELIO.Runtime.GSql.Dialect;
 using VALRELIO.Runtime.GSql.Tree;
 using VALRELIO.Runtime.GSql.Tree.Element;
 using VALRELIO.Runtime.GSql.Tree.Helper;
+using VALRELIO.Runtime.GSql.Tree.Grammar;
 
 namespace VALRELIO.Runtime.GSql.Dialect.MSSql.Element {
     internal class MSDataTypeWalker : BaseTreeWalker {

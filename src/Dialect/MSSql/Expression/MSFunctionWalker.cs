@@ -5,6 +5,7 @@ using Antlr.Runtime.Tree;
 using VALRELIO.Runtime.GSql.Tree.Expression;
 using VALRELIO.Runtime.GSql.Dialect.GSql.Expression;
 using VALRELIO.Runtime.GSql.Tree;
+using VALRELIO.Runtime.GSql.Tree.Grammar;
 
 namespace VALRELIO.Runtime.GSql.Dialect.MSSql.Expression
 {
@@ -15,7 +16,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.MSSql.Expression
             FunctionTree function = tree as FunctionTree;
             switch (function.FunctionType)
             {
-                case GSqlLexer.EXISTS_OBJECT:
+                case GSqlLexer.K_EXISTS_OBJECT:
 			        buf.Append("dbo.EXISTS_OBJECT(");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 			        buf.Append(",");
@@ -33,12 +34,12 @@ namespace VALRELIO.Runtime.GSql.Dialect.MSSql.Expression
 
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.EXISTS_TABLE:
+		        case GSqlLexer.K_EXISTSTABLE:
 			        buf.Append("dbo.EXISTSTABLE(");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_TO_CHAR:
+		        case GSqlLexer.K_TO_CHAR:
 			        if (function.GetParamCount() == 1)
 			        {
 				        buf.Append("CONVERT(VARCHAR,");
@@ -75,12 +76,12 @@ namespace VALRELIO.Runtime.GSql.Dialect.MSSql.Expression
 
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_TO_NUMBER:
+		        case GSqlLexer.K_TO_NUMBER:
 			        buf.Append("CONVERT(FLOAT,");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_TO_DATE:
+		        case GSqlLexer.K_TO_DATE:
 			        buf.Append("CONVERT(DATETIME,");
 			        if (function.GetParamCount() == 1)
 			        {
@@ -114,10 +115,10 @@ namespace VALRELIO.Runtime.GSql.Dialect.MSSql.Expression
 			        }
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_NEW_GUID:
+		        case GSqlLexer.K_NEW_GUID:
 			        buf.Append("CONVERT(VARCHAR(36),NEWID())");
                     break;
-		        case GSqlLexer.OP_MOD:
+		        case GSqlLexer.K_MOD:
 			        buf.Append("(");
 
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
@@ -126,7 +127,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.MSSql.Expression
 
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.OP_STR_CONCAT:
+		        case GSqlLexer.K_CONCAT:
 
 			        buf.Append("(");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
@@ -140,7 +141,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.MSSql.Expression
 
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_SUBSTR:
+		        case GSqlLexer.K_SUBSTRING:
 			        buf.Append("SUBSTRING");
 			        buf.Append("(");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
@@ -152,7 +153,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.MSSql.Expression
 			        buf.Append(")");
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_INSTR:
+		        case GSqlLexer.K_CHARINDEX:
 			        buf.Append("CHARINDEX");
 			        buf.Append("(");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
@@ -168,125 +169,125 @@ namespace VALRELIO.Runtime.GSql.Dialect.MSSql.Expression
 
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_SYSDATE:
+		        case GSqlLexer.K_NOW:
 			        buf.Append("GETDATE()");
                     break;
-		        case GSqlLexer.FUNC_SYSDATE_D:
+		        case GSqlLexer.K_TODAY:
 			        buf.Append("DATEADD(DAY, 0, DATEDIFF(DAY, 0, GETDATE()))");
                     break;
-		        case GSqlLexer.FUNC_SYSDATE_TS:
+		        case GSqlLexer.K_CURDATE:
 			        buf.Append("CONVERT(CHAR(19),GETDATE(),120)");
                     break;
-		        case GSqlLexer.FUNC_SYSDATE_DS:
+		        case GSqlLexer.K_CURDAY:
 			        buf.Append("CONVERT(CHAR(10),GETDATE(),120)");
                     break;
-		        case GSqlLexer.FUNC_SYSDATE_T:
+		        case GSqlLexer.K_CURTIME:
 			        buf.Append("CONVERT(CHAR(8),GETDATE(),114)");
                     break;
-		        case GSqlLexer.FUNC_MONTH_NAME:
+		        case GSqlLexer.K_MONTHNAME:
 			        buf.Append("DATENAME(MONTH,");
                     dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_DAY_NAME:
+		        case GSqlLexer.K_DAYNAME:
 			        buf.Append("DATENAME(WEEKDAY,");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_YEAR_NUMBER:
+		        case GSqlLexer.K_YEAR:
 			        buf.Append("YEAR(");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_MONTH_NUMBER:
+		        case GSqlLexer.K_MONTH:
 			        buf.Append("MONTH(");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_YEAR_DAY_NUMBER:
+		        case GSqlLexer.K_DAYOFYEAR:
 			        buf.Append("DATEPART(DAYOFYEAR,");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_MONTH_DAY_NUMBER:
+		        case GSqlLexer.K_DAYOFMONTH:
 			        buf.Append("DAY(");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_WEEK_DAY_NUMBER:
+		        case GSqlLexer.K_DAYOFWEEK:
 			        buf.Append("DATEPART(WEEKDAY,");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 
-		        case GSqlLexer.FUNC_HOUR:
+		        case GSqlLexer.K_HOUR:
 			        buf.Append("DATEPART(HOUR,");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_MINUTES:
+		        case GSqlLexer.K_MINUTE:
 			        buf.Append("DATEPART(MINUTE,");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_SECOND:
+		        case GSqlLexer.K_SECOND:
 			        buf.Append("DATEPART(SECOND,");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_QUARTER:
+		        case GSqlLexer.K_QUARTER:
 			        buf.Append("DATEPART(QUARTER,");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_YEAR_WEEK_NUMBER:
+		        case GSqlLexer.K_WEEK:
 			        buf.Append("DATEPART(WEEK,");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_ADD_YEAR:
+		        case GSqlLexer.K_INCYEAR:
 			        buf.Append("DATEADD(YEAR,");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
 			        buf.Append(",");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_ADD_MONTH:
+		        case GSqlLexer.K_INCMONTH:
 			        buf.Append("DATEADD(MONTH,");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
 			        buf.Append(",");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_ADD_DAY:
+		        case GSqlLexer.K_INCDAY:
 			        buf.Append("DATEADD(DAY,");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
 			        buf.Append(",");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_ADD_HOUR:
+		        case GSqlLexer.K_INCHOUR:
 			        buf.Append("DATEADD(HOUR,");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
 			        buf.Append(",");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_ADD_MINUTE:
+		        case GSqlLexer.K_INCMINUTE:
 			        buf.Append("DATEADD(MINUTE,");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
 			        buf.Append(",");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_ADD_SECOND:
+		        case GSqlLexer.K_INCSECOND:
 			        buf.Append("DATEADD(SECOND,");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
 			        buf.Append(",");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_ADD_WEEK:
+		        case GSqlLexer.K_INCWEEK:
 			        buf.Append("DATEADD(WEEK,");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
 			        buf.Append(",");
@@ -294,49 +295,49 @@ namespace VALRELIO.Runtime.GSql.Dialect.MSSql.Expression
 			        buf.Append(")");
                     break;
 
-		        case GSqlLexer.FUNC_DIFF_YEAR:
+		        case GSqlLexer.K_DIFFYEAR:
 			        buf.Append("DATEDIFF(YEAR,");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 			        buf.Append(",");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_DIFF_MONTH:
+		        case GSqlLexer.K_DIFFMONTH:
 			        buf.Append("DATEDIFF(MONTH,");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 			        buf.Append(",");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_DIFF_DAY:
+		        case GSqlLexer.K_DIFFDAY:
 			        buf.Append("DATEDIFF(DAY,");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 			        buf.Append(",");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_DIFF_HOUR:
+		        case GSqlLexer.K_DIFFHOUR:
 			        buf.Append("DATEDIFF(HOUR,");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 			        buf.Append(",");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_DIFF_MINUTE:
+		        case GSqlLexer.K_DIFFMINUTE:
 			        buf.Append("DATEDIFF(MINUTE,");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 			        buf.Append(",");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_DIFF_SECOND:
+		        case GSqlLexer.K_DIFFSECOND:
 			        buf.Append("DATEDIFF(SECOND,");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 			        buf.Append(",");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
-		        case GSqlLexer.FUNC_DIFF_WEEK:
+		        case GSqlLexer.K_DIFFWEEK:
 			        buf.Append("DATEDIFF(WEEK,");
 			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 			        buf.Append(",");

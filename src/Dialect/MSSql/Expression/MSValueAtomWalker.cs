@@ -3,6 +3,7 @@ using System.Linq;
 using System.Text;
 using VALRELIO.Runtime.GSql.Tree.Expression;
 using VALRELIO.Runtime.GSql.Tree;
+using VALRELIO.Runtime.GSql.Tree.Grammar;
 
 namespace VALRELIO.Runtime.GSql.Dialect.MSSql.Expression
 {

@@ -7,6 +7,7 @@ using VALRELIO.Runtime.GSql.Tree.Element;
 using VALRELIO.Runtime.GSql.Tree.Expression;
 using VALRELIO.Runtime.GSql.Tree.Statement;
 using VALRELIO.Runtime.GSql.Dialect.Oracle.Expression;
+using VALRELIO.Runtime.GSql.Tree.Grammar;
 
 namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Element
 {
@@ -19,14 +20,14 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Element
             {
                 switch (_tree.LeftValue.Type)
                 {
-                    case SqlLexer.PARAM_MARK:
+                    case GSqlLexer.PARAMETER:
                         if (dialect.Parameters != null)
                         {
                             dialect.Parameters.Add(_tree.LeftValue.Text);
                         }
                         buf.Append(_tree.LeftValue.Text);
                         break;
-                    case SqlLexer.VARIABLE:
+                    case GSqlLexer.VARIABLE:
                         buf.Append(OraValueAtomWalker.TransformVariableName(_tree.LeftValue.Text));
                         break;
                     default:

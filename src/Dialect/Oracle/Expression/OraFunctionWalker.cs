@@ -4,6 +4,7 @@ using System.Text;
 using VALRELIO.Runtime.GSql.Tree.Expression;
 using VALRELIO.Runtime.GSql.Tree;
 using VALRELIO.Runtime.GSql.Dialect.GSql.Expression;
+using VALRELIO.Runtime.GSql.Tree.Grammar;
 
 namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
 {
@@ -14,7 +15,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
             FunctionTree node = tree as FunctionTree;
             switch (node.FunctionType)
             {
-                case GSqlParser.TOCHAR:
+                case GSqlParser.K_TO_CHAR:
                     {
                         //format : to_char(val1,'d')
                         //format : to_char(val1,'t')
@@ -46,7 +47,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                         buf.Append(")");
                         break;
                     }
-                case GSqlParser.STR_TO_DATE:
+                case GSqlParser.K_TO_DATE:
                     {
                         buf.Append("TO_TIMESTAMP(");
                         dialect.ToNativeSnippet(node.Children[0] as GSqlCommonTree, buf);
@@ -79,7 +80,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                         buf.Append(")");
                         break;
                     }
-                case GSqlParser.ISNULL:
+                case GSqlParser.K_ISNULL:
                     {
                         buf.Append("NVL");
                         buf.Append("(");
@@ -89,7 +90,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                         buf.Append(")");
                         break;
                     }
-                case GSqlParser.CEIL:
+                case GSqlParser.K_CEILING:
                     {
                         buf.Append("CEIL");
                         buf.Append("(");
@@ -97,7 +98,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                         buf.Append(")");
                         break;
                     }
-                case GSqlParser.LN:
+                case GSqlParser.K_LOG:
                     {
                         buf.Append("LN");
                         buf.Append("(");
@@ -105,12 +106,12 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                         buf.Append(")");
                         break;
                     }
-                case GSqlParser.PI:
+                case GSqlParser.K_PI:
                     {
                         buf.Append("ACOS(-1)");
                         break;
                     }
-                case GSqlParser.LOG:
+                case GSqlParser.K_LOG10:
                     {
                         buf.Append("LOG");
                         buf.Append("(");
@@ -120,7 +121,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                         buf.Append(")");
                         break;
                     }
-                case GSqlParser.CHAR:
+                case GSqlParser.K_CHAR:
                     {
                         buf.Append("CHR");
                         buf.Append("(");
@@ -128,7 +129,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                         buf.Append(")");
                         break;
                     }
-                case GSqlParser.LEFT:
+                case GSqlParser.K_LEFT:
                     {
                         buf.Append("SUBSTR");
                         buf.Append("(");
@@ -140,7 +141,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                         buf.Append(")");
                         break;
                     }
-                case GSqlParser.RIGHT:
+                case GSqlParser.K_RIGHT:
                     {
                         buf.Append("SUBSTR");
                         buf.Append("(");
@@ -153,14 +154,14 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                         buf.Append(")");
                         break;
                     }
-                case GSqlParser.SPLENGTH:
+                case GSqlParser.K_LEN:
                     {
                         buf.Append("LENGTH(RTRIM(");
                         dialect.ToNativeSnippet(node.Children[0] as GSqlCommonTree, buf);
                         buf.Append("))");
                         break;
                     }
-                case GSqlParser.SUBSTRING:
+                case GSqlParser.K_SUBSTRING:
                     {
                         buf.Append("SUBSTR");
                         buf.Append("(");
@@ -172,7 +173,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                         buf.Append(")");
                         break;
                     }
-                case GSqlParser.CONCAT:
+                case GSqlParser.K_CONCAT:
                     {
                         buf.Append("(");
                         dialect.ToNativeSnippet(node.Children[0] as GSqlCommonTree, buf);
@@ -185,7 +186,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                         buf.Append(")");
                         break;
                     }
-                case GSqlParser.POSITION:
+                case GSqlParser.K_CHARINDEX:
                     {
                         //instr(용도를 위해 순서를 바꿈)
                         buf.Append("INSTR");
@@ -201,102 +202,102 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                         buf.Append(")");
                         break;
                     }
-                case GSqlParser.SYSTEMDATE:
+                case GSqlParser.K_NOW:
                     {
                         buf.Append("SYSTIMESTAMP");
                         break;
                     }
-                case GSqlParser.CURRENT_DATE:
+                case GSqlParser.K_TODAY:
                     {
                         buf.Append("TRUNC(SYSDATE,'DD')");
                         break;
                     }
-                case GSqlParser.NOW:
+                case GSqlParser.K_CURDATE:
                     {
                         buf.Append("TO_CHAR(SYSDATE,'yyyy-mm-dd hh24:mi:ss')");
                         break;
                     }
-                case GSqlParser.YEAR_MONTH_DAY:
+                case GSqlParser.K_CURDAY:
                     {
                         buf.Append("TO_CHAR(SYSDATE,'yyyy-mm-dd')");
                         break;
                     }
-                case GSqlParser.HOUR_MINUTE_SECOND:
+                case GSqlParser.K_CURTIME:
                     {
                         buf.Append("TO_CHAR(SYSDATE,'hh24:mi:ss')");
                         break;
                     }
-                case GSqlParser.MONTHNAME:
+                case GSqlParser.K_MONTHNAME:
                     {
                         buf.Append("TO_CHAR(");
                         dialect.ToNativeSnippet(node.Children[0] as GSqlCommonTree, buf);
                         buf.Append(",'MONTH')");
                         break;
                     }
-                case GSqlParser.DAYNAME:
+                case GSqlParser.K_DAYNAME:
                     {
                         buf.Append("TO_CHAR(");
                         dialect.ToNativeSnippet(node.Children[0] as GSqlCommonTree, buf);
                         buf.Append(",'DAY')");
                         break;
                     }
-                case GSqlParser.YEAR:
+                case GSqlParser.K_YEAR:
                     {
                         buf.Append("TO_CHAR(");
                         dialect.ToNativeSnippet(node.Children[0] as GSqlCommonTree, buf);
                         buf.Append(",'yyyy')");
                         break;
                     }
-                case GSqlParser.MONTH:
+                case GSqlParser.K_MONTH:
                     {
                         buf.Append("TO_CHAR(");
                         dialect.ToNativeSnippet(node.Children[0] as GSqlCommonTree, buf);
                         buf.Append(",'mm')");
                         break;
                     }
-                case GSqlParser.DAYOFYEAR:
+                case GSqlParser.K_DAYOFYEAR:
                     {
                         buf.Append("TO_CHAR(");
                         dialect.ToNativeSnippet(node.Children[0] as GSqlCommonTree, buf);
                         buf.Append(",'ddd')");
                         break;
                     }
-                case GSqlParser.DAY:
+                case GSqlParser.K_DAYOFMONTH:
                     {
                         buf.Append("TO_CHAR(");
                         dialect.ToNativeSnippet(node.Children[0] as GSqlCommonTree, buf);
                         buf.Append(",'dd')");
                         break;
                     }
-                case GSqlParser.DAYOFWEEK:
+                case GSqlParser.K_DAYOFWEEK:
                     {
                         buf.Append("TO_CHAR(");
                         dialect.ToNativeSnippet(node.Children[0] as GSqlCommonTree, buf);
                         buf.Append(",'d')");
                         break;
                     }
-                case GSqlParser.HOUR:
+                case GSqlParser.K_HOUR:
                     {
                         buf.Append("TO_CHAR(");
                         dialect.ToNativeSnippet(node.Children[0] as GSqlCommonTree, buf);
                         buf.Append(",'hh24')");
                         break;
                     }
-                case GSqlParser.MINUTE:
+                case GSqlParser.K_MINUTE:
                     {
                         buf.Append("TO_CHAR(");
                         dialect.ToNativeSnippet(node.Children[0] as GSqlCommonTree, buf);
                         buf.Append(",'mi')");
                         break;
                     }
-                case GSqlParser.SECOND:
+                case GSqlParser.K_SECOND:
                     {
                         buf.Append("TO_CHAR(");
                         dialect.ToNativeSnippet(node.Children[0] as GSqlCommonTree, buf);
                         buf.Append(",'ss')");
                         break;
                     }
-                case GSqlParser.QUARTER:
+                case GSqlParser.K_QUARTER:
                     {
                         buf.Append("TO_CHAR(");
                         dialect.ToNativeSnippet(node.Children[0] as GSqlCommonTree, buf);
@@ -304,14 +305,14 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                         break;
 
                     }
-                case GSqlParser.WEEK:
+                case GSqlParser.K_WEEK:
                     {
                         buf.Append("TO_CHAR(");
                         dialect.ToNativeSnippet(node.Children[0] as GSqlCommonTree, buf);
                         buf.Append(",'ww')");
                         break;
                     }
-                case GSqlParser.YEARS_ADD:
+                case GSqlParser.K_INCYEAR:
                     {
                         //ADD_MONTHS(min_depday,12*num)
                         buf.Append("ADD_MONTHS(");
@@ -321,7 +322,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                         buf.Append(")");
                         break;
                     }
-                case GSqlParser.MONTH_ADD:
+                case GSqlParser.K_INCMONTH:
                     {
                         //ADD_MONTHS(min_depday,num)
                         buf.Append("ADD_MONTHS(");
@@ -331,7 +332,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                         buf.Append(")");
                         break;
                     }
-                case GSqlParser.DAY_ADD:
+                case GSqlParser.K_INCDAY:
                     {
                         buf.Append("(");
                         dialect.ToNativeSnippet(node.Children[0] as GSqlCommonTree, buf);
@@ -340,7 +341,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                         buf.Append(")");
                         break;
                     }
-                case GSqlParser.HOUR_ADD:
+                case GSqlParser.K_INCHOUR:
                     {
                         buf.Append("(");
                         dialect.ToNativeSnippet(node.Children[0] as GSqlCommonTree, buf);
@@ -349,7 +350,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                         buf.Append("/24)");
                         break;
                     }
-                case GSqlParser.MINUTE_ADD:
+                case GSqlParser.K_INCMINUTE:
                     {
                         buf.Append("(");
                         dialect.ToNativeSnippet(node.Children[0] as GSqlCommonTree, buf);
@@ -358,7 +359,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                         buf.Append("/1440)");
                         break;
                     }
-                case GSqlParser.SECOND_ADD:
+                case GSqlParser.K_INCSECOND:
                     {
                         buf.Append("(");
                         dialect.ToNativeSnippet(node.Children[0] as GSqlCommonTree, buf);
@@ -367,7 +368,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                         buf.Append("/86400)");
                         break;
                     }
-                case GSqlParser.WEEK_ADD:
+                case GSqlParser.K_INCWEEK:
                     {
                         buf.Append("(");
                         dialect.ToNativeSnippet(node.Children[0] as GSqlCommonTree, buf);
@@ -376,7 +377,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                         buf.Append(")");
                         break;
                     }
-                case GSqlParser.YEARS_DIFF:
+                case GSqlParser.K_DIFFYEAR:
                     {
                         buf.Append("(TO_CHAR(");
                         dialect.ToNativeSnippet(node.Children[1] as GSqlCommonTree, buf);
@@ -385,7 +386,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                         buf.Append(",'yyyy'))");
                         break;
                     }
-                case GSqlParser.MONTH_DIFF:
+                case GSqlParser.K_DIFFMONTH:
                     {
                         buf.Append("(12*(TO_CHAR(");
                         dialect.ToNativeSnippet(node.Children[1] as GSqlCommonTree, buf);
@@ -398,7 +399,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                         buf.Append(",'mm')))");
                         break;
                     }
-                case GSqlParser.DAY_DIFF:
+                case GSqlParser.K_DIFFDAY:
                     {
                         buf.Append("(TRUNC(");
                         dialect.ToNativeSnippet(node.Children[1] as GSqlCommonTree, buf);
@@ -407,7 +408,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                         buf.Append(",'dd'))");
                         break;
                     }
-                case GSqlParser.HOUR_DIFF:
+                case GSqlParser.K_DIFFHOUR:
                     {
                         buf.Append("24*(TRUNC(");
                         dialect.ToNativeSnippet(node.Children[1] as GSqlCommonTree, buf);
@@ -416,7 +417,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                         buf.Append(",'hh24'))");
                         break;
                     }
-                case GSqlParser.MINUTE_DIFF:
+                case GSqlParser.K_DIFFMINUTE:
                     {
                         buf.Append("1440*(TRUNC(");
                         dialect.ToNativeSnippet(node.Children[1] as GSqlCommonTree, buf);
@@ -425,7 +426,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                         buf.Append(",'mi'))");
                         break;
                     }
-                case GSqlParser.SECOND_DIFF:
+                case GSqlParser.K_DIFFSECOND:
                     {
                         buf.Append("86400*(TO_DATE(TO_CHAR(");
                         dialect.ToNativeSnippet(node.Children[1] as GSqlCommonTree, buf);
@@ -434,7 +435,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                         buf.Append(",'yyyy-mm-dd hh24:mi:ss'),'yyyy-mm-dd hh24:mi:ss'))");
                         break;
                     }
-                case GSqlParser.WEEK_DIFF:
+                case GSqlParser.K_DIFFWEEK:
                     {
                         buf.Append("(TRUNC(");
                         dialect.ToNativeSnippet(node.Children[1] as GSqlCommonTree, buf);

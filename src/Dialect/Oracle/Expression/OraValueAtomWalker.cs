@@ -3,6 +3,7 @@ using VALRELIO.Runtime.GSql.Tree.Expression;
 using Antlr.Runtime;
 using System.Text;
 using VALRELIO.Runtime.GSql.Tree;
+using VALRELIO.Runtime.GSql.Tree.Grammar;
 
 namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
 {
@@ -19,7 +20,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                 string gsqlVarName;
                 switch(token.Type)
                 {
-                    case GSqlParser.VARPARAM:
+                    case GSqlParser.PARAMETER:
                         {
                             gsqlVarName = token.Text;
                             if (dialect.Parameters != null)
@@ -30,7 +31,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                             buf.Append(gsqlVarName);
                             break;
                         }
-                    case GSqlParser.VAR:
+                    case GSqlParser.VARIABLE:
                         {
                             string varName = TransformVariableName(token.Text);
                             if (d.BindVars != null)
@@ -43,7 +44,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
                                 buf.Append(varName);
                             break;
                         }
-                    case GSqlParser.TABLENAME:
+                    case GSqlParser.TEMP_TABLE_COLUMN_ID:
                         {
                             buf.Append(dialect.PreDealTempTableName(token.Text));
                             break;
