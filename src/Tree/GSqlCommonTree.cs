@@ -29,19 +29,19 @@ namespace VALRELIO.Runtime.GSql.Tree
 
         public GSqlCommonTree(int type)
         {
-            token = new CommonToken(type);
+            Token = new CommonToken(type);
         }
 
         public GSqlCommonTree(int type, string text)
         {
-            token = new CommonToken(type, text);
+            Token = new CommonToken(type, text);
         }
 
         public override string ToString()
         {
-            if (token != null)
+            if (Token != null)
             {
-                string tokenName = TokensText.Get(token.Type);
+                string tokenName = TokensText.Get(Token.Type);
                 if (tokenName != null)
                 {
                     return tokenName;

@@ -45,7 +45,7 @@ namespace VALRELIO.Runtime.GSql.Tree.Element
             Antlr.Runtime.Tree.ITree subTree = this.Children[i];
             if (subTree != null && subTree is Antlr.Runtime.Tree.CommonTree)
             {
-                return (subTree as Antlr.Runtime.Tree.CommonTree).token;
+                return (subTree as Antlr.Runtime.Tree.CommonTree).Token;
             }
 
             return null;

@@ -12,22 +12,8 @@ using Antlr.Runtime.Tree;
 using VALRELIO.Runtime.GSql.Tree.Clause;
 using VALRELIO.Runtime.GSql.Tree.Statement;
 
-[System.CodeDom.Compiler.GeneratedCodeAttribute("ANTLR", "3.3 Nov 30, 2010 12:45:30")]
-[System.CLSCompliant(false)]
 public partial class GSqlParser : Parser
 {
-	public const int QUERYSPEC=19;
-	public const int K_UPDATE=119;
-	public const int K_WHERE=120;
-	public const int K_FROM=125;
-	public const int K_UNION=126;
-	public const int K_ALL=127;
-	public const int K_FOR=128;
-	public const int K_GROUP=143;
-	public const int K_HAVING=145;
-	public const int K_ORDER=146;
-
- private ITreeAdaptor adaptor;
 
 
 		// $ANTLR start "selectStatement"

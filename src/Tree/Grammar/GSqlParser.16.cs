@@ -25,9 +25,624 @@ namespace  VALRELIO.Runtime.GSql.Tree.Grammar  {
 	 */
 	public partial class GSqlParser : Parser 
 	{
-		#region numFunc
+		// $ANTLR start "expr"
+		// GSql.g:476:1: expr : numExpr -> ^( EXPRESSION numExpr ) ;
+		[GrammarRule("expr")]
+		private GSqlParser.expr_return expr()
+		{
+			// Wraps whatever numExpr matched in one EXPRESSION node. numExpr hands back its
+			// operands and operators as a flat list, so a + b * c gives an ExpressionTree with the
+			// children a, +, b, *, c in source order.
+			GSqlParser.expr_return retval = new GSqlParser.expr_return();
+			retval.Start = input.LT(1);
 
+			GSqlCommonTree root_0 = null;
+
+			GSqlParser.numExpr_return numExpr585 = default(GSqlParser.numExpr_return);
+
+
+			RewriteRuleSubtreeStream stream_numExpr = new RewriteRuleSubtreeStream(adaptor,"rule numExpr");
+			try 
+			{
+			    // GSql.g:477:2: ( numExpr -> ^( EXPRESSION numExpr ) )
+			    // GSql.g:477:4: numExpr
+			    {
+			    	PushFollow(Follow._numExpr_in_expr4051);
+			    	numExpr585 = numExpr();
+			    	PopFollow();
+			    	if (state.failed) return retval;
+			    	if ( state.backtracking == 0 ) stream_numExpr.Add(numExpr585.Tree);
+
+
+			    	// AST REWRITE
+			    	// elements:          numExpr
+			    	// token labels:      
+			    	// rule labels:       retval
+			    	// token list labels: 
+			    	// rule list labels:  
+			    	// wildcard labels: 
+			    	if ( (state.backtracking == 0) ) {
+			    	retval.Tree = root_0;
+			    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
+
+			    	root_0 = (GSqlCommonTree)adaptor.Nil();
+			    	// 478:3: -> ^( EXPRESSION numExpr )
+			    	{
+			    	    // GSql.g:478:6: ^( EXPRESSION numExpr )
+			    	    {
+			    	    GSqlCommonTree root_1 = (GSqlCommonTree)adaptor.Nil();
+			    	    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new VALRELIO.Runtime.GSql.Tree.Expression.ExpressionTree(EXPRESSION), root_1);
+
+			    	    // A list tree from numExpr is spliced in: its elements become the
+			    	    // expression's children.
+			    	    adaptor.AddChild(root_1, stream_numExpr.NextTree());
+
+			    	    adaptor.AddChild(root_0, root_1);
+			    	    }
+
+			    	}
+
+			    	retval.Tree = root_0;}
+			    }
+
+			    retval.Stop = input.LT(-1);
+
+			    if ( (state.backtracking == 0) )
+			    {
+			    	retval.Tree = (GSqlCommonTree)adaptor.RulePostProcessing(root_0);
+			    	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
+			    }
+			}
+			catch (RecognitionException re) 
+			{
+				ReportError(re);
+				Recover(input,re);
+				retval.Tree = (GSqlCommonTree)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), re);
+
+			}
+			finally 
+			{
+			}
+			return retval;
+		}
 		// $ANTLR end "expr"
+
+		// $ANTLR start "numExpr"
+		// GSql.g:481:1: numExpr : multExpr ( ( K_PLUS | K_MINUS ) multExpr )* ;
+		[GrammarRule("numExpr")]
+		private GSqlParser.numExpr_return numExpr()
+		{
+			// Additive level: the multExpr operands and the plus or minus tokens between them are
+			// added side by side to one nil list, so no nesting records precedence; the order of
+			// the children is the order of the source.
+			GSqlParser.numExpr_return retval = new GSqlParser.numExpr_return();
+			retval.Start = input.LT(1);
+
+			GSqlCommonTree root_0 = null;
+
+			IToken set587 = null;
+			GSqlParser.multExpr_return multExpr586 = default(GSqlParser.multExpr_return);
+
+			GSqlParser.multExpr_return multExpr588 = default(GSqlParser.multExpr_return);
+
+
+			try 
+			{
+			    // GSql.g:482:2: ( multExpr ( ( K_PLUS | K_MINUS ) multExpr )* )
+			    // GSql.g:482:4: multExpr ( ( K_PLUS | K_MINUS ) multExpr )*
+			    {
+			    	root_0 = (GSqlCommonTree)adaptor.Nil();
+
+			    	PushFollow(Follow._multExpr_in_numExpr4075);
+			    	multExpr586 = multExpr();
+			    	PopFollow();
+			    	if (state.failed) return retval;
+			    	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, multExpr586.Tree);
+			    	// GSql.g:482:18: ( ( K_PLUS | K_MINUS ) multExpr )*
+			    	while (true)
+			    	{
+			    	    int alt113 = 2;
+			    	    // The sign tokens may also begin an operand, so dfa113 (through
+			    	    // synpred154) goes on only when an operator and a whole multExpr follow.
+			    	    alt113 = dfa113.Predict(input);
+			    	    if ( alt113 != 1 ) break;
+
+			    	    // GSql.g:482:19: ( K_PLUS | K_MINUS ) multExpr
+			    	    set587 = (IToken)input.LT(1);
+			    	    if ( (input.LA(1) >= K_PLUS && input.LA(1) <= K_MINUS) ) 
+			    	    {
+			    	        input.Consume();
+			    	        if ( state.backtracking == 0 ) adaptor.AddChild(root_0, (GSqlCommonTree)adaptor.Create(set587));
+			    	        state.errorRecovery = false;state.failed = false;
+			    	    }
+			    	    else 
+			    	    {
+			    	        if ( state.backtracking > 0 ) {state.failed = true; return retval;}
+			    	        MismatchedSetException mse = new MismatchedSetException(null,input);
+			    	        throw mse;
+			    	    }
+
+			    	    PushFollow(Follow._multExpr_in_numExpr4087);
+			    	    multExpr588 = multExpr();
+			    	    PopFollow();
+			    	    if (state.failed) return retval;
+			    	    if ( state.backtracking == 0 ) adaptor.AddChild(root_0, multExpr588.Tree);
+			    	}
+
+
+			    }
+
+			    retval.Stop = input.LT(-1);
+
+			    if ( (state.backtracking == 0) )
+			    {
+			    	retval.Tree = (GSqlCommonTree)adaptor.RulePostProcessing(root_0);
+			    	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
+			    }
+			}
+			catch (RecognitionException re) 
+			{
+				ReportError(re);
+				Recover(input,re);
+				retval.Tree = (GSqlCommonTree)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), re);
+
+			}
+			finally 
+			{
+			}
+			return retval;
+		}
+		// $ANTLR end "numExpr"
+
+		// $ANTLR start "multExpr"
+		// GSql.g:486:1: multExpr : unaryExpr ( ( K_ASTERISK | K_DIV ) unaryExpr )* ;
+		[GrammarRule("multExpr")]
+		private GSqlParser.multExpr_return multExpr()
+		{
+			// Multiplicative level, flat in the same way as numExpr.
+			GSqlParser.multExpr_return retval = new GSqlParser.multExpr_return();
+			retval.Start = input.LT(1);
+
+			GSqlCommonTree root_0 = null;
+
+			IToken set590 = null;
+			GSqlParser.unaryExpr_return unaryExpr589 = default(GSqlParser.unaryExpr_return);
+
+			GSqlParser.unaryExpr_return unaryExpr591 = default(GSqlParser.unaryExpr_return);
+
+
+			try 
+			{
+			    // GSql.g:487:2: ( unaryExpr ( ( K_ASTERISK | K_DIV ) unaryExpr )* )
+			    // GSql.g:487:4: unaryExpr ( ( K_ASTERISK | K_DIV ) unaryExpr )*
+			    {
+			    	root_0 = (GSqlCommonTree)adaptor.Nil();
+
+			    	PushFollow(Follow._unaryExpr_in_multExpr4097);
+			    	unaryExpr589 = unaryExpr();
+			    	PopFollow();
+			    	if (state.failed) return retval;
+			    	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, unaryExpr589.Tree);
+			    	// GSql.g:487:20: ( ( K_ASTERISK | K_DIV ) unaryExpr )*
+			    	while (true)
+			    	{
+			    	    int alt114 = 2;
+			    	    int LA114_0 = input.LA(1);
+
+			    	    // A star goes on only when an operand follows it: in SELECT TOP 10 * FROM t
+			    	    // the star is the column list, not a product.
+			    	    if ( (LA114_0 == K_ASTERISK) )
+			    	    {
+			    	        int LA114_2 = input.LA(2);
+
+			    	        if ( (LA114_2 == OBJECT_REF || (LA114_2 >= VARIABLE && LA114_2 <= PARAMETER) || LA114_2 == K_NULL || LA114_2 == K_LP || LA114_2 == ID_DOT_ID || (LA114_2 >= K_CHAR && LA114_2 <= NUM_INT) || (LA114_2 >= K_LEFT && LA114_2 <= K_RIGHT) || LA114_2 == STRING_LITERAL || (LA114_2 >= K_PLUS && LA114_2 <= K_MINUS) || (LA114_2 >= K_COUNT && LA114_2 <= K_ROW_NUMBER) || (LA114_2 >= K_EXISTS_OBJECT && LA114_2 <= K_NEW_GUID) || (LA114_2 >= K_LOWER && LA114_2 <= K_FALSE)) )
+			    	        {
+			    	            alt114 = 1;
+			    	        }
+
+
+			    	    }
+			    	    else if ( (LA114_0 == K_DIV) )
+			    	    {
+			    	        alt114 = 1;
+			    	    }
+
+
+			    	    if ( alt114 != 1 ) break;
+
+			    	    // GSql.g:487:21: ( K_ASTERISK | K_DIV ) unaryExpr
+			    	    set590 = (IToken)input.LT(1);
+			    	    if ( input.LA(1) == K_ASTERISK || input.LA(1) == K_DIV ) 
+			    	    {
+			    	        input.Consume();
+			    	        if ( state.backtracking == 0 ) adaptor.AddChild(root_0, (GSqlCommonTree)adaptor.Create(set590));
+			    	        state.errorRecovery = false;state.failed = false;
+			    	    }
+			    	    else 
+			    	    {
+			    	        if ( state.backtracking > 0 ) {state.failed = true; return retval;}
+			    	        MismatchedSetException mse = new MismatchedSetException(null,input);
+			    	        throw mse;
+			    	    }
+
+			    	    PushFollow(Follow._unaryExpr_in_multExpr4108);
+			    	    unaryExpr591 = unaryExpr();
+			    	    PopFollow();
+			    	    if (state.failed) return retval;
+			    	    if ( state.backtracking == 0 ) adaptor.AddChild(root_0, unaryExpr591.Tree);
+			    	}
+
+
+			    }
+
+			    retval.Stop = input.LT(-1);
+
+			    if ( (state.backtracking == 0) )
+			    {
+			    	retval.Tree = (GSqlCommonTree)adaptor.RulePostProcessing(root_0);
+			    	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
+			    }
+			}
+			catch (RecognitionException re) 
+			{
+				ReportError(re);
+				Recover(input,re);
+				retval.Tree = (GSqlCommonTree)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), re);
+
+			}
+			finally 
+			{
+			}
+			return retval;
+		}
+		// $ANTLR end "multExpr"
+
+		// $ANTLR start "unaryExpr"
+		// GSql.g:491:1: unaryExpr : ( numItem | ( K_PLUS | K_MINUS ) numItem | strExpr | dateExpr | boolLiteral );
+		[GrammarRule("unaryExpr")]
+		private GSqlParser.unaryExpr_return unaryExpr()
+		{
+			// One operand. A leading sign is kept as a token node in front of the operand's tree.
+			GSqlParser.unaryExpr_return retval = new GSqlParser.unaryExpr_return();
+			retval.Start = input.LT(1);
+
+			GSqlCommonTree root_0 = null;
+
+			IToken set593 = null;
+			GSqlParser.numItem_return numItem592 = default(GSqlParser.numItem_return);
+
+			GSqlParser.numItem_return numItem594 = default(GSqlParser.numItem_return);
+
+			GSqlParser.strExpr_return strExpr595 = default(GSqlParser.strExpr_return);
+
+			GSqlParser.dateExpr_return dateExpr596 = default(GSqlParser.dateExpr_return);
+
+			GSqlParser.boolLiteral_return boolLiteral597 = default(GSqlParser.boolLiteral_return);
+
+
+			try 
+			{
+			    // GSql.g:492:2: ( numItem | ( K_PLUS | K_MINUS ) numItem | strExpr | dateExpr | boolLiteral )
+			    int alt116 = 5;
+			    int LA116_0 = input.LA(1);
+
+			    if ( (LA116_0 == OBJECT_REF || (LA116_0 >= VARIABLE && LA116_0 <= PARAMETER) || LA116_0 == K_NULL || LA116_0 == K_LP || LA116_0 == ID_DOT_ID || LA116_0 == NUM_INT || (LA116_0 >= K_COUNT && LA116_0 <= K_ROW_NUMBER) || (LA116_0 >= K_EXISTS_OBJECT && LA116_0 <= K_NEW_GUID)) )
+			    {
+			        alt116 = 1;
+			    }
+			    else if ( ((LA116_0 >= K_PLUS && LA116_0 <= K_MINUS)) )
+			    {
+			        alt116 = 2;
+			    }
+			    else if ( (LA116_0 == K_CHAR || (LA116_0 >= K_LEFT && LA116_0 <= K_RIGHT) || LA116_0 == STRING_LITERAL || (LA116_0 >= K_LOWER && LA116_0 <= N_STRING_LITERAL)) )
+			    {
+			        alt116 = 3;
+			    }
+			    else if ( ((LA116_0 >= K_NOW && LA116_0 <= TIMEMILLI_LITERAL)) )
+			    {
+			        alt116 = 4;
+			    }
+			    else if ( ((LA116_0 >= K_TRUE && LA116_0 <= K_FALSE)) )
+			    {
+			        alt116 = 5;
+			    }
+			    else 
+			    {
+			        if ( state.backtracking > 0 ) {state.failed = true; return retval;}
+			        NoViableAltException nvae_d116s0 =
+			            new NoViableAltException("", 116, 0, input);
+
+			        throw nvae_d116s0;
+			    }
+			    switch (alt116) 
+			    {
+			        case 1 :
+			            // GSql.g:492:4: numItem
+			            {
+			            	root_0 = (GSqlCommonTree)adaptor.Nil();
+
+			            	PushFollow(Follow._numItem_in_unaryExpr4120);
+			            	numItem592 = numItem();
+			            	PopFollow();
+			            	if (state.failed) return retval;
+			            	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, numItem592.Tree);
+
+			            }
+			            break;
+			        case 2 :
+			            // GSql.g:493:4: ( K_PLUS | K_MINUS ) numItem
+			            {
+			            	root_0 = (GSqlCommonTree)adaptor.Nil();
+
+			            	set593 = (IToken)input.LT(1);
+			            	if ( (input.LA(1) >= K_PLUS && input.LA(1) <= K_MINUS) ) 
+			            	{
+			            	    input.Consume();
+			            	    if ( state.backtracking == 0 ) adaptor.AddChild(root_0, (GSqlCommonTree)adaptor.Create(set593));
+			            	    state.errorRecovery = false;state.failed = false;
+			            	}
+			            	else 
+			            	{
+			            	    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
+			            	    MismatchedSetException mse = new MismatchedSetException(null,input);
+			            	    throw mse;
+			            	}
+
+			            	PushFollow(Follow._numItem_in_unaryExpr4132);
+			            	numItem594 = numItem();
+			            	PopFollow();
+			            	if (state.failed) return retval;
+			            	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, numItem594.Tree);
+
+			            }
+			            break;
+			        case 3 :
+			            // GSql.g:494:4: strExpr
+			            {
+			            	root_0 = (GSqlCommonTree)adaptor.Nil();
+
+			            	PushFollow(Follow._strExpr_in_unaryExpr4137);
+			            	strExpr595 = strExpr();
+			            	PopFollow();
+			            	if (state.failed) return retval;
+			            	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, strExpr595.Tree);
+
+			            }
+			            break;
+			        case 4 :
+			            // GSql.g:495:4: dateExpr
+			            {
+			            	root_0 = (GSqlCommonTree)adaptor.Nil();
+
+			            	PushFollow(Follow._dateExpr_in_unaryExpr4142);
+			            	dateExpr596 = dateExpr();
+			            	PopFollow();
+			            	if (state.failed) return retval;
+			            	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, dateExpr596.Tree);
+
+			            }
+			            break;
+			        case 5 :
+			            // GSql.g:496:4: boolLiteral
+			            {
+			            	root_0 = (GSqlCommonTree)adaptor.Nil();
+
+			            	PushFollow(Follow._boolLiteral_in_unaryExpr4147);
+			            	boolLiteral597 = boolLiteral();
+			            	PopFollow();
+			            	if (state.failed) return retval;
+			            	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, boolLiteral597.Tree);
+
+			            }
+			            break;
+
+			    }
+
+			    retval.Stop = input.LT(-1);
+
+			    if ( (state.backtracking == 0) )
+			    {
+			    	retval.Tree = (GSqlCommonTree)adaptor.RulePostProcessing(root_0);
+			    	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
+			    }
+			}
+			catch (RecognitionException re) 
+			{
+				ReportError(re);
+				Recover(input,re);
+				retval.Tree = (GSqlCommonTree)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), re);
+
+			}
+			finally 
+			{
+			}
+			return retval;
+		}
+		// $ANTLR end "unaryExpr"
+
+		// $ANTLR start "numItem"
+		// GSql.g:499:1: numItem : ( numLiteral | numFunc | valueAtom | valueFunc | K_LP expr K_RP );
+		[GrammarRule("numItem")]
+		private GSqlParser.numItem_return numItem()
+		{
+			// A number, a function call, a value or a parenthesised expression. The brackets of
+			// (expr) stay in the tree as token nodes around the inner EXPRESSION, so the walkers
+			// print them back; a bracket followed by SELECT is valueAtom's sub-select instead.
+			GSqlParser.numItem_return retval = new GSqlParser.numItem_return();
+			retval.Start = input.LT(1);
+
+			GSqlCommonTree root_0 = null;
+
+			IToken K_LP602 = null;
+			IToken K_RP604 = null;
+			GSqlParser.numLiteral_return numLiteral598 = default(GSqlParser.numLiteral_return);
+
+			GSqlParser.numFunc_return numFunc599 = default(GSqlParser.numFunc_return);
+
+			GSqlParser.valueAtom_return valueAtom600 = default(GSqlParser.valueAtom_return);
+
+			GSqlParser.valueFunc_return valueFunc601 = default(GSqlParser.valueFunc_return);
+
+			GSqlParser.expr_return expr603 = default(GSqlParser.expr_return);
+
+
+			GSqlCommonTree K_LP602_tree=null;
+			GSqlCommonTree K_RP604_tree=null;
+
+			try 
+			{
+			    // GSql.g:500:2: ( numLiteral | numFunc | valueAtom | valueFunc | K_LP expr K_RP )
+			    int alt117 = 5;
+			    int LA117_0 = input.LA(1);
+
+			    if ( (LA117_0 == NUM_INT || (LA117_0 >= NUM_DECIMAL && LA117_0 <= NUM_HEX)) )
+			    {
+			        alt117 = 1;
+			    }
+			    else if ( ((LA117_0 >= K_COUNT && LA117_0 <= K_POWER)) )
+			    {
+			        alt117 = 2;
+			    }
+			    else if ( (LA117_0 == OBJECT_REF || (LA117_0 >= VARIABLE && LA117_0 <= PARAMETER) || LA117_0 == K_NULL || LA117_0 == ID_DOT_ID || (LA117_0 >= ID_DOT_DOT_ID && LA117_0 <= TEMP_TABLE_COLUMN_ID)) )
+			    {
+			        alt117 = 3;
+			    }
+			    else if ( (LA117_0 == K_LP) )
+			    {
+			        int LA117_5 = input.LA(2);
+
+			        if ( (LA117_5 == K_SELECT) )
+			        {
+			            alt117 = 3;
+			        }
+			        else if ( (LA117_5 == OBJECT_REF || (LA117_5 >= VARIABLE && LA117_5 <= PARAMETER) || LA117_5 == K_NULL || LA117_5 == K_LP || LA117_5 == ID_DOT_ID || (LA117_5 >= K_CHAR && LA117_5 <= NUM_INT) || (LA117_5 >= K_LEFT && LA117_5 <= K_RIGHT) || LA117_5 == STRING_LITERAL || (LA117_5 >= K_PLUS && LA117_5 <= K_MINUS) || (LA117_5 >= K_COUNT && LA117_5 <= K_ROW_NUMBER) || (LA117_5 >= K_EXISTS_OBJECT && LA117_5 <= K_NEW_GUID) || (LA117_5 >= K_LOWER && LA117_5 <= K_FALSE)) )
+			        {
+			            alt117 = 5;
+			        }
+			        else 
+			        {
+			            if ( state.backtracking > 0 ) {state.failed = true; return retval;}
+			            NoViableAltException nvae_d117s5 =
+			                new NoViableAltException("", 117, 5, input);
+
+			            throw nvae_d117s5;
+			        }
+			    }
+			    else if ( ((LA117_0 >= K_CASE && LA117_0 <= K_ROW_NUMBER) || (LA117_0 >= K_EXISTS_OBJECT && LA117_0 <= K_NEW_GUID)) )
+			    {
+			        alt117 = 4;
+			    }
+			    else 
+			    {
+			        if ( state.backtracking > 0 ) {state.failed = true; return retval;}
+			        NoViableAltException nvae_d117s0 =
+			            new NoViableAltException("", 117, 0, input);
+
+			        throw nvae_d117s0;
+			    }
+			    switch (alt117) 
+			    {
+			        case 1 :
+			            // GSql.g:500:4: numLiteral
+			            {
+			            	root_0 = (GSqlCommonTree)adaptor.Nil();
+
+			            	PushFollow(Follow._numLiteral_in_numItem4158);
+			            	numLiteral598 = numLiteral();
+			            	PopFollow();
+			            	if (state.failed) return retval;
+			            	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, numLiteral598.Tree);
+
+			            }
+			            break;
+			        case 2 :
+			            // GSql.g:501:4: numFunc
+			            {
+			            	root_0 = (GSqlCommonTree)adaptor.Nil();
+
+			            	PushFollow(Follow._numFunc_in_numItem4163);
+			            	numFunc599 = numFunc();
+			            	PopFollow();
+			            	if (state.failed) return retval;
+			            	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, numFunc599.Tree);
+
+			            }
+			            break;
+			        case 3 :
+			            // GSql.g:502:4: valueAtom
+			            {
+			            	root_0 = (GSqlCommonTree)adaptor.Nil();
+
+			            	PushFollow(Follow._valueAtom_in_numItem4168);
+			            	valueAtom600 = valueAtom();
+			            	PopFollow();
+			            	if (state.failed) return retval;
+			            	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, valueAtom600.Tree);
+
+			            }
+			            break;
+			        case 4 :
+			            // GSql.g:503:4: valueFunc
+			            {
+			            	root_0 = (GSqlCommonTree)adaptor.Nil();
+
+			            	PushFollow(Follow._valueFunc_in_numItem4173);
+			            	valueFunc601 = valueFunc();
+			            	PopFollow();
+			            	if (state.failed) return retval;
+			            	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, valueFunc601.Tree);
+
+			            }
+			            break;
+			        case 5 :
+			            // GSql.g:504:4: K_LP expr K_RP
+			            {
+			            	root_0 = (GSqlCommonTree)adaptor.Nil();
+
+			            	K_LP602=(IToken)Match(input,K_LP,Follow._K_LP_in_numItem4178); if (state.failed) return retval;
+			            	if ( state.backtracking == 0 )
+			            	{K_LP602_tree = (GSqlCommonTree)adaptor.Create(K_LP602);
+			            		adaptor.AddChild(root_0, K_LP602_tree);
+			            	}
+			            	PushFollow(Follow._expr_in_numItem4180);
+			            	expr603 = expr();
+			            	PopFollow();
+			            	if (state.failed) return retval;
+			            	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, expr603.Tree);
+			            	K_RP604=(IToken)Match(input,K_RP,Follow._K_RP_in_numItem4182); if (state.failed) return retval;
+			            	if ( state.backtracking == 0 )
+			            	{K_RP604_tree = (GSqlCommonTree)adaptor.Create(K_RP604);
+			            		adaptor.AddChild(root_0, K_RP604_tree);
+			            	}
+
+			            }
+			            break;
+
+			    }
+
+			    retval.Stop = input.LT(-1);
+
+			    if ( (state.backtracking == 0) )
+			    {
+			    	retval.Tree = (GSqlCommonTree)adaptor.RulePostProcessing(root_0);
+			    	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
+			    }
+			}
+			catch (RecognitionException re) 
+			{
+				ReportError(re);
+				Recover(input,re);
+				retval.Tree = (GSqlCommonTree)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), re);
+
+			}
+			finally 
+			{
+			}
+			return retval;
+		}
+		// $ANTLR end "numItem"
+
+		#region numFunc
 
 		public class numFunc_return : AstParserRuleReturnScope<GSqlCommonTree, IToken>
 		{

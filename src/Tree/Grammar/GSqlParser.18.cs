@@ -18,63 +18,8 @@ namespace  VALRELIO.Runtime.GSql.Tree.Grammar  {
 using System.Collections.Generic;
 
 
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.3 Nov 30, 2010 12:45:30")]
-[System.CLSCompliant(false)]
 public partial class GSqlParser : Parser
 {
-    #region Used Constructs
-
-    public const int OBJECT_REF = 64;
-
-    public const int K_THEN = 71;
-
-    public const int VARIABLE = 74;
-
-    public const int PARAMETER = 75;
-
-    public const int K_NULL = 82;
-
-    public const int K_CHAR = 103;
-
-    public const int NUM_INT = 104;
-
-    public const int K_ASTERISK = 133;
-
-    public const int TABLE_ASTERISK = 134;
-
-    public const int K_INNER = 135;
-
-    public const int K_LEFT = 136;
-
-    public const int K_RIGHT = 137;
-
-    public const int STRING_LITERAL = 153;
-
-    public const int K_PLUS = 158;
-
-    public const int K_MINUS = 159;
-
-    public const int K_COUNT = 161;
-
-    public const int K_ROW_NUMBER = 195;
-
-    public const int K_EXISTS_OBJECT = 197;
-
-    public const int K_NEW_GUID = 198;
-
-    public const int K_WHEN = 199;
-
-    public const int K_LOWER = 200;
-
-    public const int K_CHARINDEX = 208;
-
-    public const int N_STRING_LITERAL = 209;
-
-    public const int K_FALSE = 246;
-
-    #endregion
-
-    Antlr.Runtime.Tree.ITreeAdaptor adaptor;
 
     /// <remarks>
     /// $ANTLR start simpleWhen

@@ -859,5 +859,605 @@ public partial class GSqlParser : Parser
 				return retval;
 		}
     // $ANTLR end "whileStatement"
+
+		// $ANTLR start "conditionalStatement"
+		// GSql.g:279:1: conditionalStatement : K_IF searchCondition K_THEN statementBlock ( K_ELSE statementBlock )? K_END -> ^( CONDITIONALSTMT searchCondition ( statementBlock )+ ) ;
+		[GrammarRule("conditionalStatement")]
+		private GSqlParser.conditionalStatement_return conditionalStatement()
+		{
+			// Accepts IF condition THEN block [ELSE block] END and yields a ConditionalStmtTree
+			// whose children are the condition, the THEN block and, when ELSE was written, the
+			// ELSE block, in that order.
+			GSqlParser.conditionalStatement_return retval = new GSqlParser.conditionalStatement_return();
+			retval.Start = input.LT(1);
+
+
+			GSqlCommonTree root_0 = null;
+
+			IToken K_IF463=null;
+			IToken K_THEN465=null;
+			IToken K_ELSE467=null;
+			IToken K_END469=null;
+			GSqlParser.searchCondition_return searchCondition464 = default(GSqlParser.searchCondition_return);
+
+			GSqlParser.statementBlock_return statementBlock466 = default(GSqlParser.statementBlock_return);
+
+			GSqlParser.statementBlock_return statementBlock468 = default(GSqlParser.statementBlock_return);
+
+
+			RewriteRuleTokenStream stream_K_IF = new RewriteRuleTokenStream(adaptor,"token K_IF");
+			RewriteRuleTokenStream stream_K_THEN = new RewriteRuleTokenStream(adaptor,"token K_THEN");
+			RewriteRuleTokenStream stream_K_ELSE = new RewriteRuleTokenStream(adaptor,"token K_ELSE");
+			RewriteRuleTokenStream stream_K_END = new RewriteRuleTokenStream(adaptor,"token K_END");
+			RewriteRuleSubtreeStream stream_searchCondition = new RewriteRuleSubtreeStream(adaptor,"rule searchCondition");
+			RewriteRuleSubtreeStream stream_statementBlock = new RewriteRuleSubtreeStream(adaptor,"rule statementBlock");
+			try 
+			{
+				// GSql.g:280:2: ( K_IF searchCondition K_THEN statementBlock ( K_ELSE statementBlock )? K_END -> ^( CONDITIONALSTMT searchCondition ( statementBlock )+ ) )
+				// GSql.g:281:3: K_IF searchCondition K_THEN statementBlock ( K_ELSE statementBlock )? K_END
+				{
+					K_IF463=(IToken)Match(input,K_IF,Follow._K_IF_in_conditionalStatement736); if (state.failed) return retval; 
+					if ( state.backtracking == 0 ) stream_K_IF.Add(K_IF463);
+
+					PushFollow(Follow._searchCondition_in_conditionalStatement738);
+					searchCondition464 = searchCondition();
+					PopFollow();
+
+					if (state.failed) return retval;
+					if ( state.backtracking == 0 ) stream_searchCondition.Add(searchCondition464.Tree);
+					K_THEN465=(IToken)Match(input,K_THEN,Follow._K_THEN_in_conditionalStatement740); if (state.failed) return retval; 
+					if ( state.backtracking == 0 ) stream_K_THEN.Add(K_THEN465);
+
+					PushFollow(Follow._statementBlock_in_conditionalStatement744);
+					statementBlock466 = statementBlock();
+					PopFollow();
+
+					if (state.failed) return retval;
+					if ( state.backtracking == 0 ) stream_statementBlock.Add(statementBlock466.Tree);
+					// GSql.g:281:46: ( K_ELSE statementBlock )?
+					int alt10 = 2;
+					int LA10_0 = input.LA(1);
+
+					if ( (LA10_0 == K_ELSE) )
+					{
+					    alt10 = 1;
+					}
+					switch (alt10) 
+					{
+					    case 1 :
+					        // GSql.g:281:47: K_ELSE statementBlock
+					        {
+					        	K_ELSE467=(IToken)Match(input,K_ELSE,Follow._K_ELSE_in_conditionalStatement747); if (state.failed) return retval; 
+					        	if ( state.backtracking == 0 ) stream_K_ELSE.Add(K_ELSE467);
+
+					        	PushFollow(Follow._statementBlock_in_conditionalStatement751);
+					        	statementBlock468 = statementBlock();
+					        	PopFollow();
+
+					        	if (state.failed) return retval;
+					        	if ( state.backtracking == 0 ) stream_statementBlock.Add(statementBlock468.Tree);
+
+					        }
+					        break;
+
+					}
+
+					K_END469=(IToken)Match(input,K_END,Follow._K_END_in_conditionalStatement755); if (state.failed) return retval; 
+					if ( state.backtracking == 0 ) stream_K_END.Add(K_END469);
+
+
+
+					// AST REWRITE
+					// elements:          searchCondition, statementBlock
+					// token labels:      
+					// rule labels:       retval
+					// token list labels: 
+					// rule list labels:  
+					// wildcard labels: 
+					if ( (state.backtracking == 0) ) {
+						retval.Tree = root_0;
+						RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
+
+						root_0 = (GSqlCommonTree)adaptor.Nil();
+						// 282:3: -> ^( CONDITIONALSTMT searchCondition ( statementBlock )+ )
+						{
+							// GSql.g:283:4: ^( CONDITIONALSTMT searchCondition ( statementBlock )+ )
+							{
+								GSqlCommonTree root_1 = (GSqlCommonTree)adaptor.Nil();
+								root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new ConditionalStmtTree(CONDITIONALSTMT), root_1);
+
+								adaptor.AddChild(root_1, stream_searchCondition.NextTree());
+								if ( !(stream_statementBlock.HasNext) ) {
+								    throw new RewriteEarlyExitException();
+								}
+								while ( stream_statementBlock.HasNext )
+								{
+								    adaptor.AddChild(root_1, stream_statementBlock.NextTree());
+
+								}
+								stream_statementBlock.Reset();
+
+								adaptor.AddChild(root_0, root_1);
+							}
+
+						}
+
+						retval.Tree = root_0;}
+					}
+
+				retval.Stop = input.LT(-1);
+
+				if ( (state.backtracking == 0) )
+				{
+					retval.Tree = (GSqlCommonTree)adaptor.RulePostProcessing(root_0);
+					adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
+				}
+			}
+				catch (RecognitionException re) 
+				{
+					ReportError(re);
+					Recover(input,re);
+				retval.Tree = (GSqlCommonTree)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), re);
+				}
+				finally 
+				{
+				}
+				return retval;
+		}
+    // $ANTLR end "conditionalStatement"
+
+		// $ANTLR start "assignmentStatement"
+		// GSql.g:287:1: assignmentStatement : K_SET assignUnit -> ^( ASSIGNSTMT assignUnit ) ;
+		[GrammarRule("assignmentStatement")]
+		private GSqlParser.assignmentStatement_return assignmentStatement()
+		{
+			// SET followed by one assignment yields an AssignmentStmtTree whose only child is the
+			// AssignmentUnitTree.
+			GSqlParser.assignmentStatement_return retval = new GSqlParser.assignmentStatement_return();
+			retval.Start = input.LT(1);
+
+
+			GSqlCommonTree root_0 = null;
+
+			IToken K_SET470=null;
+			GSqlParser.assignUnit_return assignUnit471 = default(GSqlParser.assignUnit_return);
+
+
+			RewriteRuleTokenStream stream_K_SET = new RewriteRuleTokenStream(adaptor,"token K_SET");
+			RewriteRuleSubtreeStream stream_assignUnit = new RewriteRuleSubtreeStream(adaptor,"rule assignUnit");
+			try 
+			{
+				// GSql.g:288:2: ( K_SET assignUnit -> ^( ASSIGNSTMT assignUnit ) )
+				// GSql.g:289:3: K_SET assignUnit
+				{
+					K_SET470=(IToken)Match(input,K_SET,Follow._K_SET_in_assignmentStatement787); if (state.failed) return retval; 
+					if ( state.backtracking == 0 ) stream_K_SET.Add(K_SET470);
+
+					PushFollow(Follow._assignUnit_in_assignmentStatement789);
+					assignUnit471 = assignUnit();
+					PopFollow();
+
+					if (state.failed) return retval;
+					if ( state.backtracking == 0 ) stream_assignUnit.Add(assignUnit471.Tree);
+
+
+					// AST REWRITE
+					// elements:          assignUnit
+					// token labels:      
+					// rule labels:       retval
+					// token list labels: 
+					// rule list labels:  
+					// wildcard labels: 
+					if ( (state.backtracking == 0) ) {
+						retval.Tree = root_0;
+						RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
+
+						root_0 = (GSqlCommonTree)adaptor.Nil();
+						// 289:20: -> ^( ASSIGNSTMT assignUnit )
+						{
+							// GSql.g:289:23: ^( ASSIGNSTMT assignUnit )
+							{
+								GSqlCommonTree root_1 = (GSqlCommonTree)adaptor.Nil();
+								root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new AssignmentStmtTree(ASSIGNSTMT), root_1);
+
+								adaptor.AddChild(root_1, stream_assignUnit.NextTree());
+
+								adaptor.AddChild(root_0, root_1);
+							}
+
+						}
+
+						retval.Tree = root_0;}
+					}
+
+				retval.Stop = input.LT(-1);
+
+				if ( (state.backtracking == 0) )
+				{
+					retval.Tree = (GSqlCommonTree)adaptor.RulePostProcessing(root_0);
+					adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
+				}
+			}
+				catch (RecognitionException re) 
+				{
+					ReportError(re);
+					Recover(input,re);
+				retval.Tree = (GSqlCommonTree)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), re);
+				}
+				finally 
+				{
+				}
+				return retval;
+		}
+    // $ANTLR end "assignmentStatement"
+
+		// $ANTLR start "assignUnit"
+		// GSql.g:292:1: assignUnit : (v= VARIABLE | v= PARAMETER ) K_EQUAL expr -> ^( ASSIGNUNIT[$v] expr ) ;
+		[GrammarRule("assignUnit")]
+		private GSqlParser.assignUnit_return assignUnit()
+		{
+			// Reads a variable or parameter, an equals sign and an expression. The left-hand token
+			// goes to the AssignmentUnitTree constructor; the expression is its only child.
+			GSqlParser.assignUnit_return retval = new GSqlParser.assignUnit_return();
+			retval.Start = input.LT(1);
+
+
+			GSqlCommonTree root_0 = null;
+
+			IToken v=null;
+			IToken K_EQUAL472=null;
+			GSqlParser.expr_return expr473 = default(GSqlParser.expr_return);
+
+
+			RewriteRuleTokenStream stream_VARIABLE = new RewriteRuleTokenStream(adaptor,"token VARIABLE");
+			RewriteRuleTokenStream stream_PARAMETER = new RewriteRuleTokenStream(adaptor,"token PARAMETER");
+			RewriteRuleTokenStream stream_K_EQUAL = new RewriteRuleTokenStream(adaptor,"token K_EQUAL");
+			RewriteRuleSubtreeStream stream_expr = new RewriteRuleSubtreeStream(adaptor,"rule expr");
+			try 
+			{
+				// GSql.g:293:2: ( (v= VARIABLE | v= PARAMETER ) K_EQUAL expr -> ^( ASSIGNUNIT[$v] expr ) )
+				// GSql.g:294:3: (v= VARIABLE | v= PARAMETER ) K_EQUAL expr
+				{
+					// GSql.g:294:3: (v= VARIABLE | v= PARAMETER )
+					int alt11 = 2;
+					int LA11_0 = input.LA(1);
+
+					if ( (LA11_0 == VARIABLE) )
+					{
+					    alt11 = 1;
+					}
+					else if ( (LA11_0 == PARAMETER) )
+					{
+					    alt11 = 2;
+					}
+					else 
+					{
+					    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
+					    NoViableAltException nvae_d11s0 =
+					        new NoViableAltException("", 11, 0, input);
+
+					    throw nvae_d11s0;
+					}
+					switch (alt11) 
+					{
+					    case 1 :
+					        // GSql.g:294:4: v= VARIABLE
+					        {
+					        	v=(IToken)Match(input,VARIABLE,Follow._VARIABLE_in_assignUnit818); if (state.failed) return retval; 
+					        	if ( state.backtracking == 0 ) stream_VARIABLE.Add(v);
+
+
+					        }
+					        break;
+					    case 2 :
+					        // GSql.g:294:17: v= PARAMETER
+					        {
+					        	v=(IToken)Match(input,PARAMETER,Follow._PARAMETER_in_assignUnit824); if (state.failed) return retval; 
+					        	if ( state.backtracking == 0 ) stream_PARAMETER.Add(v);
+
+
+					        }
+					        break;
+
+					}
+
+					K_EQUAL472=(IToken)Match(input,K_EQUAL,Follow._K_EQUAL_in_assignUnit828); if (state.failed) return retval; 
+					if ( state.backtracking == 0 ) stream_K_EQUAL.Add(K_EQUAL472);
+
+					PushFollow(Follow._expr_in_assignUnit832);
+					expr473 = expr();
+					PopFollow();
+
+					if (state.failed) return retval;
+					if ( state.backtracking == 0 ) stream_expr.Add(expr473.Tree);
+
+
+					// AST REWRITE
+					// elements:          expr
+					// token labels:      v
+					// rule labels:       retval
+					// token list labels: 
+					// rule list labels:  
+					// wildcard labels: 
+					if ( (state.backtracking == 0) ) {
+						retval.Tree = root_0;
+						RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
+
+						root_0 = (GSqlCommonTree)adaptor.Nil();
+						// 295:3: -> ^( ASSIGNUNIT[$v] expr )
+						{
+							// GSql.g:295:6: ^( ASSIGNUNIT[$v] expr )
+							{
+								GSqlCommonTree root_1 = (GSqlCommonTree)adaptor.Nil();
+								root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new VALRELIO.Runtime.GSql.Tree.Element.AssignmentUnitTree(ASSIGNUNIT, v), root_1);
+
+								adaptor.AddChild(root_1, stream_expr.NextTree());
+
+								adaptor.AddChild(root_0, root_1);
+							}
+
+						}
+
+						retval.Tree = root_0;}
+					}
+
+				retval.Stop = input.LT(-1);
+
+				if ( (state.backtracking == 0) )
+				{
+					retval.Tree = (GSqlCommonTree)adaptor.RulePostProcessing(root_0);
+					adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
+				}
+			}
+				catch (RecognitionException re) 
+				{
+					ReportError(re);
+					Recover(input,re);
+				retval.Tree = (GSqlCommonTree)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), re);
+				}
+				finally 
+				{
+				}
+				return retval;
+		}
+    // $ANTLR end "assignUnit"
+
+		// $ANTLR start "declareStatement"
+		// GSql.g:298:1: declareStatement : K_DECLARE variableDeclare ( K_COMMA variableDeclare )* -> ^( DECLARESTMT ( variableDeclare )+ ) ;
+		[GrammarRule("declareStatement")]
+		private GSqlParser.declareStatement_return declareStatement()
+		{
+			// DECLARE followed by one or more comma-separated variable declarations yields a
+			// DeclareStmtTree with one child per declared variable.
+			GSqlParser.declareStatement_return retval = new GSqlParser.declareStatement_return();
+			retval.Start = input.LT(1);
+
+
+			GSqlCommonTree root_0 = null;
+
+			IToken K_DECLARE474=null;
+			IToken K_COMMA476=null;
+			GSqlParser.variableDeclare_return variableDeclare475 = default(GSqlParser.variableDeclare_return);
+
+			GSqlParser.variableDeclare_return variableDeclare477 = default(GSqlParser.variableDeclare_return);
+
+
+			RewriteRuleTokenStream stream_K_DECLARE = new RewriteRuleTokenStream(adaptor,"token K_DECLARE");
+			RewriteRuleTokenStream stream_K_COMMA = new RewriteRuleTokenStream(adaptor,"token K_COMMA");
+			RewriteRuleSubtreeStream stream_variableDeclare = new RewriteRuleSubtreeStream(adaptor,"rule variableDeclare");
+			try 
+			{
+				// GSql.g:299:2: ( K_DECLARE variableDeclare ( K_COMMA variableDeclare )* -> ^( DECLARESTMT ( variableDeclare )+ ) )
+				// GSql.g:300:3: K_DECLARE variableDeclare ( K_COMMA variableDeclare )*
+				{
+					K_DECLARE474=(IToken)Match(input,K_DECLARE,Follow._K_DECLARE_in_declareStatement859); if (state.failed) return retval; 
+					if ( state.backtracking == 0 ) stream_K_DECLARE.Add(K_DECLARE474);
+
+					PushFollow(Follow._variableDeclare_in_declareStatement861);
+					variableDeclare475 = variableDeclare();
+					PopFollow();
+
+					if (state.failed) return retval;
+					if ( state.backtracking == 0 ) stream_variableDeclare.Add(variableDeclare475.Tree);
+					// GSql.g:300:29: ( K_COMMA variableDeclare )*
+					while (true)
+					{
+					    int alt12 = 2;
+					    int LA12_0 = input.LA(1);
+
+					    if ( (LA12_0 == K_COMMA) )
+					    {
+					        alt12 = 1;
+					    }
+
+					    if ( alt12 != 1 ) break;
+
+					    // GSql.g:300:30: K_COMMA variableDeclare
+					    K_COMMA476=(IToken)Match(input,K_COMMA,Follow._K_COMMA_in_declareStatement865); if (state.failed) return retval; 
+					    if ( state.backtracking == 0 ) stream_K_COMMA.Add(K_COMMA476);
+
+					    PushFollow(Follow._variableDeclare_in_declareStatement867);
+					    variableDeclare477 = variableDeclare();
+					    PopFollow();
+
+					    if (state.failed) return retval;
+					    if ( state.backtracking == 0 ) stream_variableDeclare.Add(variableDeclare477.Tree);
+					}
+
+
+
+					// AST REWRITE
+					// elements:          variableDeclare
+					// token labels:      
+					// rule labels:       retval
+					// token list labels: 
+					// rule list labels:  
+					// wildcard labels: 
+					if ( (state.backtracking == 0) ) {
+						retval.Tree = root_0;
+						RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
+
+						root_0 = (GSqlCommonTree)adaptor.Nil();
+						// 301:3: -> ^( DECLARESTMT ( variableDeclare )+ )
+						{
+							// GSql.g:301:6: ^( DECLARESTMT ( variableDeclare )+ )
+							{
+								GSqlCommonTree root_1 = (GSqlCommonTree)adaptor.Nil();
+								root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new DeclareStmtTree(DECLARESTMT), root_1);
+
+								if ( !(stream_variableDeclare.HasNext) ) {
+								    throw new RewriteEarlyExitException();
+								}
+								while ( stream_variableDeclare.HasNext )
+								{
+								    adaptor.AddChild(root_1, stream_variableDeclare.NextTree());
+
+								}
+								stream_variableDeclare.Reset();
+
+								adaptor.AddChild(root_0, root_1);
+							}
+
+						}
+
+						retval.Tree = root_0;}
+					}
+
+				retval.Stop = input.LT(-1);
+
+				if ( (state.backtracking == 0) )
+				{
+					retval.Tree = (GSqlCommonTree)adaptor.RulePostProcessing(root_0);
+					adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
+				}
+			}
+				catch (RecognitionException re) 
+				{
+					ReportError(re);
+					Recover(input,re);
+				retval.Tree = (GSqlCommonTree)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), re);
+				}
+				finally 
+				{
+				}
+				return retval;
+		}
+    // $ANTLR end "declareStatement"
+
+		// $ANTLR start "variableDeclare"
+		// GSql.g:304:1: variableDeclare : VARIABLE ( K_AS )? dataType -> ^( VARIABLE ( K_AS )? dataType ) ;
+		[GrammarRule("variableDeclare")]
+		private GSqlParser.variableDeclare_return variableDeclare()
+		{
+			// One declared variable: the VARIABLE token becomes the root, with the optional AS
+			// token and the data type as its children, as the declare walkers read them.
+			GSqlParser.variableDeclare_return retval = new GSqlParser.variableDeclare_return();
+			retval.Start = input.LT(1);
+
+
+			GSqlCommonTree root_0 = null;
+
+			IToken VARIABLE478=null;
+			IToken K_AS479=null;
+			GSqlParser.dataType_return dataType480 = default(GSqlParser.dataType_return);
+
+
+			RewriteRuleTokenStream stream_VARIABLE = new RewriteRuleTokenStream(adaptor,"token VARIABLE");
+			RewriteRuleTokenStream stream_K_AS = new RewriteRuleTokenStream(adaptor,"token K_AS");
+			RewriteRuleSubtreeStream stream_dataType = new RewriteRuleSubtreeStream(adaptor,"rule dataType");
+			try 
+			{
+				// GSql.g:305:2: ( VARIABLE ( K_AS )? dataType -> ^( VARIABLE ( K_AS )? dataType ) )
+				// GSql.g:306:3: VARIABLE ( K_AS )? dataType
+				{
+					VARIABLE478=(IToken)Match(input,VARIABLE,Follow._VARIABLE_in_variableDeclare895); if (state.failed) return retval; 
+					if ( state.backtracking == 0 ) stream_VARIABLE.Add(VARIABLE478);
+
+					// GSql.g:306:12: ( K_AS )?
+					int alt13 = 2;
+					int LA13_0 = input.LA(1);
+
+					if ( (LA13_0 == K_AS) )
+					{
+					    alt13 = 1;
+					}
+					switch (alt13) 
+					{
+					    case 1 :
+					        // GSql.g:306:12: K_AS
+					        {
+					        	K_AS479=(IToken)Match(input,K_AS,Follow._K_AS_in_variableDeclare898); if (state.failed) return retval; 
+					        	if ( state.backtracking == 0 ) stream_K_AS.Add(K_AS479);
+
+
+					        }
+					        break;
+
+					}
+
+					PushFollow(Follow._dataType_in_variableDeclare901);
+					dataType480 = dataType();
+					PopFollow();
+
+					if (state.failed) return retval;
+					if ( state.backtracking == 0 ) stream_dataType.Add(dataType480.Tree);
+
+
+					// AST REWRITE
+					// elements:          VARIABLE, K_AS, dataType
+					// token labels:      
+					// rule labels:       retval
+					// token list labels: 
+					// rule list labels:  
+					// wildcard labels: 
+					if ( (state.backtracking == 0) ) {
+						retval.Tree = root_0;
+						RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
+
+						root_0 = (GSqlCommonTree)adaptor.Nil();
+						// 307:3: -> ^( VARIABLE ( K_AS )? dataType )
+						{
+							// GSql.g:307:6: ^( VARIABLE ( K_AS )? dataType )
+							{
+								GSqlCommonTree root_1 = (GSqlCommonTree)adaptor.Nil();
+								root_1 = (GSqlCommonTree)adaptor.BecomeRoot(stream_VARIABLE.NextNode(), root_1);
+
+								// GSql.g:307:17: ( K_AS )?
+								if ( stream_K_AS.HasNext )
+								{
+								    adaptor.AddChild(root_1, stream_K_AS.NextNode());
+
+								}
+								stream_K_AS.Reset();
+								adaptor.AddChild(root_1, stream_dataType.NextTree());
+
+								adaptor.AddChild(root_0, root_1);
+							}
+
+						}
+
+						retval.Tree = root_0;}
+					}
+
+				retval.Stop = input.LT(-1);
+
+				if ( (state.backtracking == 0) )
+				{
+					retval.Tree = (GSqlCommonTree)adaptor.RulePostProcessing(root_0);
+					adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
+				}
+			}
+				catch (RecognitionException re) 
+				{
+					ReportError(re);
+					Recover(input,re);
+				retval.Tree = (GSqlCommonTree)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), re);
+				}
+				finally 
+				{
+				}
+				return retval;
+		}
+    // $ANTLR end "variableDeclare"
 }
 }

@@ -818,6 +818,7 @@ public partial class GSqlParser : Parser
 			get { return _tree; }
 			set { _tree = value; }
 		}
+        object IAstRuleReturnScope.Tree { get { return _tree; } }
 	};
 
 
@@ -845,6 +846,7 @@ public partial class GSqlParser : Parser
 			get { return _tree; }
 			set { _tree = value; }
 		}
+        object IAstRuleReturnScope.Tree { get { return _tree; } }
 	};
 
     public class statementBlock_return : ParserRuleReturnScope<IToken>, IAstRuleReturnScope<GSqlCommonTree>
@@ -855,6 +857,7 @@ public partial class GSqlParser : Parser
 			get { return _tree; }
 			set { _tree = value; }
 		}
+        object IAstRuleReturnScope.Tree { get { return _tree; } }
 	};
 
     public class statement_return : ParserRuleReturnScope<IToken>, IAstRuleReturnScope<GSqlCommonTree>
@@ -865,6 +868,7 @@ public partial class GSqlParser : Parser
 			get { return _tree; }
 			set { _tree = value; }
 		}
+        object IAstRuleReturnScope.Tree { get { return _tree; } }
 	};
 
     public class renameStatement_return : ParserRuleReturnScope<IToken>, IAstRuleReturnScope<GSqlCommonTree>
@@ -875,6 +879,7 @@ public partial class GSqlParser : Parser
 			get { return _tree; }
 			set { _tree = value; }
 		}
+        object IAstRuleReturnScope.Tree { get { return _tree; } }
 	};
 
     public class breakStatement_return : ParserRuleReturnScope<IToken>, IAstRuleReturnScope<GSqlCommonTree>
@@ -885,6 +890,7 @@ public partial class GSqlParser : Parser
 			get { return _tree; }
 			set { _tree = value; }
 		}
+        object IAstRuleReturnScope.Tree { get { return _tree; } }
 	};
 
     public class whileStatement_return : ParserRuleReturnScope<IToken>, IAstRuleReturnScope<GSqlCommonTree>
@@ -895,6 +901,7 @@ public partial class GSqlParser : Parser
 			get { return _tree; }
 			set { _tree = value; }
 		}
+        object IAstRuleReturnScope.Tree { get { return _tree; } }
 	};
 
     public class conditionalStatement_return : ParserRuleReturnScope<IToken>, IAstRuleReturnScope<GSqlCommonTree>
@@ -905,6 +912,7 @@ public partial class GSqlParser : Parser
 			get { return _tree; }
 			set { _tree = value; }
 		}
+        object IAstRuleReturnScope.Tree { get { return _tree; } }
 	};
 
     public class assignmentStatement_return : ParserRuleReturnScope<IToken>, IAstRuleReturnScope<GSqlCommonTree>
@@ -915,6 +923,7 @@ public partial class GSqlParser : Parser
 			get { return _tree; }
 			set { _tree = value; }
 		}
+        object IAstRuleReturnScope.Tree { get { return _tree; } }
 	};
 
 	public partial class assignUnit_return : ParserRuleReturnScope<IToken>, IAstRuleReturnScope<GSqlCommonTree>

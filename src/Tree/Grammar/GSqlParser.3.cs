@@ -13,6 +13,189 @@ using System.Diagnostics;      using VALRELIO.Runtime.GSql.Tree.Element;        
 
 public partial class GSqlParser : Parser {
 
+    // $ANTLR start "alterTableStatement"
+    // GSql.g:332:1: alterTableStatement : K_ALTER K_TABLE tableID ( alterPart | addPart | dropPart ) -> ^( ALTERTABLESTMT[$tableID] ( alterPart )? ( addPart )? ( dropPart )? ) ;
+    [GrammarRule("alterTableStatement")]
+    private GSqlParser.alterTableStatement_return alterTableStatement()
+    {
+        // Parses ALTER TABLE name followed by one alter, add or drop part and builds one
+        // ALTERTABLESTMT node; the table is passed to the node's constructor, and the part is its
+        // only child.
+        GSqlParser.alterTableStatement_return retval = new GSqlParser.alterTableStatement_return();
+        retval.Start = input.LT(1);
+
+        GSqlCommonTree root_0 = null;
+
+        IToken K_ALTER225 = null;
+        IToken K_TABLE226 = null;
+        GSqlParser.tableID_return tableID227 = default(GSqlParser.tableID_return);
+
+        GSqlParser.alterPart_return alterPart228 = default(GSqlParser.alterPart_return);
+
+        GSqlParser.addPart_return addPart229 = default(GSqlParser.addPart_return);
+
+        GSqlParser.dropPart_return dropPart230 = default(GSqlParser.dropPart_return);
+
+
+        RewriteRuleTokenStream stream_K_ALTER = new RewriteRuleTokenStream(adaptor,"token K_ALTER");
+        RewriteRuleTokenStream stream_K_TABLE = new RewriteRuleTokenStream(adaptor,"token K_TABLE");
+        RewriteRuleSubtreeStream stream_tableID = new RewriteRuleSubtreeStream(adaptor,"rule tableID");
+        RewriteRuleSubtreeStream stream_alterPart = new RewriteRuleSubtreeStream(adaptor,"rule alterPart");
+        RewriteRuleSubtreeStream stream_addPart = new RewriteRuleSubtreeStream(adaptor,"rule addPart");
+        RewriteRuleSubtreeStream stream_dropPart = new RewriteRuleSubtreeStream(adaptor,"rule dropPart");
+        try 
+    	{
+            // GSql.g:333:5: ( K_ALTER K_TABLE tableID ( alterPart | addPart | dropPart ) -> ^( ALTERTABLESTMT[$tableID] ( alterPart )? ( addPart )? ( dropPart )? ) )
+            // GSql.g:334:5: K_ALTER K_TABLE tableID ( alterPart | addPart | dropPart )
+            {
+            	K_ALTER225=(IToken)Match(input,K_ALTER,Follow._K_ALTER_in_alterTableStatement914); if (state.failed) return retval; 
+            	if ( (state.backtracking==0) ) stream_K_ALTER.Add(K_ALTER225);
+
+            	K_TABLE226=(IToken)Match(input,K_TABLE,Follow._K_TABLE_in_alterTableStatement916); if (state.failed) return retval; 
+            	if ( (state.backtracking==0) ) stream_K_TABLE.Add(K_TABLE226);
+
+            	PushFollow(Follow._tableID_in_alterTableStatement921);
+            	tableID227 = tableID();
+            	PopFollow();
+            	if (state.failed) return retval;
+            	if ( (state.backtracking==0) ) stream_tableID.Add(tableID227.Tree);
+            	// GSql.g:335:5: ( alterPart | addPart | dropPart )
+            	int alt44 = 3;
+            	switch ( input.LA(1) ) 
+            	{
+            	case K_ALTER:
+            		{
+            	    alt44 = 1;
+            	    }
+            	    break;
+            	case K_ADD:
+            		{
+            	    alt44 = 2;
+            	    }
+            	    break;
+            	case K_DROP:
+            		{
+            	    alt44 = 3;
+            	    }
+            	    break;
+            		default:
+            		    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
+            		    NoViableAltException nvae_d44s0 =
+            		        new NoViableAltException("", 44, 0, input);
+
+            		    throw nvae_d44s0;
+            	}
+
+            	switch (alt44) 
+            	{
+            	    case 1 :
+            	        // GSql.g:335:7: alterPart
+            	        {
+            	        	PushFollow(Follow._alterPart_in_alterTableStatement926);
+            	        	alterPart228 = alterPart();
+            	        	PopFollow();
+            	        	if (state.failed) return retval;
+            	        	if ( (state.backtracking==0) ) stream_alterPart.Add(alterPart228.Tree);
+
+            	        }
+            	        break;
+            	    case 2 :
+            	        // GSql.g:336:7: addPart
+            	        {
+            	        	PushFollow(Follow._addPart_in_alterTableStatement930);
+            	        	addPart229 = addPart();
+            	        	PopFollow();
+            	        	if (state.failed) return retval;
+            	        	if ( (state.backtracking==0) ) stream_addPart.Add(addPart229.Tree);
+
+            	        }
+            	        break;
+            	    case 3 :
+            	        // GSql.g:337:7: dropPart
+            	        {
+            	        	PushFollow(Follow._dropPart_in_alterTableStatement934);
+            	        	dropPart230 = dropPart();
+            	        	PopFollow();
+            	        	if (state.failed) return retval;
+            	        	if ( (state.backtracking==0) ) stream_dropPart.Add(dropPart230.Tree);
+
+            	        }
+            	        break;
+
+            	}
+
+
+
+            	// AST REWRITE
+            	// elements:          alterPart, addPart, dropPart
+            	// token labels:      
+            	// rule labels:       retval
+            	// token list labels: 
+            	// rule list labels:  
+            	// wildcard labels: 
+            	if ( (state.backtracking==0) ) {
+            	retval.Tree = root_0;
+            	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
+
+            	root_0 = (GSqlCommonTree)adaptor.Nil();
+            	// 338:5: -> ^( ALTERTABLESTMT[$tableID] ( alterPart )? ( addPart )? ( dropPart )? )
+            	{
+            	    // GSql.g:339:9: ^( ALTERTABLESTMT[$tableID] ( alterPart )? ( addPart )? ( dropPart )? )
+            	    {
+            	    GSqlCommonTree root_1 = (GSqlCommonTree)adaptor.Nil();
+            	    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new VALRELIO.Runtime.GSql.Tree.Statement.AlterTableStmtTree(ALTERTABLESTMT, tableID227), root_1);
+
+            	    // GSql.g:339:36: ( alterPart )?
+            	    if ( stream_alterPart.HasNext )
+            	    {
+            	        adaptor.AddChild(root_1, stream_alterPart.NextTree());
+
+            	    }
+            	    stream_alterPart.Reset();
+            	    // GSql.g:339:49: ( addPart )?
+            	    if ( stream_addPart.HasNext )
+            	    {
+            	        adaptor.AddChild(root_1, stream_addPart.NextTree());
+
+            	    }
+            	    stream_addPart.Reset();
+            	    // GSql.g:339:60: ( dropPart )?
+            	    if ( stream_dropPart.HasNext )
+            	    {
+            	        adaptor.AddChild(root_1, stream_dropPart.NextTree());
+
+            	    }
+            	    stream_dropPart.Reset();
+
+            	    adaptor.AddChild(root_0, root_1);
+            	    }
+
+            	}
+
+            	retval.Tree = root_0;}
+            }
+
+            retval.Stop = input.LT(-1);
+
+            if ( (state.backtracking==0) )
+            {	retval.Tree = (GSqlCommonTree)adaptor.RulePostProcessing(root_0);
+            	adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);}
+        }
+
+        catch (RecognitionException re) 
+    	{
+            ReportError(re);
+            Recover(input,re);
+    	retval.Tree = (GSqlCommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
+
+        }
+        finally 
+    	{
+        }
+        return retval;
+    }
+    // $ANTLR end "alterTableStatement"
+
  // $ANTLR start "alterPart"
     // GSql.g:340:1: alterPart : ( K_ALTER K_COLUMN OBJECT_REF dataType ( ( K_NOT )? K_NULL )? -> ^( ALTERCOLUMNPART OBJECT_REF ( K_NOT )? ( K_NULL )? dataType ) );
     [GrammarRule("alterPart")]
@@ -194,20 +377,6 @@ public partial class GSqlParser : Parser {
         return retval;
     }
     // $ANTLR end "alterPart"
-
-    public class addPart_return : ParserRuleReturnScope
-    {
-        /// <summary>
-        /// Backing field for the rule's tree; the setter casts, so assigning a tree that is not a
-        /// GSqlCommonTree throws InvalidCastException, while null is accepted.
-        /// </summary>
-        private GSqlCommonTree tree;
-        public override object Tree
-        {
-        	get { return tree; }
-        	set { tree = (GSqlCommonTree) value; }
-        }
-    };
 
     // $ANTLR start "addPart"
     // GSql.g:350:1: addPart : K_ADD ( columnDefination | tableConstraint ) ( K_COMMA ( columnDefination | tableConstraint ) )* -> ^( ALTERADDPART ( columnDefination )* ( tableConstraint )* ) ;
@@ -457,20 +626,6 @@ public partial class GSqlParser : Parser {
     }
     // $ANTLR end "addPart"
 
-    public class dropPart_return : ParserRuleReturnScope
-    {
-        /// <summary>
-        /// Same cast rule as the other return scopes: only GSqlCommonTree values or null can be
-        /// stored.
-        /// </summary>
-        private GSqlCommonTree tree;
-        public override object Tree
-        {
-        	get { return tree; }
-        	set { tree = (GSqlCommonTree) value; }
-        }
-    };
-
     // $ANTLR start "dropPart"
     // GSql.g:370:1: dropPart : K_DROP ( dropConstraint -> ^( ALTERDROPPART dropConstraint ) | dropColumn ( K_COMMA dropColumn )* -> ^( ALTERDROPPART ( dropColumn )* ) ) ;
     [GrammarRule("dropPart")]
@@ -683,16 +838,6 @@ public partial class GSqlParser : Parser {
     }
     // $ANTLR end "dropPart"
 
-    public class dropConstraint_return : ParserRuleReturnScope
-    {
-        private GSqlCommonTree tree;
-        public override object Tree
-        {
-        	get { return tree; }
-        	set { tree = (GSqlCommonTree) value; }
-        }
-    };
-
     // $ANTLR start "dropConstraint"
     // GSql.g:390:1: dropConstraint : ( K_CONSTRAINT )? OBJECT_REF -> ^( K_CONSTRAINT OBJECT_REF ) ;
     [GrammarRule("dropConstraint")]
@@ -795,16 +940,6 @@ public partial class GSqlParser : Parser {
         return retval;
     }
     // $ANTLR end "dropConstraint"
-
-    public class dropColumn_return : ParserRuleReturnScope
-    {
-        private GSqlCommonTree tree;
-        public override object Tree
-        {
-        	get { return tree; }
-        	set { tree = (GSqlCommonTree) value; }
-        }
-    };
 
     // $ANTLR start "dropColumn"
     // GSql.g:396:1: dropColumn : K_COLUMN OBJECT_REF -> ^( K_COLUMN OBJECT_REF ) ;

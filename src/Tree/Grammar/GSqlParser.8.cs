@@ -163,19 +163,19 @@ public partial class GSqlParser : Parser
             	if ( (state.backtracking==0) ) stream_K_ON.Add(on);
 
             	// The follow set is pushed before the subrule so that error recovery inside
-            	// tableID knows which tokens may legally come next. The decrement pops it before
+            	// tableID knows which tokens may legally come next. PopFollow pops it before
             	// state.failed is checked, so the stack stays balanced even when the subrule
             	// fails.
             	PushFollow(Follow._tableID_in_createIndexStatement2050);
             	tableID31 = tableID();
-            	state.followingStackPointer--;
+            	PopFollow();
             	if (state.failed) return retval;
             	if ( (state.backtracking==0) ) stream_tableID.Add(tableID31.Tree);
             	PushFollow(Follow._indexColumnList_in_createIndexStatement2053);
             	// The column list must follow the table directly; indexColumnList requires its
             	// opening parenthesis.
             	indexColumnList32 = indexColumnList();
-            	state.followingStackPointer--;
+            	PopFollow();
             	if (state.failed) return retval;
             	if ( (state.backtracking==0) ) stream_indexColumnList.Add(indexColumnList32.Tree);
 
@@ -282,7 +282,7 @@ public partial class GSqlParser : Parser
 
             	PushFollow(Follow._indexColumnItem_in_indexColumnList2080);
             	indexColumnItem33 = indexColumnItem();
-            	state.followingStackPointer--;
+            	PopFollow();
             	if (state.failed) return retval;
             	if ( (state.backtracking==0) ) stream_indexColumnItem.Add(indexColumnItem33.Tree);
             	// Tree\\SQLServer\\Grammar\\GSQLParser.g:186:27: ( K_COMMA indexColumnItem )*
@@ -314,7 +314,7 @@ public partial class GSqlParser : Parser
             	    // After a trailing comma, as in "(a, )", this call meets the closing
             	    // parenthesis where a column name is required and fails.
             	    indexColumnItem34 = indexColumnItem();
-            	    state.followingStackPointer--;
+            	    PopFollow();
             	    if (state.failed) return retval;
             	    if ( (state.backtracking==0) ) stream_indexColumnItem.Add(indexColumnItem34.Tree);
 
@@ -614,7 +614,7 @@ public partial class GSqlParser : Parser
             	        {
             	        	PushFollow(Follow._columnList_in_createViewStatement2166);
             	        	columnList35 = columnList();
-            	        	state.followingStackPointer--;
+            	        	PopFollow();
             	        	if (state.failed) return retval;
             	        	if ( (state.backtracking==0) ) stream_columnList.Add(columnList35.Tree);
 
@@ -631,7 +631,7 @@ public partial class GSqlParser : Parser
             	// The query body comes from selectStatement, and its full subtree is nested under
             	// the view node.
             	selectStatement36 = selectStatement();
-            	state.followingStackPointer--;
+            	PopFollow();
             	if (state.failed) return retval;
             	if ( (state.backtracking==0) ) stream_selectStatement.Add(selectStatement36.Tree);
 
@@ -736,7 +736,7 @@ public partial class GSqlParser : Parser
             	// the other subrule calls.
             	PushFollow(Follow._tableID_in_truncateStatement2207);
             	tableID38 = tableID();
-            	state.followingStackPointer--;
+            	PopFollow();
             	if (state.failed) return retval;
             	if ( (state.backtracking==0) ) stream_tableID.Add(tableID38.Tree);
 
