@@ -291,9 +291,6 @@ public partial class GSqlLexer : Lexer {
 
 	
 		private System.Collections.Generic.List<VALRELIO.Runtime.GSql.Exception.GSqlParseException> errors;
-		private DFA2 dfa2;
-		private DFA7 dfa7;
-		private DFA15 dfa15;
 		public void SetErrorList(System.Collections.Generic.List<VALRELIO.Runtime.GSql.Exception.GSqlParseException> l)
 		{
 			errors = l;
