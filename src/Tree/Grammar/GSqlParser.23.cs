@@ -2,7 +2,6 @@ namespace  VALRELIO.Runtime.GSql.Tree.Grammar
 {
 #pragma warning disable 168, 219
 #pragma warning disable 162
-using System.CodeDom.Compiler;
 using Antlr.Runtime;
 
 public partial class GSqlParser : Parser
