@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
-using System.Linq;
 using Common.Logging;
 using Common.Logging.Simple;
 using VALRELIO.Runtime.GSql.Client.ADO;
