@@ -28,7 +28,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.MSSql
             }
 
             _msTokenWalkerMap[GSqlLexer.DATATYPE] = MSDataTypeWalker.transformTree;
-            _msTokenWalkerMap[GSqlLexer.DATE_LITERAL] = MSDateLiteralWalker.transformTree;
+            _msTokenWalkerMap[GSqlLexer.DATELITERAL] = MSDateLiteralWalker.transformTree;
 	        _msTokenWalkerMap[GSqlLexer.VALUEATOM] = MSValueAtomWalker.transformTree;
 	        _msTokenWalkerMap[GSqlLexer.FUNCTION] = MSFunctionWalker.transformTree;
 

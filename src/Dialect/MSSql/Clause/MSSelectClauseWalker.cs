@@ -28,7 +28,9 @@ namespace VALRELIO.Runtime.GSql.Dialect.MSSql.Clause {
                 buf.Append(ConstTexts.Space);
                 
                 if (select.Offset == null) {
+                    buf.Append(ConstTexts.BracketLeft); // SQL Server takes TOP @p only as TOP (@p)
                     dialect.ToNativeSnippet(select.RowCount, buf);
+                    buf.Append(ConstTexts.BracketRight);
                     buf.Append(ConstTexts.Space);
                 }
                 else {

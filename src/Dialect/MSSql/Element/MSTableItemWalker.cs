@@ -8,7 +8,8 @@ namespace VALRELIO.Runtime.GSql.Dialect.MSSql.Element
 {
     /// <summary>
     /// Table item walker: prints the table item as GSql does; SELECT ... FOR UPDATE (HasForUpdate,
-    /// set by MSSelectStmtWalker) becomes the table hint WITH (UPDLOCK) unless the item has WITH (NOLOCK).
+    /// set by MSSelectStmtWalker) becomes the table hint WITH (UPDLOCK) unless the item has WITH (NOLOCK)
+    /// or is a sub-select (SQL Server takes no table hint on a derived table).
     /// </summary>
     internal class MSTableItemWalker : BaseTreeWalker
     {
@@ -16,7 +17,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.MSSql.Element
         {
             TableItemTree tableItem = tree as TableItemTree;
             TableItemWalker.transformTree(dialect, tree, buf);
-            if (tableItem.HasForUpdate && !tableItem.HasNolock)
+            if (tableItem.HasForUpdate && !tableItem.HasNolock && !tableItem.HasSubQuery)
             {
                 buf.Append(" WITH (UPDLOCK)");
             }

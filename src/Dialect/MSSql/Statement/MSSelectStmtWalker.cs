@@ -27,7 +27,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.MSSql.Statement
                 for (int i = 0; i < childCount; i++)
                 {
                     fromClause = selectStmt.GetQuerySpecification(i).GetFromClause();
-                    for (int x = 0; x < fromClause.ChildCount; x++)
+                    for (int x = 0; fromClause != null && x < fromClause.ChildCount; x++)
                     {
                         ITree child = fromClause.GetChild(x);
                         if (child is TableItemTree)
