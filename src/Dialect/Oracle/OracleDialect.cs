@@ -60,7 +60,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle {
 
             _oraTokenWalkerMap[GSqlParser.DATATYPE] = Dialect.Oracle.Element.OraDataTypeWalker.transformTree;
 
-            _oraTokenWalkerMap[GSqlParser.DATE_LITERAL] = Dialect.Oracle.Expression.OraDateLiteralWalker.transformTree;
+            _oraTokenWalkerMap[GSqlParser.DATELITERAL] = Dialect.Oracle.Expression.OraDateLiteralWalker.transformTree;
             _oraTokenWalkerMap[GSqlParser.VALUEATOM] = Dialect.Oracle.Expression.OraValueAtomWalker.transformTree;
             _oraTokenWalkerMap[GSqlParser.FUNCTION] = Dialect.Oracle.Expression.OraFunctionWalker.transformTree;
 
@@ -183,6 +183,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle {
                         case GSqlParser.CREATEINDEXSTMT:
                         case GSqlParser.ALTERTABLESTMT:
                         case GSqlParser.TRUNCATESTMT:
+                        case GSqlParser.RENAMESTMT:
                             this.ToNativeSnippet(stmt, buf);
                             this._cmd.CommandText = buf.ToString();
                             break;
@@ -293,6 +294,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle {
                     case GSqlParser.CREATEINDEXSTMT:
                     case GSqlParser.ALTERTABLESTMT:
                     case GSqlParser.TRUNCATESTMT:
+                    case GSqlParser.RENAMESTMT:
                         _bindVars = new List<string>();
                         ToNativeSnippet(subSubTree, innerBuf);
                         dynamicSql = innerBuf.ToString();
