@@ -2,7 +2,6 @@ using VALRELIO.Runtime.GSql.Tree.Element;
 using VALRELIO.Runtime.GSql.Tree.Helper;
 using VALRELIO.Runtime.GSql.Tree;
 using System.Text;
-using VALRELIO.Runtime.GSql.Tree.Grammar;
 
 namespace VALRELIO.Runtime.GSql.Dialect.GSql.Element
 {
@@ -19,7 +18,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Element
                 buf.Append(node.ColumnName);
             }
 
-            if (node.SortType != GSqlLexer.K_ASC)
+            if (node.SortType != Constants.SORT_DIR_NONE)
             {
                 buf.Append(' ');
                 buf.Append(TokensText.Get(node.SortType));

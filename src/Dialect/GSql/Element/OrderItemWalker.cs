@@ -2,7 +2,6 @@ using VALRELIO.Runtime.GSql.Tree;
 using VALRELIO.Runtime.GSql.Tree.Element;
 using VALRELIO.Runtime.GSql.Tree.Helper;
 using System.Text;
-using VALRELIO.Runtime.GSql.Tree.Grammar;
 namespace VALRELIO.Runtime.GSql.Dialect.GSql.Element
 {
     class OrderItemWalker : BaseTreeWalker
@@ -15,7 +14,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Element
 
             dialect.ToNativeSnippet(node.Expr, buf);
 
-            if (node.SortType != GSqlLexer.K_ASC)
+            if (node.SortType != Constants.SORT_DIR_NONE)
             {
                 buf.Append(' ');
                 buf.Append(TokensText.Get(node.SortType));
