@@ -22,8 +22,11 @@ namespace VALRELIO.Runtime.GSql.Tests
         static AdoTests()
         {
             DbProviderFactories.RegisterFactory(Provider, Stubs.SqliteAdapterFactory.Instance);
-            LogManager.Adapter = Log; // before GSqlCommand takes its logger
         }
+
+        // at load, before any test class (OracleDialectTests too) makes the first GSqlCommand, which takes its logger
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void CaptureLog() { LogManager.Adapter = Log; }
 
         static GSqlConnection Open(string connStr = ConnStr)
         {

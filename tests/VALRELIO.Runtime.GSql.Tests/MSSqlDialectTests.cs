@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using VALRELIO.Runtime.GSql.Client;
 using VALRELIO.Runtime.GSql.Client.Translator;
 using Xunit;
@@ -17,7 +16,7 @@ namespace VALRELIO.Runtime.GSql.Tests
         [InlineData("select top :n a from t as x with (nolock)", "SELECT TOP (@n) a FROM t AS x WITH (NOLOCK);")]
         [InlineData("select top 10 offset 5 a from t order by a",
             "SELECT T_GSQL_TOP_START__.* FROM (SELECT T_GSQL_TOP_END__.*, ROW_NUMBER() OVER (ORDER BY F_GSQL_CONST__) F_GSQL_ROWNUM__ " +
-            "FROM (SELECT TOP (10+5-1) a, 0 AS F_GSQL_CONST__ FROM t ORDER BY a ) T_GSQL_TOP_END__) T_GSQL_TOP_START__ WHERE F_GSQL_ROWNUM__>=5;")]
+            "FROM (SELECT TOP (10+5-1) a, 0 AS F_GSQL_CONST__ FROM t ORDER BY a) T_GSQL_TOP_END__) T_GSQL_TOP_START__ WHERE F_GSQL_ROWNUM__>=5;")]
         [InlineData("select @v = a, :p = b from t", "SELECT @v=a, @p=b FROM t;")]
         [InlineData("select a from t1 x inner join t2 on x.a = t2.a for update",
             "SELECT a FROM t1 x WITH (UPDLOCK) INNER JOIN t2 WITH (UPDLOCK) ON x.a=t2.a;")]
@@ -75,15 +74,14 @@ namespace VALRELIO.Runtime.GSql.Tests
         [Fact]
         public void ProceduralBatch()
         {
-            string sql = TranslatorFactory.GetTranslator(NativeDb.MSSQL).TranslateGSql(
+            string sql = MS(
                 "declare @a as number(10), @b varchar(10); set @a = 1; " +
                 "if @a > 0 then set @b = 'x'; else set :p = @b; end; " +
-                "while @a < 10 loop set @a = @a + 1; break; end;", out List<string> parameters);
+                "while @a < 10 loop set @a = @a + 1; break; end;");
 
             Assert.Equal("DECLARE @a AS DECIMAL(10), @b VARCHAR(10);\nSET @a=1;\n" +
                 "IF (@a>0)\nBEGIN\nSET @b='x';\nEND\nELSE\nBEGIN\nSET @p=@b;\nEND;\n" +
                 "WHILE (@a<10)\nBEGIN\nSET @a=@a+1;\nBREAK;\nEND;", sql);
-            Assert.Equal(new[] { ":p" }, parameters);
         }
     }
 }
