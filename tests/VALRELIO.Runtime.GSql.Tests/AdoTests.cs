@@ -9,6 +9,10 @@ using VALRELIO.Runtime.GSql.Diagnostics;
 using VALRELIO.Runtime.GSql.Exception;
 using Xunit;
 
+// TranslatorFactory hands out one shared MSSQL and one GSql dialect, which keep the parameters of the text
+// being translated: the test classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace VALRELIO.Runtime.GSql.Tests
 {
     // NATIVE DATABASE "Microsoft SQL Server" on SQLite (stubs/SqliteAdapterFactory.cs): the MSSQL text runs there.
