@@ -1,6 +1,6 @@
 // Stand-in, not part of the library: a DbProviderFactory that hands on to Microsoft.Data.Sqlite
 // and adds the DbDataAdapter Microsoft.Data.Sqlite lacks, so GSqlConnection and GSqlDataAdapter
-// can run on SQLite where no SQL Server or Oracle server exists (tests; README "Setting it up").
+// can run on SQLite where no SQL Server or Oracle server exists (tests; README "Setting up the ADO.NET provider").
 using System.Data.Common;
 using Microsoft.Data.Sqlite;
 

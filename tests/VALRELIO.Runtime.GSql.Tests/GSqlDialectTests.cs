@@ -16,8 +16,8 @@ namespace VALRELIO.Runtime.GSql.Tests
         [Theory]
         [InlineData("select a, b as x, count(*) from t1 inner join t2 on t1.id = t2.id left outer join t3 x on x.k = t1.k where a > 1 and (b < 2 or c is not null) group by a, b having count(*) > 1 order by a desc, b",
             "SELECT a, b AS x, COUNT(*) FROM t1 INNER JOIN t2 ON t1.id=t2.id LEFT OUTER JOIN t3 x ON x.k=t1.k WHERE a>1 AND (b<2 OR c IS NOT NULL) GROUP BY a, b HAVING COUNT(*)>1 ORDER BY a DESC, b;")]
-        [InlineData("select top 10 * from t with (nolock) where a like 'x%' escape '!' union all select b from u order by 1 asc",
-            "SELECT TOP 10 * FROM t WITH (NOLOCK) WHERE a LIKE 'x%' ESCAPE '!' UNION ALL SELECT b FROM u ORDER BY 1 ASC;")]
+        [InlineData("select top 10 * from t with (nolock) where a like 'x%' escape '!' union all select b from u union select c from v order by 1 asc",
+            "SELECT TOP 10 * FROM t WITH (NOLOCK) WHERE a LIKE 'x%' ESCAPE '!' UNION ALL SELECT b FROM u UNION SELECT c FROM v ORDER BY 1 ASC;")]
         [InlineData("select case a when 1 then 'x' else 'y' end, iif(a > 1, 1, 0), isnull(a, 0) from t for update",
             "SELECT CASE a WHEN 1 THEN 'x' ELSE 'y' END, CASE WHEN a>1 THEN 1 ELSE 0 END, ISNULL(a,0) FROM t FOR UPDATE;")]
         [InlineData("insert into t (a, b) values (1, 'x')", "INSERT INTO t (a, b) VALUES (1, 'x');")]

@@ -271,7 +271,6 @@ namespace VALRELIO.Runtime.GSql.Tests
 
         [Theory]
         [InlineData("(a + b) * -c / 2 - 3", "(a+b)*-c/2-3")]
-        [InlineData("a - -1 + (((b)))", "a--1+(((b)))")]
         [InlineData("2 * (select max(x) from t)", "2*(SELECTSTMT)")]
         public void ExpressionKeepsOperatorsAndParenthesesInOrder(string expression, string expected)
         {

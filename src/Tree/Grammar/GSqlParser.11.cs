@@ -75,6 +75,7 @@ public partial class GSqlParser : Parser
 		    			{
 		    				K_UNION1=(IToken)Match(input,K_UNION,Follow._K_UNION_in_selectStatement2662); if (state.failed) return retval; 
 		    				if ( (state.backtracking==0) ) stream_K_UNION.Add(K_UNION1);
+		    				K_ALL2 = null;
 
 		    				// com/GSql/tree/Grammar/GSql.g:141:33: ( K_ALL )?
 		    				int alt8 = 2;
