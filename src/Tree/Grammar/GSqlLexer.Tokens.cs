@@ -44,8 +44,9 @@ public partial class GSqlLexer {
         {
             if (input.LA(h + 2) == '.' && input.LA(h + 3) == '*')
                 Take(TABLE_ASTERISK, h + 3);
-            if (input.LA(h + 2) == '.' && RefLength(h + 3) > 0)
-                Take(TEMP_TABLE_COLUMN_ID, h + 2 + RefLength(h + 3));
+            int hc = input.LA(h + 2) == '.' ? RefLength(h + 3) : 0;
+            if (hc > 0)
+                Take(TEMP_TABLE_COLUMN_ID, h + 2 + hc);
             Take(TEMP_TABLE_ID, h + 1);
         }
         int r = RefLength(1);
@@ -54,8 +55,9 @@ public partial class GSqlLexer {
             if (input.LA(r + 2) == '*')
                 Take(TABLE_ASTERISK, r + 2);
             int r2 = RefLength(r + 2);
-            if (r2 > 0 && input.LA(r + r2 + 2) == '.' && RefLength(r + r2 + 3) > 0)
-                Take(ID_DOT_DOT_ID, r + r2 + 2 + RefLength(r + r2 + 3));
+            int r3 = r2 > 0 && input.LA(r + r2 + 2) == '.' ? RefLength(r + r2 + 3) : 0;
+            if (r3 > 0)
+                Take(ID_DOT_DOT_ID, r + r2 + 2 + r3);
             if (r2 > 0)
                 Take(ID_DOT_ID, r + 1 + r2);
         }
@@ -75,16 +77,19 @@ public partial class GSqlLexer {
             if (input.LA(e + 1) == 'E' || input.LA(e + 1) == 'e')
             {
                 e += input.LA(e + 2) == '+' || input.LA(e + 2) == '-' ? 2 : 1;
-                if (DigitsLength(e + 1, false) > 0)
-                    Take(NUM_REAL, e + DigitsLength(e + 1, false));
+                int x = DigitsLength(e + 1, false);
+                if (x > 0)
+                    Take(NUM_REAL, e + x);
             }
-            if (c == '0' && (input.LA(2) == 'x' || input.LA(2) == 'X') && DigitsLength(3, true) > 0)
-                Take(NUM_HEX, 2 + DigitsLength(3, true));
+            int hx = c == '0' && (input.LA(2) == 'x' || input.LA(2) == 'X') ? DigitsLength(3, true) : 0;
+            if (hx > 0)
+                Take(NUM_HEX, 2 + hx);
         }
 
         Take(STRING_LITERAL, StringLength(1));
-        if (c == 'N' || c == 'n')
-            Take(N_STRING_LITERAL, StringLength(2) > 0 ? StringLength(2) + 1 : 0);
+        int ns = c == 'N' || c == 'n' ? StringLength(2) : 0;
+        if (ns > 0)
+            Take(N_STRING_LITERAL, ns + 1);
         if (c == '{')
         {
             Take(DATE_LITERAL, PatternLength("{d'####-##-##'}"));
