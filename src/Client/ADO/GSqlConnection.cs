@@ -174,6 +174,10 @@ namespace VALRELIO.Runtime.GSql.Client.ADO
                     throw new GSqlNoNativeDBException("未设置底层数据库的连接字符串");
                 }
 
+                if (_nativeConnection != null)
+                {
+                    _nativeConnection.Dispose();
+                }
                 _nativeConnection = null;
                 _nativeConnection = _gsqlProviderFactory.NativeProviderFactory.CreateConnection();
                 if (_nativeConnection == null)
