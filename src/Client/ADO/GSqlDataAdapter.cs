@@ -61,7 +61,7 @@ namespace VALRELIO.Runtime.GSql.Client.ADO
 			set
 			{
 				checkNativeDB();
-                _nativeAdapter.DeleteCommand = ((value as GSqlCommand).NativeCommand);
+                _nativeAdapter.DeleteCommand = (value is GSqlCommand) ? ((value as GSqlCommand).NativeCommand) : value;
 			}
 		}
 
@@ -78,7 +78,7 @@ namespace VALRELIO.Runtime.GSql.Client.ADO
 			set
 			{
 				checkNativeDB();
-				_nativeAdapter.InsertCommand = ((value as GSqlCommand).NativeCommand);
+				_nativeAdapter.InsertCommand = (value is GSqlCommand) ? ((value as GSqlCommand).NativeCommand) : value;
 			}
 		}
 
@@ -95,7 +95,7 @@ namespace VALRELIO.Runtime.GSql.Client.ADO
 			set
 			{
 				checkNativeDB();
-				_nativeAdapter.SelectCommand = ( (value as GSqlCommand).NativeCommand);
+				_nativeAdapter.SelectCommand = (value is GSqlCommand) ? ((value as GSqlCommand).NativeCommand) : value;
 			}
 		}
 
@@ -129,7 +129,7 @@ namespace VALRELIO.Runtime.GSql.Client.ADO
 			set
 			{
 				checkNativeDB();
-				_nativeAdapter.UpdateCommand = ((value as GSqlCommand).NativeCommand);
+				_nativeAdapter.UpdateCommand = (value is GSqlCommand) ? ((value as GSqlCommand).NativeCommand) : value;
 			}
 		}
 
