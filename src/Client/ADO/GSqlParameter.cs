@@ -21,7 +21,7 @@ namespace VALRELIO.Runtime.GSql.Client.ADO
 		private DbType _dbType;
 
 		private bool _directionChanged;
-		private ParameterDirection _direction;
+		private ParameterDirection _direction = ParameterDirection.Input;
 
 		private bool _isNullableChanged;
 		private bool _isNullable;
@@ -142,6 +142,7 @@ namespace VALRELIO.Runtime.GSql.Client.ADO
 		public override void ResetDbType()
 		{
 			_dbTypeChanged = false;
+			_gsqlDbTypeChanged = false;
 			_dbType = DbType.String;
 		}
 
