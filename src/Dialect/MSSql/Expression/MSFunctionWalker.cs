@@ -72,6 +72,11 @@ namespace VALRELIO.Runtime.GSql.Dialect.MSSql.Expression
 					        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
 					        buf.Append(",121");
 				        }
+				        else
+				        {
+					        buf.Append("CONVERT(VARCHAR,");
+					        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+				        }
 			        }
 
 			        buf.Append(")");
