@@ -16,7 +16,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Element
     	///</summary>
 		public static void transformTree (BaseDialect dialect, GSqlCommonTree tree, StringBuilder buf)
 		{
-			//((DROP CONSTRAINT) , (DROP CONSTRAINT)) (DROP (列名,列名));
+			//(DROP CONSTRAINT) (DROP CONSTRAINT) (DROP (列名,列名));
 			AlterDropPartTree dropPart = tree as AlterDropPartTree;
 
 			//加入DROP
@@ -33,7 +33,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Element
 				{
 					if (i > 0)
 					{
-						buf.Append(",");
+						buf.Append(" DROP");
 					}
 					
 					buf.Append(' ');
@@ -46,7 +46,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Element
 			
 			if (dropPart.GetDropConstraintCount() > 0 && dropPart.GetDropColumnCount() > 0)
 			{
-				buf.Append(",");
+				buf.Append(" DROP");
 			}
 			
 			//加入DROP 列名
