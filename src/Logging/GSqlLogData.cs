@@ -47,7 +47,7 @@ namespace VALRELIO.Runtime.GSql.Logging
             typeLogs = new StringBuilder(1000);
             foreach (DbParameter param in parameters)
             {
-                if (param.Value == DBNull.Value)
+                if (param.Value == null || param.Value == DBNull.Value)
                 {
                     paramLogs.Append("null");
                     paramLogs.Append("], ");
