@@ -210,7 +210,7 @@ public partial class GSqlParser : Parser {
 				// the method.
 				if (state.backtracking > 0) {state.failed = true; return retval;}
 				NoViableAltException nvae_d42s0 =
-					new NoViableAltException("", K_FULL, 0, input);
+					new NoViableAltException("", 42, 0, input);
 
 				throw nvae_d42s0;
 			}
@@ -771,7 +771,7 @@ public partial class GSqlParser : Parser {
 						if ( cnt40 >= 1 ) break;
 						if (state.backtracking > 0) {state.failed = true; return retval;}
 						EarlyExitException eee40 =
-							new EarlyExitException(K_LEFT, input);
+							new EarlyExitException(40, input);
 						throw eee40;
 					}
 					cnt40++;
