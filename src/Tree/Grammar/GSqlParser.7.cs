@@ -178,7 +178,7 @@ public partial class GSqlParser : Parser {
     		    // Outside backtracking this exception reaches the catch block below, which reports
     		    // it and returns an error node.
     		    NoViableAltException nvae_d33s0 =
-    		        new NoViableAltException("", 47, 0, input);
+    		        new NoViableAltException("", 33, 0, input);
 
     		    throw nvae_d33s0;
     	}
