@@ -175,9 +175,12 @@ namespace VALRELIO.Runtime.GSql.Tree.Predicate
         public PredicateQueryRelationalTree(int type, IToken relational_op, IToken all, ITree lv, ITree subQuery)
             : base(type)
         {
-            if (relational_op != null && all != null)
+            if (relational_op != null)
             {
                 relationalOperator = relational_op.Type;
+            }
+            if (all != null)
+            {
                 setOperator = all.Type;
             }
             if (lv != null && lv is ExpressionTree)
