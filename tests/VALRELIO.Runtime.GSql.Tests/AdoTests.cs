@@ -152,6 +152,7 @@ namespace VALRELIO.Runtime.GSql.Tests
             var adapter = (GSqlDataAdapter)factory.CreateDataAdapter();
             adapter.SelectCommand = select;
             adapter.UpdateCommand = update;
+            adapter.SelectCommand = adapter.SelectCommand; // the getter hands out the native command
 
             var table = new DataTable();
             Assert.Equal(1, adapter.Fill(table));
@@ -190,6 +191,9 @@ namespace VALRELIO.Runtime.GSql.Tests
                 PerfCounterUtils.FailureExecuteCommand -= failure;
             }
             Assert.Equal(new[] { "before", "success", "before", "failure" }, seen);
+            cmd.CommandText = "select count(*) from t where name = :name";
+            cmd.Parameters[0].Value = null; // logged as null: the native provider's own error comes through
+            Assert.Throws<InvalidOperationException>(() => cmd.ExecuteScalar());
             Assert.Contains(Log.LoggerEvents, e => e.Level == LogLevel.Debug
                 && e.RenderedMessage.StartsWith("GSqlStatement:[SELECT COUNT(*) FROM t WHERE name=@name;]") && e.RenderedMessage.Contains("logged-value"));
         }
