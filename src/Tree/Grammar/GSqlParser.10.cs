@@ -185,7 +185,7 @@ public partial class GSqlParser : Parser {
     		        	    // The root is a new InsertStmtTree made from the INTO token (null when
     		        	    // INTO was absent) and the tableID result; the INSERT token itself is
     		        	    // not placed in the tree.
-    		        	    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new InsertStmtTree(8, K_INTO34, tableID35), root_1);
+    		        	    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new InsertStmtTree(INSERTSTMT, K_INTO34, tableID35), root_1);
     		        	    // The stream holds exactly the one valueList subtree added just above
     		        	    // on this same non-backtracking path, and it becomes the first child.
     		        	    adaptor.AddChild(root_1, stream_valueList.NextTree());
@@ -233,7 +233,7 @@ public partial class GSqlParser : Parser {
     		        	    // The same InsertStmtTree root is built as in the VALUES branch, so
     		        	    // consumers tell the two forms apart only by the kind of the first
     		        	    // child.
-    		        	    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new InsertStmtTree(8, K_INTO34, tableID35), root_1);
+    		        	    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new InsertStmtTree(INSERTSTMT, K_INTO34, tableID35), root_1);
     		        	    // The sub-select tree takes the first child position, followed by the
     		        	    // optional column list; INSERT t (a, b) SELECT x, y FROM s yields a
     		        	    // node with the select tree and then COLUMNLIST (a, b).
@@ -564,7 +564,7 @@ public partial class GSqlParser : Parser {
     		// DEFAULT needs no predicate because it starts only the second alternative.
     		alt30 = 2;
     	}
-    	else if ( (LA30_0 == OBJECT_REF || (LA30_0 >= 74 && LA30_0 <= 75) || LA30_0 == K_LP || LA30_0 == 97 || (LA30_0 >= 103 && LA30_0 <= 104) || (LA30_0 >= 136 && LA30_0 <= 137) || LA30_0 == 153 || (LA30_0 >= 158 && LA30_0 <= 159) || (LA30_0 >= 161 && LA30_0 <= 195) || (LA30_0 >= 197 && LA30_0 <= 198) || (LA30_0 >= 200 && LA30_0 <= 246)) )
+    	else if ( (LA30_0 == OBJECT_REF || (LA30_0 >= VARIABLE && LA30_0 <= PARAMETER) || LA30_0 == K_LP || LA30_0 == ID_DOT_ID || (LA30_0 >= K_CHAR && LA30_0 <= NUM_INT) || (LA30_0 >= K_LEFT && LA30_0 <= K_RIGHT) || LA30_0 == STRING_LITERAL || (LA30_0 >= K_PLUS && LA30_0 <= K_MINUS) || (LA30_0 >= K_COUNT && LA30_0 <= K_ROW_NUMBER) || (LA30_0 >= K_EXISTS_OBJECT && LA30_0 <= K_NEW_GUID) || (LA30_0 >= K_LOWER && LA30_0 <= K_FALSE)) )
     	{
     		// The token types listed in the condition above are the ones handed to expr; a token
     		// outside those sets that is neither NULL nor DEFAULT is a syntax error.
@@ -751,7 +751,7 @@ public partial class GSqlParser : Parser {
     		    // The root is built from the FROM token and the tableID result; DELETE FROM t
     		    // WHERE x = 1 gives a node with one condition child, while DELETE t gives a node
     		    // with no children and a null FROM token.
-    		    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new DeleteStmtTree(9, K_FROM54, tableID55), root_1);
+    		    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new DeleteStmtTree(DELETESTMT, K_FROM54, tableID55), root_1);
     		    // src/sql/GSql.g:580:37: ( searchCondition )?
     		    if ( stream_searchCondition.HasNext ) {
     		        adaptor.AddChild(root_1, stream_searchCondition.NextTree());

@@ -184,7 +184,7 @@ public partial class GSqlParser : Parser
 		    		    // com/GSql/tree/Grammar/GSql.g:145:8: ^( SELECT_STMT[$K_UPDATE.Token] ( querySpecification )+ ( orderClause )? )
 		    		    {
 		    		    GSqlCommonTree root_1 = (GSqlCommonTree)adaptor.Nil();
-		    		    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new SelectStmtTree(5, K_UPDATE4), root_1);
+		    		    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new SelectStmtTree(SELECTSTMT, K_UPDATE4), root_1);
 
 		    		    while ( stream_querySpecification.HasNext )
 		    		    {

@@ -69,7 +69,7 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                 // The clause must open with the token matched as K_SELECT. While backtracking, a
                 // mismatch sets state.failed instead of throwing, and the check below turns that
                 // into an early return.
-                K_SELECT2 = (IToken)this.Match(base.input, 0x81, Follow._K_SELECT_in_selectClause2817);
+                K_SELECT2 = (IToken)this.Match(base.input, K_SELECT, Follow._K_SELECT_in_selectClause2817);
                 if (this.state.failed)
                 {
                     return retval;
@@ -85,18 +85,18 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                 int alt1004 = 3;
                 switch (base.input.LA(1))
                 {
-                    case 0x7f:
+                    case K_ALL:
                         alt1004 = 1;
                         break;
 
-                    case 130:
+                    case K_DISTINCT:
                         alt1004 = 2;
                         break;
                 }
                 switch (alt1004)
                 {
                     case 1:
-                        K_ALL1 = (IToken)this.Match(base.input, 0x7f, Follow._K_ALL_in_selectClause2825);
+                        K_ALL1 = (IToken)this.Match(base.input, K_ALL, Follow._K_ALL_in_selectClause2825);
                         if (this.state.failed)
                         {
                             return retval;
@@ -111,7 +111,7 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                         // The DISTINCT token goes into the same K_ALL1 variable as ALL, so code
                         // using the node tells the two apart by the token's type, not by which
                         // variable is set.
-                        K_ALL1 = (IToken)this.Match(base.input, 130, Follow._K_DISTINCT_in_selectClause2831);
+                        K_ALL1 = (IToken)this.Match(base.input, K_DISTINCT, Follow._K_DISTINCT_in_selectClause2831);
                         if (this.state.failed)
                         {
                             return retval;
@@ -126,14 +126,14 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                 // K_TOP. Because the OFFSET check is nested inside this branch, OFFSET can never
                 // appear without a preceding TOP.
                 int alt1005 = 2;
-                if (base.input.LA(1) == 0x83)
+                if (base.input.LA(1) == K_TOP)
                 {
                     alt1005 = 1;
                 }
                 switch (alt1005)
                 {
                     case 1:
-                        K_TOP2 = (IToken)this.Match(base.input, 0x83, Follow._K_TOP_in_selectClause2839);
+                        K_TOP2 = (IToken)this.Match(base.input, K_TOP, Follow._K_TOP_in_selectClause2839);
                         if (this.state.failed)
                         {
                             return retval;
@@ -160,14 +160,14 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                         // For SELECT TOP e1 the next token is not the OFFSET type, alt1001 stays 2
                         // and lmit remains null.
                         int alt1001 = 2;
-                        if (base.input.LA(1) == 0x84)
+                        if (base.input.LA(1) == K_OFFSET)
                         {
                             alt1001 = 1;
                         }
                         switch (alt1001)
                         {
                             case 1:
-                                K_OFFSET3 = (IToken)this.Match(base.input, 0x84, Follow._K_OFFSET_in_selectClause2846);
+                                K_OFFSET3 = (IToken)this.Match(base.input, K_OFFSET, Follow._K_OFFSET_in_selectClause2846);
                                 if (this.state.failed)
                                 {
                                     return retval;
@@ -193,130 +193,130 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                 }
                 // Chooses the body of the clause: 1 is a bare star, 2 a column item list, 3 an
                 // assignment list. The long case list holds token types that send parsing straight
-                // into columnItem. 0x4a and 0x4b are left out of it because they can begin either
+                // into columnItem. VARIABLE and PARAMETER are left out of it because they can begin either
                 // a column item or an assignment, so they need a second token of lookahead.
                 int alt1002 = 3;
                 switch (base.input.LA(1))
                 {
-                    case 0x85:
+                    case K_ASTERISK:
                         alt1002 = 1;
                         break;
 
-                    case 0x40:
-                    case 0x52:
-                    case 0x57:
-                    case 0x61:
-                    case 0x67:
-                    case 0x68:
-                    case 0x86:
-                    case 0x88:
-                    case 0x89:
-                    case 0x99:
-                    case 0x9e:
-                    case 0x9f:
-                    case 0xa1:
-                    case 0xa2:
-                    case 0xa3:
-                    case 0xa4:
-                    case 0xa5:
-                    case 0xa6:
-                    case 0xa7:
-                    case 0xa8:
-                    case 0xa9:
-                    case 170:
-                    case 0xab:
-                    case 0xac:
-                    case 0xad:
-                    case 0xae:
-                    case 0xaf:
-                    case 0xb0:
-                    case 0xb1:
-                    case 0xb2:
-                    case 0xb3:
-                    case 180:
-                    case 0xb5:
-                    case 0xb6:
-                    case 0xb7:
-                    case 0xb8:
-                    case 0xb9:
-                    case 0xba:
-                    case 0xbb:
-                    case 0xbc:
-                    case 0xbd:
-                    case 190:
-                    case 0xbf:
-                    case 0xc0:
-                    case 0xc1:
-                    case 0xc2:
-                    case 0xc3:
-                    case 0xc5:
-                    case 0xc6:
-                    case 200:
-                    case 0xc9:
-                    case 0xca:
-                    case 0xcb:
-                    case 0xcc:
-                    case 0xcd:
-                    case 0xce:
-                    case 0xcf:
-                    case 0xd0:
-                    case 0xd1:
-                    case 210:
-                    case 0xd3:
-                    case 0xd4:
-                    case 0xd5:
-                    case 0xd6:
-                    case 0xd7:
-                    case 0xd8:
-                    case 0xd9:
-                    case 0xda:
-                    case 0xdb:
-                    case 220:
-                    case 0xdd:
-                    case 0xde:
-                    case 0xdf:
-                    case 0xe0:
-                    case 0xe1:
-                    case 0xe2:
-                    case 0xe3:
-                    case 0xe4:
-                    case 0xe5:
-                    case 230:
-                    case 0xe7:
-                    case 0xe8:
-                    case 0xe9:
-                    case 0xea:
-                    case 0xeb:
-                    case 0xec:
-                    case 0xed:
-                    case 0xee:
-                    case 0xef:
-                    case 240:
-                    case 0xf1:
-                    case 0xf2:
-                    case 0xf3:
-                    case 0xf4:
-                    case 0xf5:
-                    case 0xf6:
+                    case OBJECT_REF:
+                    case K_NULL:
+                    case K_LP:
+                    case ID_DOT_ID:
+                    case K_CHAR:
+                    case NUM_INT:
+                    case TABLE_ASTERISK:
+                    case K_LEFT:
+                    case K_RIGHT:
+                    case STRING_LITERAL:
+                    case K_PLUS:
+                    case K_MINUS:
+                    case K_COUNT:
+                    case K_AVG:
+                    case K_MIN:
+                    case K_MAX:
+                    case K_SUM:
+                    case K_ABS:
+                    case K_CEILING:
+                    case K_COS:
+                    case K_EXP:
+                    case K_FLOOR:
+                    case K_LOG:
+                    case K_LOG10:
+                    case K_PI:
+                    case K_SIGN:
+                    case K_SIN:
+                    case K_SQRT:
+                    case K_TAN:
+                    case K_ROUND:
+                    case K_MOD:
+                    case K_ASCII:
+                    case K_POWER:
+                    case NUM_DECIMAL:
+                    case NUM_REAL:
+                    case NUM_HEX:
+                    case ID_DOT_DOT_ID:
+                    case TEMP_TABLE_COLUMN_ID:
+                    case K_CASE:
+                    case K_IIF:
+                    case K_TO_CHAR:
+                    case K_TO_NUMBER:
+                    case K_TO_DATE:
+                    case K_NULLIF:
+                    case K_ISNULL:
+                    case K_EXISTSTABLE:
+                    case K_ROW_NUMBER:
+                    case K_EXISTS_OBJECT:
+                    case K_NEW_GUID:
+                    case K_LOWER:
+                    case K_LEN:
+                    case K_LTRIM:
+                    case K_RTRIM:
+                    case K_UPPER:
+                    case K_SUBSTRING:
+                    case K_CONCAT:
+                    case K_REPLACE:
+                    case K_CHARINDEX:
+                    case N_STRING_LITERAL:
+                    case K_NOW:
+                    case K_TODAY:
+                    case K_CURDATE:
+                    case K_CURDAY:
+                    case K_CURTIME:
+                    case K_DAYOFMONTH:
+                    case K_DAYOFWEEK:
+                    case K_DAYOFYEAR:
+                    case K_YEAR:
+                    case K_MONTH:
+                    case K_QUARTER:
+                    case K_WEEK:
+                    case K_HOUR:
+                    case K_MINUTE:
+                    case K_SECOND:
+                    case K_DAYNAME:
+                    case K_MONTHNAME:
+                    case K_INCYEAR:
+                    case K_INCMONTH:
+                    case K_INCDAY:
+                    case K_INCHOUR:
+                    case K_INCMINUTE:
+                    case K_INCSECOND:
+                    case K_INCWEEK:
+                    case K_DIFFYEAR:
+                    case K_DIFFMONTH:
+                    case K_DIFFDAY:
+                    case K_DIFFHOUR:
+                    case K_DIFFMINUTE:
+                    case K_DIFFSECOND:
+                    case K_DIFFWEEK:
+                    case DATE_LITERAL:
+                    case TIME_LITERAL:
+                    case DATETIME_LITERAL:
+                    case TIMEMILLI_LITERAL:
+                    case K_TRUE:
+                    case K_FALSE:
                         alt1002 = 2;
                         break;
 
-                    // With 0x4a first, the second token decides. If it is one of the listed types,
-                    // such as the comma type 0x4e or the 0x4f and 0x40 types that columnItem
+                    // With VARIABLE first, the second token decides. If it is one of the listed types,
+                    // such as K_COMMA or the K_AS and OBJECT_REF types that columnItem
                     // accepts for an alias, the pair is read as the start of a column list. If it
-                    // is 0x4c, the pair starts an assignment, so assignUnit is reached only this
-                    // way or through the 0x4b case below.
-                    case 0x4a:
+                    // is K_EQUAL, the pair starts an assignment, so assignUnit is reached only this
+                    // way or through the PARAMETER case below.
+                    case VARIABLE:
                         {
                             int LA1003_11 = base.input.LA(2);
-                            if ((LA1003_11 == -1) || (LA1003_11 == 0x3b) || (LA1003_11 == 0x40) || ((LA1003_11 >= 0x4e) && (LA1003_11 <= 0x4f))
-                                || (LA1003_11 == 0x58) || (LA1003_11 == 120) || ((LA1003_11 >= 0x7d) && (LA1003_11 <= 0x7e))
-                                || (LA1003_11 == 0x80) || (LA1003_11 == 0x85) || (LA1003_11 == 0x8f)
-                                || ((LA1003_11 >= 0x91) && (LA1003_11 <= 0x92)) || ((LA1003_11 >= 0x9e) && (LA1003_11 <= 160)))
+                            if ((LA1003_11 == EOF) || (LA1003_11 == K_SEMI) || (LA1003_11 == OBJECT_REF) || ((LA1003_11 >= K_COMMA) && (LA1003_11 <= K_AS))
+                                || (LA1003_11 == K_RP) || (LA1003_11 == K_WHERE) || ((LA1003_11 >= K_FROM) && (LA1003_11 <= K_UNION))
+                                || (LA1003_11 == K_FOR) || (LA1003_11 == K_ASTERISK) || (LA1003_11 == K_GROUP)
+                                || ((LA1003_11 >= K_HAVING) && (LA1003_11 <= K_ORDER)) || ((LA1003_11 >= K_PLUS) && (LA1003_11 <= K_DIV)))
                             {
                                 alt1002 = 2;
                             }
-                            else if (LA1003_11 == 0x4c)
+                            else if (LA1003_11 == K_EQUAL)
                             {
                                 alt1002 = 3;
                             }
@@ -331,25 +331,25 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                                     this.state.failed = true;
                                     return retval;
                                 }
-                                NoViableAltException nvae = new NoViableAltException("", 0x4f, 3, base.input);
+                                NoViableAltException nvae = new NoViableAltException("", 79, 3, base.input);
                                 throw nvae;
                             }
                             break;
                         }
-                    // 0x4b is resolved exactly like 0x4a, with the same set of second tokens; only
+                    // PARAMETER is resolved exactly like VARIABLE, with the same set of second tokens; only
                     // the state number given to the exception differs, so an error report shows
                     // which of the two first tokens was seen.
-                    case 0x4b:
+                    case PARAMETER:
                         {
                             int LA1003_12 = base.input.LA(2);
-                            if ((LA1003_12 == -1) || (LA1003_12 == 0x3b) || (LA1003_12 == 0x40) || ((LA1003_12 >= 0x4e) && (LA1003_12 <= 0x4f))
-                                || (LA1003_12 == 0x58) || (LA1003_12 == 120) || ((LA1003_12 >= 0x7d) && (LA1003_12 <= 0x7e))
-                                || (LA1003_12 == 0x80) || (LA1003_12 == 0x85) || (LA1003_12 == 0x8f)
-                                || ((LA1003_12 >= 0x91) && (LA1003_12 <= 0x92)) || ((LA1003_12 >= 0x9e) && (LA1003_12 <= 160)))
+                            if ((LA1003_12 == EOF) || (LA1003_12 == K_SEMI) || (LA1003_12 == OBJECT_REF) || ((LA1003_12 >= K_COMMA) && (LA1003_12 <= K_AS))
+                                || (LA1003_12 == K_RP) || (LA1003_12 == K_WHERE) || ((LA1003_12 >= K_FROM) && (LA1003_12 <= K_UNION))
+                                || (LA1003_12 == K_FOR) || (LA1003_12 == K_ASTERISK) || (LA1003_12 == K_GROUP)
+                                || ((LA1003_12 >= K_HAVING) && (LA1003_12 <= K_ORDER)) || ((LA1003_12 >= K_PLUS) && (LA1003_12 <= K_DIV)))
                             {
                                 alt1002 = 2;
                             }
-                            else if (LA1003_12 == 0x4c)
+                            else if (LA1003_12 == K_EQUAL)
                             {
                                 alt1002 = 3;
                             }
@@ -360,14 +360,14 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                                     this.state.failed = true;
                                     return retval;
                                 }
-                                NoViableAltException nvae = new NoViableAltException("", 0x4f, 4, base.input);
+                                NoViableAltException nvae = new NoViableAltException("", 79, 4, base.input);
                                 throw nvae;
                             }
                             break;
                         }
                     // A first token outside every listed type cannot begin any of the three
                     // bodies, so the clause fails here. For example, SELECT followed directly by
-                    // the 0x7d token that fromClause matches as FROM lands in this branch.
+                    // the K_FROM token that fromClause matches as FROM lands in this branch.
                     default:
                         {
                             if (this.state.backtracking > 0)
@@ -375,7 +375,7 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                                 this.state.failed = true;
                                 return retval;
                             }
-                            NoViableAltException nvae = new NoViableAltException("", 0x4f, 0, base.input);
+                            NoViableAltException nvae = new NoViableAltException("", 79, 0, base.input);
                             throw nvae;
                         }
                 }
@@ -384,7 +384,7 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                     case 1:
                         // The star branch consumes only the star token. SelectClauseTree receives
                         // it as its fifth argument, and the node gets no children.
-                        K_ASTERISK4 = (IToken)this.Match(base.input, 0x85, Follow._K_ASTERISK_in_selectClause2866);
+                        K_ASTERISK4 = (IToken)this.Match(base.input, K_ASTERISK, Follow._K_ASTERISK_in_selectClause2866);
                         if (this.state.failed)
                         {
                             return retval;
@@ -398,12 +398,12 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                             // The tree is built only at depth zero. A nil root is made, the
                             // SelectClauseTree node becomes its root, and the result is added
                             // under the outer nil list that RulePostProcessing unwraps later. The
-                            // node gets the same token type, 0x81, that was matched for SELECT.
+                            // node gets the same token type, K_SELECT, that was matched for SELECT.
                             retval.Tree = tree;
                             RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(this.adaptor, "rule retval", (retval != null) ? retval.Tree : null);
                             tree = (GSqlCommonTree)this.adaptor.Nil();
                             GSqlCommonTree root_1 = (GSqlCommonTree)this.adaptor.Nil();
-                            root_1 = (GSqlCommonTree)this.adaptor.BecomeRoot(new SelectClauseTree(0x81, K_ALL1, offset, lmit, K_ASTERISK4), root_1);
+                            root_1 = (GSqlCommonTree)this.adaptor.BecomeRoot(new SelectClauseTree(K_SELECT, K_ALL1, offset, lmit, K_ASTERISK4), root_1);
                             this.adaptor.AddChild(tree, root_1);
                             retval.Tree = tree;
                         }
@@ -432,14 +432,14 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                             {
                                 int alt1000 = 2;
                                 int LA1000_0 = base.input.LA(1);
-                                if (LA1000_0 == 0x4e)
+                                if (LA1000_0 == K_COMMA)
                                 {
                                     alt1000 = 1;
                                 }
                                 switch (alt1000)
                                 {
                                     case 1:
-                                        K_COMMA5 = (IToken)this.Match(base.input, 0x4e, Follow._K_COMMA_in_selectClause2894);
+                                        K_COMMA5 = (IToken)this.Match(base.input, K_COMMA, Follow._K_COMMA_in_selectClause2894);
                                         if (this.state.failed)
                                         {
                                             return retval;
@@ -473,7 +473,7 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                                 // collected column item is attached as a child in the order it was
                                 // parsed. For SELECT a, b, c the node gets three children: a, b,
                                 // c.
-                                root_2 = (GSqlCommonTree)this.adaptor.BecomeRoot(new SelectClauseTree(0x81, K_ALL1, offset, lmit), root_2);
+                                root_2 = (GSqlCommonTree)this.adaptor.BecomeRoot(new SelectClauseTree(K_SELECT, K_ALL1, offset, lmit), root_2);
                                 while (stream_columnItem.HasNext)
                                 {
                                     this.adaptor.AddChild(root_2, stream_columnItem.NextTree());
@@ -506,14 +506,14 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                             {
                                 int alt1001 = 2;
                                 int LA1001_0 = base.input.LA(1);
-                                if (LA1001_0 == 0x4e)
+                                if (LA1001_0 == K_COMMA)
                                 {
                                     alt1001 = 1;
                                 }
                                 switch (alt1001)
                                 {
                                     case 1:
-                                        K_COMMA7 = (IToken)this.Match(base.input, 0x4e, Follow._K_COMMA_in_selectClause2931);
+                                        K_COMMA7 = (IToken)this.Match(base.input, K_COMMA, Follow._K_COMMA_in_selectClause2931);
                                         if (this.state.failed)
                                         {
                                             return retval;
@@ -547,7 +547,7 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                                 // children are the assignment subtrees. K_ALL1, offset and lmit
                                 // are passed through unchanged, so the modifier and TOP values are
                                 // kept alongside the assignments.
-                                root_3 = (GSqlCommonTree)this.adaptor.BecomeRoot(new SelectClauseTree(0x81, K_ALL1, offset, lmit), root_3);
+                                root_3 = (GSqlCommonTree)this.adaptor.BecomeRoot(new SelectClauseTree(K_SELECT, K_ALL1, offset, lmit), root_3);
                                 while (stream_assignUnit.HasNext)
                                 {
                                     this.adaptor.AddChild(root_3, stream_assignUnit.NextTree());
@@ -604,74 +604,74 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
             RewriteRuleSubtreeStream stream_expr = new RewriteRuleSubtreeStream(this.adaptor, "rule expr");
             try
             {
-                // One token of lookahead is enough here. 0x86, the type matched as TABLE_ASTERISK,
+                // One token of lookahead is enough here. TABLE_ASTERISK
                 // selects alternative 1, and every other accepted type begins an expression.
-                // Several tests check a one-value range, such as 0x52 to 0x52, which is plain
+                // Several tests check a one-value range, such as K_NULL to K_NULL, which is plain
                 // equality.
                 int alt1001 = 2;
                 int LA1001_0 = base.input.LA(1);
-                if ((LA1001_0 >= 0x52) && (LA1001_0 <= 0x52))
+                if ((LA1001_0 >= K_NULL) && (LA1001_0 <= K_NULL))
                 {
                     alt1001 = 2;
                 }
-                else if ((LA1001_0 >= 0x57) && (LA1001_0 <= 0x57))
+                else if ((LA1001_0 >= K_LP) && (LA1001_0 <= K_LP))
                 {
                     alt1001 = 2;
                 }
-                else if ((LA1001_0 >= 0x61) && (LA1001_0 <= 0x61))
+                else if ((LA1001_0 >= ID_DOT_ID) && (LA1001_0 <= ID_DOT_ID))
                 {
                     alt1001 = 2;
                 }
-                else if (LA1001_0 == 0x86)
+                else if (LA1001_0 == TABLE_ASTERISK)
                 {
                     alt1001 = 1;
                 }
-                else if (LA1001_0 == 0x40)
+                else if (LA1001_0 == OBJECT_REF)
                 {
                     alt1001 = 2;
                 }
-                else if ((LA1001_0 >= 0x4a) && (LA1001_0 <= 0x4b))
+                else if ((LA1001_0 >= VARIABLE) && (LA1001_0 <= PARAMETER))
                 {
                     alt1001 = 2;
                 }
-                else if ((LA1001_0 >= 0x67) && (LA1001_0 <= 0x68))
+                else if ((LA1001_0 >= K_CHAR) && (LA1001_0 <= NUM_INT))
                 {
                     alt1001 = 2;
                 }
-                else if ((LA1001_0 >= 0x88) && (LA1001_0 <= 0x89))
+                else if ((LA1001_0 >= K_LEFT) && (LA1001_0 <= K_RIGHT))
                 {
                     alt1001 = 2;
                 }
-                else if (LA1001_0 == 0x99)
+                else if (LA1001_0 == STRING_LITERAL)
                 {
                     alt1001 = 2;
                 }
-                else if ((LA1001_0 >= 0x9e) && (LA1001_0 <= 0x9f))
+                else if ((LA1001_0 >= K_PLUS) && (LA1001_0 <= K_MINUS))
                 {
                     alt1001 = 2;
                 }
-                else if ((LA1001_0 >= 0xa1) && (LA1001_0 <= 0xc3))
+                else if ((LA1001_0 >= K_COUNT) && (LA1001_0 <= K_ROW_NUMBER))
                 {
                     alt1001 = 2;
                 }
-                else if ((LA1001_0 >= 0xc5) && (LA1001_0 <= 0xc6))
+                else if ((LA1001_0 >= K_EXISTS_OBJECT) && (LA1001_0 <= K_NEW_GUID))
                 {
                     alt1001 = 2;
                 }
                 else
                 {
-                    // The final test accepts 200 to 0xf6 and rejects everything else, so gaps
-                    // between the ranges above stay invalid. For example, 0xc4 is not in
-                    // 0xa1..0xc3 or 0xc5..0xc6 and is below 200 (0xc8), so it throws here. This
+                    // The final test accepts K_LOWER to K_FALSE and rejects everything else, so gaps
+                    // between the ranges above stay invalid. For example, K_OVER is not in
+                    // K_COUNT..K_ROW_NUMBER or K_EXISTS_OBJECT..K_NEW_GUID and is below K_LOWER, so it throws here. This
                     // matches the case list that selectClause uses to route into this method.
-                    if ((LA1001_0 < 200) || (LA1001_0 > 0xf6))
+                    if ((LA1001_0 < K_LOWER) || (LA1001_0 > K_FALSE))
                     {
                         if (this.state.backtracking > 0)
                         {
                             this.state.failed = true;
                             return retval;
                         }
-                        NoViableAltException nvae = new NoViableAltException("", 0x52, 0, base.input);
+                        NoViableAltException nvae = new NoViableAltException("", 82, 0, base.input);
                         throw nvae;
                     }
                     alt1001 = 2;
@@ -681,7 +681,7 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                     case 1:
                         // The qualified star is a single token; the node is built from it alone
                         // and has no children.
-                        TABLE_ASTERISK11 = (IToken)this.Match(base.input, 0x86, Follow._TABLE_ASTERISK_in_columnItem2976);
+                        TABLE_ASTERISK11 = (IToken)this.Match(base.input, TABLE_ASTERISK, Follow._TABLE_ASTERISK_in_columnItem2976);
                         if (this.state.failed)
                         {
                             return retval;
@@ -696,7 +696,7 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                             RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(this.adaptor, "rule retval", (retval != null) ? retval.Tree : null);
                             tree = (GSqlCommonTree)this.adaptor.Nil();
                             GSqlCommonTree root_1 = (GSqlCommonTree)this.adaptor.Nil();
-                            root_1 = (GSqlCommonTree)this.adaptor.BecomeRoot(new ColumnItemExprTree(0x15, TABLE_ASTERISK11), root_1);
+                            root_1 = (GSqlCommonTree)this.adaptor.BecomeRoot(new ColumnItemExprTree(COLUMNITEM, TABLE_ASTERISK11), root_1);
                             this.adaptor.AddChild(tree, root_1);
                             retval.Tree = tree;
                         }
@@ -716,13 +716,13 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                         {
                             stream_expr.Add(expr14.Tree);
                         }
-                        // An alias follows when the next token is 0x4f, matched as K_AS, or 0x40,
-                        // matched as OBJECT_REF. Because 0x40 is taken as an alias at once, an
+                        // An alias follows when the next token is K_AS
+                        // or OBJECT_REF. Because OBJECT_REF is taken as an alias at once, an
                         // expression followed by a name without a comma never starts a second
                         // item: the two become one aliased column.
                         int alt1000 = 2;
                         int LA1000_0 = base.input.LA(1);
-                        if ((LA1000_0 == 0x40) || (LA1000_0 == 0x4f))
+                        if ((LA1000_0 == OBJECT_REF) || (LA1000_0 == K_AS))
                         {
                             alt1000 = 1;
                         }
@@ -735,14 +735,14 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                                     // no name fails at the match below.
                                     int alt999 = 2;
                                     int LA999_0 = base.input.LA(1);
-                                    if (LA999_0 == 0x4f)
+                                    if (LA999_0 == K_AS)
                                     {
                                         alt999 = 1;
                                     }
                                     switch (alt999)
                                     {
                                         case 1:
-                                            K_AS12 = (IToken)this.Match(base.input, 0x4f, Follow._K_AS_in_columnItem3002);
+                                            K_AS12 = (IToken)this.Match(base.input, K_AS, Follow._K_AS_in_columnItem3002);
                                             if (this.state.failed)
                                             {
                                                 return retval;
@@ -753,7 +753,7 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                                             }
                                             break;
                                     }
-                                    OBJECT_REF13 = (IToken)this.Match(base.input, 0x40, Follow._OBJECT_REF_in_columnItem3007);
+                                    OBJECT_REF13 = (IToken)this.Match(base.input, OBJECT_REF, Follow._OBJECT_REF_in_columnItem3007);
                                     if (this.state.failed)
                                     {
                                         return retval;
@@ -774,7 +774,7 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                             // K_AS12 and OBJECT_REF13 are both null when there is no alias, and
                             // only K_AS12 is null for an alias written without AS. The expression
                             // subtree is the node's only child.
-                            root_2 = (GSqlCommonTree)this.adaptor.BecomeRoot(new ColumnItemExprTree(0x15, K_AS12, OBJECT_REF13), root_2);
+                            root_2 = (GSqlCommonTree)this.adaptor.BecomeRoot(new ColumnItemExprTree(COLUMNITEM, K_AS12, OBJECT_REF13), root_2);
                             this.adaptor.AddChild(root_2, stream_expr.NextTree());
                             this.adaptor.AddChild(tree, root_2);
                             retval.Tree = tree;
@@ -825,9 +825,9 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
             RewriteRuleSubtreeStream stream_joinClause = new RewriteRuleSubtreeStream(this.adaptor, "rule joinClause");
             try
             {
-                // The clause must start with the 0x7d token matched as K_FROM; the same value is
+                // The clause must start with K_FROM; the same value is
                 // used as the node type of FromClauseTree in both shapes.
-                K_FROM15 = (IToken)this.Match(base.input, 0x7d, Follow._K_FROM_in_fromClause3035);
+                K_FROM15 = (IToken)this.Match(base.input, K_FROM, Follow._K_FROM_in_fromClause3035);
                 if (this.state.failed)
                 {
                     return retval;
@@ -849,18 +849,18 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                 {
                     stream_tableItem.Add(tableItem17.Tree);
                 }
-                // The token after the first table decides the shape. 0x87 to 0x8a or 140 begin a
+                // The token after the first table decides the shape. K_INNER to K_FULL or K_JOIN begin a
                 // join clause; a comma or one of the other listed types, including end of input
-                // (-1), mean a plain table list. Any other token throws NoViableAltException, so
+                // (EOF), mean a plain table list. Any other token throws NoViableAltException, so
                 // an unexpected token right after the first table is reported here rather than
                 // left for the caller.
                 int alt1002 = 2;
                 int LA1002_0 = base.input.LA(1);
-                if (((LA1002_0 >= 0x87) && (LA1002_0 <= 0x8a)) || (LA1002_0 == 140))
+                if (((LA1002_0 >= K_INNER) && (LA1002_0 <= K_FULL)) || (LA1002_0 == K_JOIN))
                 {
                     alt1002 = 1;
                 }
-                else if (((LA1002_0 == -1) || (LA1002_0 == 0x3b)) || (((LA1002_0 == 0x4e) || (LA1002_0 == 0x58)) || ((LA1002_0 >= 120 && LA1002_0 <= 120) || ((LA1002_0 >= 0x7e && LA1002_0 <= 0x7e) || ((LA1002_0 >= 0x80 && LA1002_0 <= 0x80) || ((LA1002_0 >= 0x8f && LA1002_0 <= 0x8f) || (LA1002_0 >= 0x91 && LA1002_0 <= 0x92)))))))
+                else if (((LA1002_0 == EOF) || (LA1002_0 == K_SEMI)) || (((LA1002_0 == K_COMMA) || (LA1002_0 == K_RP)) || ((LA1002_0 >= K_WHERE && LA1002_0 <= K_WHERE) || ((LA1002_0 >= K_UNION && LA1002_0 <= K_UNION) || ((LA1002_0 >= K_FOR && LA1002_0 <= K_FOR) || ((LA1002_0 >= K_GROUP && LA1002_0 <= K_GROUP) || (LA1002_0 >= K_HAVING && LA1002_0 <= K_ORDER)))))))
                 {
                     alt1002 = 2;
                 }
@@ -871,7 +871,7 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                         this.state.failed = true;
                         return retval;
                     }
-                    NoViableAltException nvae = new NoViableAltException("", 0x54, 0, base.input);
+                    NoViableAltException nvae = new NoViableAltException("", 84, 0, base.input);
                     throw nvae;
                 }
                 switch (alt1002)
@@ -898,7 +898,7 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                             GSqlCommonTree root_1 = (GSqlCommonTree)this.adaptor.Nil();
                             // The join node has exactly two children, the first table item
                             // followed by the join clause, each taken once from its stream.
-                            root_1 = (GSqlCommonTree)this.adaptor.BecomeRoot(new FromClauseTree(0x7d, 2), root_1);
+                            root_1 = (GSqlCommonTree)this.adaptor.BecomeRoot(new FromClauseTree(K_FROM, 2), root_1);
                             this.adaptor.AddChild(root_1, stream_tableItem.NextTree());
                             this.adaptor.AddChild(root_1, stream_joinClause.NextTree());
                             this.adaptor.AddChild(tree, root_1);
@@ -915,14 +915,14 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                         {
                             int alt1000 = 2;
                             int LA1000_0 = base.input.LA(1);
-                            if (LA1000_0 == 0x4e)
+                            if (LA1000_0 == K_COMMA)
                             {
                                 alt1000 = 1;
                             }
                             switch (alt1000)
                             {
                                 case 1:
-                                    K_COMMA16 = (IToken)this.Match(base.input, 0x4e, Follow._K_COMMA_in_fromClause3066);
+                                    K_COMMA16 = (IToken)this.Match(base.input, K_COMMA, Follow._K_COMMA_in_fromClause3066);
                                     if (this.state.failed)
                                     {
                                         return retval;
@@ -955,7 +955,7 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                             // Every table item, the first one included, becomes a child in source
                             // order, so FROM a, b, c gives three children; Reset then moves the
                             // stream back to its start.
-                            root_2 = (GSqlCommonTree)this.adaptor.BecomeRoot(new FromClauseTree(0x7d, 1), root_2);
+                            root_2 = (GSqlCommonTree)this.adaptor.BecomeRoot(new FromClauseTree(K_FROM, 1), root_2);
                             while (stream_tableItem.HasNext)
                             {
                                 this.adaptor.AddChild(root_2, stream_tableItem.NextTree());

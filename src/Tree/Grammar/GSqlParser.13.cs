@@ -166,7 +166,7 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                                 // marks the attempt as failed.
                                 if (state.backtracking <= 0)
                                 {
-                                    EarlyExitException e = new EarlyExitException(0x55, input);
+                                    EarlyExitException e = new EarlyExitException(85, input);
                                     throw e;
                                 }
                                 state.failed = true;
@@ -269,7 +269,7 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                             default:
                                 if (state.backtracking <= 0)
                                 {
-                                    NoViableAltException exception = new NoViableAltException("", 0x56, 0, input);
+                                    NoViableAltException exception = new NoViableAltException("", 86, 0, input);
                                     throw exception;
                                 }
                                 state.failed = true;
@@ -441,7 +441,7 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                             state.failed = true;
                             return return2;
                         }
-                        NoViableAltException e = new NoViableAltException("", 0x5d, 0, input);
+                        NoViableAltException e = new NoViableAltException("", 93, 0, input);
                         throw e;
                 }
                 switch (num2)
@@ -560,7 +560,7 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                             // NOLOCK token, with null for any absent part. "Orders AS o WITH
                             // (NOLOCK)" passes AS, o and NOLOCK, while "Orders o" passes null, o
                             // and null.
-                            tree3 = (GSqlCommonTree)adaptor.BecomeRoot(new TableItemTree(0x14, return3, node, token2, token5), tree3);
+                            tree3 = (GSqlCommonTree)adaptor.BecomeRoot(new TableItemTree(TABLEITEM, return3, node, token2, token5), tree3);
                             adaptor.AddChild(tree, tree3);
                             return2.Tree = tree;
                         }
@@ -642,7 +642,7 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                             newChild = (GSqlCommonTree)adaptor.Nil();
                             // Only AS and the alias reach this constructor, so a subquery never
                             // carries a NOLOCK hint.
-                            newChild = (GSqlCommonTree)adaptor.BecomeRoot(new TableItemTree(0x14, node, token2), newChild);
+                            newChild = (GSqlCommonTree)adaptor.BecomeRoot(new TableItemTree(TABLEITEM, node, token2), newChild);
                             adaptor.AddChild(newChild, stream9.NextTree());
                             adaptor.AddChild(tree, newChild);
                             return2.Tree = tree;

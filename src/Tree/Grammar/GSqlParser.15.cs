@@ -133,7 +133,7 @@ public partial class GSqlParser : Parser
 		        // can start an expression must be made in every copy. The ranges rely on the
 		        // numeric order of the token types, so reordering the token vocabulary changes
 		        // which tokens pass.
-		        if ( (LA64_2 == OBJECT_REF || (LA64_2 >= VARIABLE && LA64_2 <= PARAMETER) || LA64_2 == 82 || LA64_2 == 87 || LA64_2 == 97 || (LA64_2 >= K_CHAR && LA64_2 <= NUM_INT) || (LA64_2 >= K_LEFT && LA64_2 <= K_RIGHT) || LA64_2 == STRING_LITERAL || (LA64_2 >= K_PLUS && LA64_2 <= K_MINUS) || (LA64_2 >= K_COUNT && LA64_2 <= K_ROW_NUMBER) || (LA64_2 >= K_EXISTS_OBJECT && LA64_2 <= K_NEW_GUID) || (LA64_2 >= K_LOWER && LA64_2 <= K_FALSE)) )
+		        if ( (LA64_2 == OBJECT_REF || (LA64_2 >= VARIABLE && LA64_2 <= PARAMETER) || LA64_2 == K_NULL || LA64_2 == K_LP || LA64_2 == ID_DOT_ID || (LA64_2 >= K_CHAR && LA64_2 <= NUM_INT) || (LA64_2 >= K_LEFT && LA64_2 <= K_RIGHT) || LA64_2 == STRING_LITERAL || (LA64_2 >= K_PLUS && LA64_2 <= K_MINUS) || (LA64_2 >= K_COUNT && LA64_2 <= K_ROW_NUMBER) || (LA64_2 >= K_EXISTS_OBJECT && LA64_2 <= K_NEW_GUID) || (LA64_2 >= K_LOWER && LA64_2 <= K_FALSE)) )
 		        {
 		            // A token in this set always takes the expression-led path, because the EXISTS
 		            // test below is reached only when this test fails.
@@ -183,7 +183,7 @@ public partial class GSqlParser : Parser
 		                {
 		                    alt72 = 1;
 		                }
-		                else if ( (LA72_1 == 81 || LA72_1 == 151 || (LA72_1 >= K_BETWEEN && LA72_1 <= K_IS)) )
+		                else if ( (LA72_1 == K_NOT || LA72_1 == K_LIKE || (LA72_1 >= K_BETWEEN && LA72_1 <= K_IS)) )
 		                {
 		                    // The keyword forms are accepted here as a group. The finer split
 		                    // between NOT/LIKE/BETWEEN/IN and IS is made again further down.
@@ -217,7 +217,7 @@ public partial class GSqlParser : Parser
 		                        // right-hand expression and a quantified subquery.
 		                        int LA62_1 = input.LA(1);
 		                        
-		                        if ( (LA62_1 == OBJECT_REF || (LA62_1 >= VARIABLE && LA62_1 <= PARAMETER) || LA62_1 == 82 || LA62_1 == 87 || LA62_1 == 97 || (LA62_1 >= K_CHAR && LA62_1 <= NUM_INT) || (LA62_1 >= K_LEFT && LA62_1 <= K_RIGHT) || LA62_1 == STRING_LITERAL || (LA62_1 >= K_PLUS && LA62_1 <= K_MINUS) || (LA62_1 >= K_COUNT && LA62_1 <= K_ROW_NUMBER) || (LA62_1 >= K_EXISTS_OBJECT && LA62_1 <= K_NEW_GUID) || (LA62_1 >= K_LOWER && LA62_1 <= K_FALSE)) )
+		                        if ( (LA62_1 == OBJECT_REF || (LA62_1 >= VARIABLE && LA62_1 <= PARAMETER) || LA62_1 == K_NULL || LA62_1 == K_LP || LA62_1 == ID_DOT_ID || (LA62_1 >= K_CHAR && LA62_1 <= NUM_INT) || (LA62_1 >= K_LEFT && LA62_1 <= K_RIGHT) || LA62_1 == STRING_LITERAL || (LA62_1 >= K_PLUS && LA62_1 <= K_MINUS) || (LA62_1 >= K_COUNT && LA62_1 <= K_ROW_NUMBER) || (LA62_1 >= K_EXISTS_OBJECT && LA62_1 <= K_NEW_GUID) || (LA62_1 >= K_LOWER && LA62_1 <= K_FALSE)) )
 		                        {
 		                            alt62 = 1;
 		                        }
@@ -286,17 +286,17 @@ public partial class GSqlParser : Parser
 		                                // written.
 		                                switch ( input.LA(1) ) 
 		                                {
-		                                case 127:
+		                                case K_ALL:
 		                                	{
 		                                    alt63 = 1;
 		                                    }
 		                                    break;
-		                                case 149:
+		                                case K_SOME:
 		                                	{
 		                                    alt63 = 2;
 		                                    }
 		                                    break;
-		                                case 150:
+		                                case K_ANY:
 		                                	{
 		                                    alt63 = 3;
 		                                    }
@@ -401,7 +401,7 @@ public partial class GSqlParser : Parser
 		                        // appear only between IS and NULL.
 		                        int LA70_1 = input.LA(1);
 		                        
-		                        if ( (LA70_1 == 81 || LA70_1 == 151 || (LA70_1 >= K_BETWEEN && LA70_1 <= K_IN)) )
+		                        if ( (LA70_1 == K_NOT || LA70_1 == K_LIKE || (LA70_1 >= K_BETWEEN && LA70_1 <= K_IN)) )
 		                        {
 		                            alt70 = 1;
 		                        }
@@ -455,17 +455,17 @@ public partial class GSqlParser : Parser
 		                                // its own keyword.
 		                                switch ( input.LA(1) ) 
 		                                {
-		                                case 151:
+		                                case K_LIKE:
 		                                	{
 		                                    alt68 = 1;
 		                                    }
 		                                    break;
-		                                case 154:
+		                                case K_BETWEEN:
 		                                	{
 		                                    alt68 = 2;
 		                                    }
 		                                    break;
-		                                case 155:
+		                                case K_IN:
 		                                	{
 		                                    alt68 = 3;
 		                                    }
@@ -626,7 +626,7 @@ public partial class GSqlParser : Parser
 		                                        {
 		                                            alt67 = 1;
 		                                        }
-		                                        else if ( (LA67_1 == OBJECT_REF || (LA67_1 >= VARIABLE && LA67_1 <= PARAMETER) || LA67_1 == 82 || LA67_1 == 87 || LA67_1 == 97 || (LA67_1 >= K_CHAR && LA67_1 <= NUM_INT) || (LA67_1 >= K_LEFT && LA67_1 <= K_RIGHT) || LA67_1 == STRING_LITERAL || (LA67_1 >= K_PLUS && LA67_1 <= K_MINUS) || (LA67_1 >= K_COUNT && LA67_1 <= K_ROW_NUMBER) || (LA67_1 >= K_EXISTS_OBJECT && LA67_1 <= K_NEW_GUID) || (LA67_1 >= K_LOWER && LA67_1 <= K_FALSE)) )
+		                                        else if ( (LA67_1 == OBJECT_REF || (LA67_1 >= VARIABLE && LA67_1 <= PARAMETER) || LA67_1 == K_NULL || LA67_1 == K_LP || LA67_1 == ID_DOT_ID || (LA67_1 >= K_CHAR && LA67_1 <= NUM_INT) || (LA67_1 >= K_LEFT && LA67_1 <= K_RIGHT) || LA67_1 == STRING_LITERAL || (LA67_1 >= K_PLUS && LA67_1 <= K_MINUS) || (LA67_1 >= K_COUNT && LA67_1 <= K_ROW_NUMBER) || (LA67_1 >= K_EXISTS_OBJECT && LA67_1 <= K_NEW_GUID) || (LA67_1 >= K_LOWER && LA67_1 <= K_FALSE)) )
 		                                        {
 		                                            alt67 = 2;
 		                                        }

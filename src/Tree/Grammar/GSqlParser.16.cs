@@ -1021,7 +1021,7 @@ namespace  VALRELIO.Runtime.GSql.Tree.Grammar  {
 			    			    	{
 			    			    	    alt121 = 1;
 			    			    	}
-			    			    	else if ( (LA121_0 == OBJECT_REF || (LA121_0 >= VARIABLE && LA121_0 <= PARAMETER) || LA121_0 == 82 || LA121_0 == 87 || LA121_0 == 97 || (LA121_0 >= K_CHAR && LA121_0 <= NUM_INT) || LA121_0 == 127 || LA121_0 == 130 || (LA121_0 >= K_LEFT && LA121_0 <= K_RIGHT) || LA121_0 == STRING_LITERAL || (LA121_0 >= K_PLUS && LA121_0 <= K_MINUS) || (LA121_0 >= K_COUNT && LA121_0 <= K_ROW_NUMBER) || (LA121_0 >= K_EXISTS_OBJECT && LA121_0 <= K_NEW_GUID) || (LA121_0 >= K_LOWER && LA121_0 <= K_FALSE)) )
+			    			    	else if ( (LA121_0 == OBJECT_REF || (LA121_0 >= VARIABLE && LA121_0 <= PARAMETER) || LA121_0 == K_NULL || LA121_0 == K_LP || LA121_0 == ID_DOT_ID || (LA121_0 >= K_CHAR && LA121_0 <= NUM_INT) || LA121_0 == K_ALL || LA121_0 == K_DISTINCT || (LA121_0 >= K_LEFT && LA121_0 <= K_RIGHT) || LA121_0 == STRING_LITERAL || (LA121_0 >= K_PLUS && LA121_0 <= K_MINUS) || (LA121_0 >= K_COUNT && LA121_0 <= K_ROW_NUMBER) || (LA121_0 >= K_EXISTS_OBJECT && LA121_0 <= K_NEW_GUID) || (LA121_0 >= K_LOWER && LA121_0 <= K_FALSE)) )
 			    			    	{
 			    			    	    alt121 = 2;
 			    			    	}

@@ -204,7 +204,7 @@ public partial class GSqlParser : Parser
 							alt134 = 2;
 						}
 					}
-					else if ( (LA134_0 == OBJECT_REF || (LA134_0 >= VARIABLE && LA134_0 <= PARAMETER) || LA134_0 == 87 || LA134_0 == 97 || (LA134_0 >= K_CHAR && LA134_0 <= NUM_INT) || (LA134_0 >= K_LEFT && LA134_0 <= K_RIGHT) || LA134_0 == STRING_LITERAL || (LA134_0 >= K_PLUS && LA134_0 <= K_MINUS) || (LA134_0 >= K_COUNT && LA134_0 <= K_ROW_NUMBER) || (LA134_0 >= K_EXISTS_OBJECT && LA134_0 <= K_NEW_GUID) || (LA134_0 >= K_LOWER && LA134_0 <= K_FALSE)) )
+					else if ( (LA134_0 == OBJECT_REF || (LA134_0 >= VARIABLE && LA134_0 <= PARAMETER) || LA134_0 == K_LP || LA134_0 == ID_DOT_ID || (LA134_0 >= K_CHAR && LA134_0 <= NUM_INT) || (LA134_0 >= K_LEFT && LA134_0 <= K_RIGHT) || LA134_0 == STRING_LITERAL || (LA134_0 >= K_PLUS && LA134_0 <= K_MINUS) || (LA134_0 >= K_COUNT && LA134_0 <= K_ROW_NUMBER) || (LA134_0 >= K_EXISTS_OBJECT && LA134_0 <= K_NEW_GUID) || (LA134_0 >= K_LOWER && LA134_0 <= K_FALSE)) )
 					{
 						// Any other token in this fixed set can start the ELSE expression, so the
 						// expr alternative is chosen without a predicate.
@@ -388,7 +388,7 @@ public partial class GSqlParser : Parser
 							alt137 = 2;
 						}
 					}
-					else if ( (LA137_0 == OBJECT_REF || (LA137_0 >= VARIABLE && LA137_0 <= PARAMETER) || LA137_0 == 87 || LA137_0 == 97 || (LA137_0 >= K_CHAR && LA137_0 <= NUM_INT) || (LA137_0 >= K_LEFT && LA137_0 <= K_RIGHT) || LA137_0 == STRING_LITERAL || (LA137_0 >= K_PLUS && LA137_0 <= K_MINUS) || (LA137_0 >= K_COUNT && LA137_0 <= K_ROW_NUMBER) || (LA137_0 >= K_EXISTS_OBJECT && LA137_0 <= K_NEW_GUID) || (LA137_0 >= K_LOWER && LA137_0 <= K_FALSE)) )
+					else if ( (LA137_0 == OBJECT_REF || (LA137_0 >= VARIABLE && LA137_0 <= PARAMETER) || LA137_0 == K_LP || LA137_0 == ID_DOT_ID || (LA137_0 >= K_CHAR && LA137_0 <= NUM_INT) || (LA137_0 >= K_LEFT && LA137_0 <= K_RIGHT) || LA137_0 == STRING_LITERAL || (LA137_0 >= K_PLUS && LA137_0 <= K_MINUS) || (LA137_0 >= K_COUNT && LA137_0 <= K_ROW_NUMBER) || (LA137_0 >= K_EXISTS_OBJECT && LA137_0 <= K_NEW_GUID) || (LA137_0 >= K_LOWER && LA137_0 <= K_FALSE)) )
 					{
 						alt137 = 2;
 					}

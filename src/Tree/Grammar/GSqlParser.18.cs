@@ -83,7 +83,7 @@ public partial class GSqlParser : Parser
             	        alt2 = 2;
             	    }
             	}
-            	else if ( (LA2_0 == OBJECT_REF || (LA2_0 >= VARIABLE && LA2_0 <= PARAMETER) || LA2_0 == 87 || LA2_0 == 97 || (LA2_0 >= K_CHAR && LA2_0 <= NUM_INT) || (LA2_0 >= K_LEFT && LA2_0 <= K_RIGHT) || LA2_0 == STRING_LITERAL || (LA2_0 >= K_PLUS && LA2_0 <= K_MINUS) || (LA2_0 >= K_COUNT && LA2_0 <= K_ROW_NUMBER) || (LA2_0 >= K_EXISTS_OBJECT && LA2_0 <= K_NEW_GUID) || (LA2_0 >= K_LOWER && LA2_0 <= K_FALSE)) )
+            	else if ( (LA2_0 == OBJECT_REF || (LA2_0 >= VARIABLE && LA2_0 <= PARAMETER) || LA2_0 == K_LP || LA2_0 == ID_DOT_ID || (LA2_0 >= K_CHAR && LA2_0 <= NUM_INT) || (LA2_0 >= K_LEFT && LA2_0 <= K_RIGHT) || LA2_0 == STRING_LITERAL || (LA2_0 >= K_PLUS && LA2_0 <= K_MINUS) || (LA2_0 >= K_COUNT && LA2_0 <= K_ROW_NUMBER) || (LA2_0 >= K_EXISTS_OBJECT && LA2_0 <= K_NEW_GUID) || (LA2_0 >= K_LOWER && LA2_0 <= K_FALSE)) )
             	{
             	    alt2 = 2;
             	}
@@ -207,7 +207,7 @@ public partial class GSqlParser : Parser
             	        alt3 = 2;
             	    }
             	}
-            	else if ( (LA3_0 == OBJECT_REF || (LA3_0 >= VARIABLE && LA3_0 <= PARAMETER) || LA3_0 == 87 || LA3_0 == 97 || (LA3_0 >= K_CHAR && LA3_0 <= NUM_INT) || (LA3_0 >= K_LEFT && LA3_0 <= K_RIGHT) || LA3_0 == STRING_LITERAL || (LA3_0 >= K_PLUS && LA3_0 <= K_MINUS) || (LA3_0 >= K_COUNT && LA3_0 <= K_ROW_NUMBER) || (LA3_0 >= K_EXISTS_OBJECT && LA3_0 <= K_NEW_GUID) || (LA3_0 >= K_LOWER && LA3_0 <= K_FALSE)) )
+            	else if ( (LA3_0 == OBJECT_REF || (LA3_0 >= VARIABLE && LA3_0 <= PARAMETER) || LA3_0 == K_LP || LA3_0 == ID_DOT_ID || (LA3_0 >= K_CHAR && LA3_0 <= NUM_INT) || (LA3_0 >= K_LEFT && LA3_0 <= K_RIGHT) || LA3_0 == STRING_LITERAL || (LA3_0 >= K_PLUS && LA3_0 <= K_MINUS) || (LA3_0 >= K_COUNT && LA3_0 <= K_ROW_NUMBER) || (LA3_0 >= K_EXISTS_OBJECT && LA3_0 <= K_NEW_GUID) || (LA3_0 >= K_LOWER && LA3_0 <= K_FALSE)) )
             	{
             	    alt3 = 2;
             	}

@@ -429,7 +429,7 @@ public partial class GSqlParser : Parser {
             	{
             	    alt47 = 1;
             	}
-            	else if ( (LA47_0 == K_CONSTRAINT || LA47_0 == 90 || LA47_0 == 92 || LA47_0 == 95 || LA47_0 == K_CHECK) )
+            	else if ( (LA47_0 == K_CONSTRAINT || LA47_0 == K_PRIMARY || LA47_0 == K_UNIQUE || LA47_0 == K_FOREIGN || LA47_0 == K_CHECK) )
             	{
             	    alt47 = 2;
             	}
@@ -504,7 +504,7 @@ public partial class GSqlParser : Parser {
             			    	{
             			    	    alt48 = 1;
             			    	}
-            			    	else if ( (LA48_0 == K_CONSTRAINT || LA48_0 == 90 || LA48_0 == 92 || LA48_0 == 95 || LA48_0 == K_CHECK) )
+            			    	else if ( (LA48_0 == K_CONSTRAINT || LA48_0 == K_PRIMARY || LA48_0 == K_UNIQUE || LA48_0 == K_FOREIGN || LA48_0 == K_CHECK) )
             			    	{
             			    	    alt48 = 2;
             			    	}

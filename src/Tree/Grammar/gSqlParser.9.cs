@@ -567,7 +567,7 @@ public partial class GSqlParser : Parser
     			    GSqlCommonTree root_1 = (GSqlCommonTree)adaptor.Nil();
     			    // The root takes the literal type value and the table result through its
     			    // constructor, as the index node does.
-    			    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new UpdateStmtTree(6, tableID17), root_1);
+    			    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new UpdateStmtTree(UPDATESTMT, tableID17), root_1);
 
     			    // Assignments are added first and in source order, so the condition, if
     			    // present, is always the last child.
@@ -674,7 +674,7 @@ public partial class GSqlParser : Parser
     			{
     			    {
     			    GSqlCommonTree root_1 = (GSqlCommonTree)adaptor.Nil();
-    			    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new UpdateItemTree(7, OBJECT_REF24), root_1);
+    			    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new UpdateItemTree(UPDATEITEM, OBJECT_REF24), root_1);
 
     			    // NextTree draws the single value recorded above; that value was added under
     			    // the same backtracking test as this block, so the stream is never empty here.

@@ -152,7 +152,7 @@ public partial class GSqlParser : Parser {
             	        	{
             	        	    alt98 = 1;
             	        	}
-            	        	else if ( (LA98_0 == 85 || LA98_0 == 90 || LA98_0 == 92 || LA98_0 == K_FOREIGN || LA98_0 == K_CHECK) )
+            	        	else if ( (LA98_0 == K_CONSTRAINT || LA98_0 == K_PRIMARY || LA98_0 == K_UNIQUE || LA98_0 == K_FOREIGN || LA98_0 == K_CHECK) )
             	        	{
             	        	    alt98 = 2;
             	        	}
@@ -225,7 +225,7 @@ public partial class GSqlParser : Parser {
             	        			    	{
             	        			    	    alt99 = 1;
             	        			    	}
-            	        			    	else if ( (LA99_0 == 85 || LA99_0 == 90 || LA99_0 == 92 || LA99_0 == K_FOREIGN || LA99_0 == K_CHECK) )
+            	        			    	else if ( (LA99_0 == K_CONSTRAINT || LA99_0 == K_PRIMARY || LA99_0 == K_UNIQUE || LA99_0 == K_FOREIGN || LA99_0 == K_CHECK) )
             	        			    	{
             	        			    	    alt99 = 2;
             	        			    	}
@@ -558,7 +558,7 @@ public partial class GSqlParser : Parser {
             	        	        alt104 = 2;
             	        	    }
             	        	}
-            	        	else if ( (LA104_0 == OBJECT_REF || (LA104_0 >= VARIABLE && LA104_0 <= PARAMETER) || LA104_0 == K_LP || LA104_0 == 97 || (LA104_0 >= K_CHAR && LA104_0 <= NUM_INT) || (LA104_0 >= K_LEFT && LA104_0 <= K_RIGHT) || LA104_0 == STRING_LITERAL || (LA104_0 >= K_PLUS && LA104_0 <= K_MINUS) || (LA104_0 >= K_COUNT && LA104_0 <= K_ROW_NUMBER) || (LA104_0 >= K_EXISTS_OBJECT && LA104_0 <= K_NEW_GUID) || (LA104_0 >= K_LOWER && LA104_0 <= K_FALSE)) )
+            	        	else if ( (LA104_0 == OBJECT_REF || (LA104_0 >= VARIABLE && LA104_0 <= PARAMETER) || LA104_0 == K_LP || LA104_0 == ID_DOT_ID || (LA104_0 >= K_CHAR && LA104_0 <= NUM_INT) || (LA104_0 >= K_LEFT && LA104_0 <= K_RIGHT) || LA104_0 == STRING_LITERAL || (LA104_0 >= K_PLUS && LA104_0 <= K_MINUS) || (LA104_0 >= K_COUNT && LA104_0 <= K_ROW_NUMBER) || (LA104_0 >= K_EXISTS_OBJECT && LA104_0 <= K_NEW_GUID) || (LA104_0 >= K_LOWER && LA104_0 <= K_FALSE)) )
             	        	{
             	        	    alt104 = 2;
             	        	}
@@ -616,7 +616,7 @@ public partial class GSqlParser : Parser {
             	    // K_FOREIGN alone is widened to the range K_FOREIGN through K_REFERENCES. Zero
             	    // constraints are allowed, and any token outside the set, such as a comma or
             	    // closing parenthesis, ends the column.
-            	    if ( (LA106_0 == 85 || LA106_0 == 90 || LA106_0 == 92 || (LA106_0 >= K_FOREIGN && LA106_0 <= K_REFERENCES) || LA106_0 == K_CHECK) )
+            	    if ( (LA106_0 == K_CONSTRAINT || LA106_0 == K_PRIMARY || LA106_0 == K_UNIQUE || (LA106_0 >= K_FOREIGN && LA106_0 <= K_REFERENCES) || LA106_0 == K_CHECK) )
             	    {
             	        alt106 = 1;
             	    }
