@@ -1,7 +1,7 @@
 /*
  * Holds the DROP part of an ALTER TABLE statement, whose children are nodes wrapping tokens of
- * type 85 followed by tokens of type 63. The two counts are found lazily in one pass and cached.
- * The index accessors read type 85 tokens from the start of the child list and type 63 tokens
+ * type K_CONSTRAINT followed by tokens of type K_COLUMN. The two counts are found lazily in one pass and cached.
+ * The index accessors read K_CONSTRAINT tokens from the start of the child list and K_COLUMN tokens
  * after them. Each accessor returns the token itself rather than a tree node, and returns null on
  * a bad index or an unexpected token type.
  */
@@ -14,6 +14,7 @@ using VALRELIO.Runtime.GSql.Tree;
 using VALRELIO.Runtime.GSql.Tree.Element;
 using VALRELIO.Runtime.GSql.Tree.Expression;
 using VALRELIO.Runtime.GSql.Tree.Clause;
+using VALRELIO.Runtime.GSql.Tree.Grammar;
 
 namespace VALRELIO.Runtime.GSql.Tree.Element
 {
@@ -50,16 +51,16 @@ namespace VALRELIO.Runtime.GSql.Tree.Element
             this.dropConstraintCount = 0;
             this.dropColumnCount = 0;
 
-            // Children whose token type is neither 63 nor 85 go into neither count, and the counts
+            // Children whose token type is neither K_COLUMN nor K_CONSTRAINT go into neither count, and the counts
             // are never recomputed after the first call.
             for (int i = 0; i < this.ChildCount; i++)
             {
                 IToken t = (this.Children[i] as GSqlCommonTree).Token;
-                if (t.Type == 63)
+                if (t.Type == GSqlParser.K_COLUMN)
                 {
                     this.dropColumnCount++;
                 }
-                else if (t.Type == 85)
+                else if (t.Type == GSqlParser.K_CONSTRAINT)
                 {
                     this.dropConstraintCount++;
                 }
@@ -93,7 +94,7 @@ namespace VALRELIO.Runtime.GSql.Tree.Element
                 return null;
             }
             IToken t = (this.Children[i] as GSqlCommonTree).Token;
-            if (t.Type == 85)
+            if (t.Type == GSqlParser.K_CONSTRAINT)
             {
                 return t;
             }
@@ -107,9 +108,9 @@ namespace VALRELIO.Runtime.GSql.Tree.Element
                 return null;
             }
             // GetDropColumnCount has already run initCount, so dropConstraintCount is valid here.
-            // With children of token types [85, 85, 63], GetDropColumn(0) reads Children[2].
+            // With children of token types [K_CONSTRAINT, K_CONSTRAINT, K_COLUMN], GetDropColumn(0) reads Children[2].
             IToken t = (this.Children[this.dropConstraintCount + i] as GSqlCommonTree).Token;
-            if (t.Type == 63)
+            if (t.Type == GSqlParser.K_COLUMN)
             {
                 return t;
             }

@@ -1,11 +1,13 @@
 using System;
+using VALRELIO.Runtime.GSql.Tree.Grammar;
+using VALRELIO.Runtime.GSql.Tree.Helper;
 
 namespace VALRELIO.Runtime.GSql.Tree.Element
 {
     public class BoolItemTree : GSqlCommonTree
     {
         private bool hasNot;
-        private int prefixBoolOp = 1;
+        private int prefixBoolOp = Constants.BOOLITEM_PREFIX_NONE;
 
         public BoolItemTree()
             : base()
@@ -66,22 +68,22 @@ namespace VALRELIO.Runtime.GSql.Tree.Element
         {
             if (boolOp != null)
             {
-                if (boolOp.Type == 147)
+                if (boolOp.Type == GSqlParser.K_AND)
                 {
-                    prefixBoolOp = 147;
+                    prefixBoolOp = Constants.BOOLITEM_PREFIX_AND;
                 }
-                else if (boolOp.Type == 148)
+                else if (boolOp.Type == GSqlParser.K_OR)
                 {
-                    prefixBoolOp = 148;
+                    prefixBoolOp = Constants.BOOLITEM_PREFIX_OR;
                 }
                 else
                 {
-                    prefixBoolOp = 1;
+                    prefixBoolOp = Constants.BOOLITEM_PREFIX_NONE;
                 }
             }
             else
             {
-                prefixBoolOp = 1;
+                prefixBoolOp = Constants.BOOLITEM_PREFIX_NONE;
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using Antlr.Runtime;
+using VALRELIO.Runtime.GSql.Tree.Grammar;
 
 namespace VALRELIO.Runtime.GSql.Tree.Element
 {
@@ -78,12 +79,12 @@ namespace VALRELIO.Runtime.GSql.Tree.Element
 
             if (ctype != null)
             {
-                if (ctype.Type == 90)
+                if (ctype.Type == GSqlParser.K_PRIMARY)
                 {
                     hasPrimary = true;
                 }
 
-                if (ctype.Type == 92)
+                if (ctype.Type == GSqlParser.K_UNIQUE)
                 {
                     hasUnique = true;
                 }
@@ -91,12 +92,12 @@ namespace VALRELIO.Runtime.GSql.Tree.Element
 
             if (cls != null)
             {
-                if (cls.Type == 93)
+                if (cls.Type == GSqlParser.K_CLUSTERED)
                 {
                     hasClustered = true;
                 }
 
-                if (cls.Type == 94)
+                if (cls.Type == GSqlParser.K_NONCLUSTERED)
                 {
                     hasNonClustered = true;
                 }

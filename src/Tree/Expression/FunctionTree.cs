@@ -67,7 +67,7 @@ namespace VALRELIO.Runtime.GSql.Tree.Expression
             // For other function types, a given format token is dropped without error.
             if (fmt != null)
             {
-                if ((t.Type == 189) || (t.Type == 191))
+                if ((t.Type == GSqlParser.K_TO_CHAR) || (t.Type == GSqlParser.K_TO_DATE))
                 {
                     string fmttext = fmt.Text;
 

@@ -3,6 +3,7 @@ using Antlr.Runtime.Tree;
 using Antlr.Runtime;
 using VALRELIO.Runtime.GSql.Tree.Expression;
 using VALRELIO.Runtime.GSql.Tree.Statement;
+using VALRELIO.Runtime.GSql.Tree.Grammar;
 
 namespace VALRELIO.Runtime.GSql.Tree.Predicate
 {
@@ -52,7 +53,7 @@ namespace VALRELIO.Runtime.GSql.Tree.Predicate
             get { return leftExpr; }
         }
 
-        private int relationalOperator = 76;
+        private int relationalOperator = GSqlParser.K_EQUAL;
 
         public int RelationalOperator
         {
@@ -134,7 +135,7 @@ namespace VALRELIO.Runtime.GSql.Tree.Predicate
             get { return leftExpr; }
         }
 
-        private int relationalOperator = 76;
+        private int relationalOperator = GSqlParser.K_EQUAL;
 
         public int RelationalOperator
         {

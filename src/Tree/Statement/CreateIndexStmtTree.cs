@@ -1,4 +1,5 @@
 using System;
+using VALRELIO.Runtime.GSql.Tree.Grammar;
 
 namespace VALRELIO.Runtime.GSql.Tree.Statement
 {
@@ -26,11 +27,11 @@ namespace VALRELIO.Runtime.GSql.Tree.Statement
             }
             if (cls != null)
             {
-                if (cls.Type == 93)
+                if (cls.Type == GSqlParser.K_CLUSTERED)
                 {
                     this.hasClustered = true;
                 }
-                if (cls.Type == 94)
+                if (cls.Type == GSqlParser.K_NONCLUSTERED)
                 {
                     this.hasNonClustered = true;
                 }
