@@ -15,12 +15,12 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Element
         public static void transformTree(BaseDialect dialect, GSqlCommonTree tree, StringBuilder buf)
         {
             BoolItemTree boolItem = tree as BoolItemTree;
-            if (boolItem.PrefixBoolOp == 147) 
+            if (boolItem.PrefixBoolOp == Constants.BOOLITEM_PREFIX_AND) 
             {
                 buf.Append("AND");
                 buf.Append(' ');
             }
-            if (boolItem.PrefixBoolOp == 148)
+            if (boolItem.PrefixBoolOp == Constants.BOOLITEM_PREFIX_OR)
             {
                 buf.Append("OR");
                 buf.Append(' ');

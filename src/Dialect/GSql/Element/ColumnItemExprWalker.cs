@@ -5,6 +5,7 @@ using VALRELIO.Runtime.GSql.Tree.Expression;
 using VALRELIO.Runtime.GSql.Dialect;
 using VALRELIO.Runtime.GSql.Tree.Helper;
 using VALRELIO.Runtime.GSql.Tree.Element;
+using VALRELIO.Runtime.GSql.Tree.Grammar;
 
 namespace VALRELIO.Runtime.GSql.Dialect.GSql.Element
 {
@@ -35,7 +36,7 @@ namespace VALRELIO.Runtime.GSql.Dialect.GSql.Element
             if (colItemExprTree.HasAs)
             {
                 buf.Append(' ');
-                buf.Append(TokensText.Get(79));
+                buf.Append(TokensText.Get(GSqlParser.K_AS));
             }
             if (colItemExprTree.ColumnAlias != null)
             {

@@ -14,6 +14,7 @@ using VALRELIO.Runtime.GSql.Tree.Helper;
 using VALRELIO.Runtime.GSql.Exception;
 
 using VALRELIO.Runtime.GSql.Dialect.Oracle.Expression;
+using VALRELIO.Runtime.GSql.Tree.Grammar;
 
 namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Clause
 {
@@ -78,11 +79,11 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Clause
                         if (assignstatement.LeftValue != null)
                         {
                            
-                            if (assignstatement.LeftValue.Type == 74)
+                            if (assignstatement.LeftValue.Type == GSqlParser.VARIABLE)
                             {
                                 sb.Append(Expression.OraValueAtomWalker.TransformVariableName(assignstatement.LeftValue.Text));
                             }
-                            else if (assignstatement.LeftValue.Type == 75)
+                            else if (assignstatement.LeftValue.Type == GSqlParser.PARAMETER)
                             {
                                 if (dialect.Parameters != null)
                                 {                                   

@@ -5,6 +5,7 @@ using VALRELIO.Runtime.GSql.Tree;
 using VALRELIO.Runtime.GSql.Tree.Element;
 
 using VALRELIO.Runtime.GSql.Tree.Helper;
+using VALRELIO.Runtime.GSql.Tree.Grammar;
 
 namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Element
 {
@@ -26,24 +27,24 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Element
 				
 				switch (dataType.DataType)
 				{                                      /*SQL97*/
-	              case 102: 		                   /*FIXED-NUM*/
+	              case GSqlParser.K_BOOLEAN: 		                   /*FIXED-NUM*/
 		              types = "NUMBER(1)"; //for turn bit type to number , caution
 		              break;
 		              
-	              case 106: 		                   /*VARYING-STRING*/
+	              case GSqlParser.K_VARCHAR: 		                   /*VARYING-STRING*/
 	              	  types = "VARCHAR2" + dataType.ParamToString();
 		              break;
 		              
-	              case 107:	                           /*VARYING-STRING*/
+	              case GSqlParser.K_NVARCHAR:	                           /*VARYING-STRING*/
 	              	  types = "NVARCHAR2" + dataType.ParamToString();
 		              break;
 
 
-                  case 108:	                           /*VARYING-BINARY*/
+                  case GSqlParser.K_VARBINARY:	                           /*VARYING-BINARY*/
 	              	  types = "BLOB";
 		              break;
 
-                  case 113:
+                  case GSqlParser.K_DATETIME:
                       types = "TIMESTAMP";
                       break;
 		              

@@ -4,6 +4,7 @@ using System.Text;
 using VALRELIO.Runtime.GSql.Tree;
 using VALRELIO.Runtime.GSql.Tree.Expression;
 using Antlr.Runtime;
+using VALRELIO.Runtime.GSql.Tree.Grammar;
 
 namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
 {
@@ -21,25 +22,25 @@ namespace VALRELIO.Runtime.GSql.Dialect.Oracle.Expression
 			IToken literal = dtliteral.Literal;
 			if ( literal != null )
 			{
-				if (literal.Type == 241)
+				if (literal.Type == GSqlParser.DATE_LITERAL)
 				{
 					buf.Append("TO_TIMESTAMP(");
 					buf.Append(literal.Text.Substring(2, 12));
 					buf.Append(",'yyyy-mm-dd')");
 				}		
-				else if ( literal.Type == 242 )
+				else if ( literal.Type == GSqlParser.TIME_LITERAL )
 				{
 					buf.Append("TO_TIMESTAMP(");
 					buf.Append(literal.Text.Substring(2, 10));
 					buf.Append(",'hh24:mi:ss')");
 				}
-				else if ( literal.Type == 243 )
+				else if ( literal.Type == GSqlParser.DATETIME_LITERAL )
 				{
 					buf.Append("TO_TIMESTAMP(");
 					buf.Append(literal.Text.Substring(3, 21));
 					buf.Append(",'yyyy-mm-dd hh24:mi:ss')");
 				}
-				else if ( literal.Type == 244 )
+				else if ( literal.Type == GSqlParser.TIMEMILLI_LITERAL )
 				{
 					buf.Append("TO_TIMESTAMP(");
 					buf.Append(literal.Text.Substring(3, 25));
