@@ -186,7 +186,7 @@ public partial class GSqlParser : Parser {
     	switch (alt33) 
     	{
     	    case 1:
-    	        // XD:239:3: K_BOOLEAN
+    	        // GSql.g:239:3: K_BOOLEAN
     	        {
     	        	// Same pattern in every branch: Match consumes the expected token; a mismatch
     	        	// during backtracking sets state.failed and the rule returns at once,
@@ -211,7 +211,7 @@ public partial class GSqlParser : Parser {
     	        	root_0 = (GSqlCommonTree)adaptor.Nil();
     	        	// 239:13: -> ^( DATATYPE K_BOOLEAN )
     	        	{
-    	        	    // XD:239:16: ^( DATATYPE K_BOOLEAN )
+    	        	    // GSql.g:239:16: ^( DATATYPE K_BOOLEAN )
     	        	    {
     	        	    GSqlCommonTree root_1 = (GSqlCommonTree)adaptor.Nil();
     	        	    // The DataTypeTree built from the DATATYPE token type and the keyword
@@ -230,7 +230,7 @@ public partial class GSqlParser : Parser {
     	        }
     	        break;
     	    case 2:
-    	        // XD:240:3: K_CHAR K_LP NUM_INT K_RP
+    	        // GSql.g:240:3: K_CHAR K_LP NUM_INT K_RP
     	        {
     	        	// CHAR requires a parenthesised length: CHAR(10) matches K_CHAR, K_LP, NUM_INT
     	        	// 10 and K_RP in that order, while a bare CHAR mismatches at the K_LP match.
@@ -258,7 +258,7 @@ public partial class GSqlParser : Parser {
     	        	root_0 = (GSqlCommonTree)adaptor.Nil();
     	        	// 240:28: -> ^( DATATYPE K_CHAR NUM_INT )
     	        	{
-    	        	    // XD:240:31: ^( DATATYPE K_CHAR NUM_INT )
+    	        	    // GSql.g:240:31: ^( DATATYPE K_CHAR NUM_INT )
     	        	    {
     	        	    GSqlCommonTree root_1 = (GSqlCommonTree)adaptor.Nil();
     	        	    // The length token goes to the constructor alongside the keyword, so
@@ -275,7 +275,7 @@ public partial class GSqlParser : Parser {
     	        }
     	        break;
     	    case 3:
-    	        // XD:241:3: K_NCHAR K_LP NUM_INT K_RP
+    	        // GSql.g:241:3: K_NCHAR K_LP NUM_INT K_RP
     	        {
     	        	// NCHAR follows the same required-length pattern as CHAR.
     	        	typeToken=(IToken)Match(input, K_NCHAR, Follow._K_NCHAR_in_dataType1787); if (state.failed) return retval; 
@@ -301,7 +301,7 @@ public partial class GSqlParser : Parser {
     	        	root_0 = (GSqlCommonTree)adaptor.Nil();
     	        	// 241:29: -> ^( DATATYPE K_NCHAR NUM_INT )
     	        	{
-    	        	    // XD:241:32: ^( DATATYPE K_NCHAR NUM_INT )
+    	        	    // GSql.g:241:32: ^( DATATYPE K_NCHAR NUM_INT )
     	        	    {
     	        	    GSqlCommonTree root_1 = (GSqlCommonTree)adaptor.Nil();
     	        	    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new VALRELIO.Runtime.GSql.Tree.Element.DataTypeTree(DATATYPE, typeToken, lengthToken), root_1);
@@ -316,7 +316,7 @@ public partial class GSqlParser : Parser {
     	        }
     	        break;
     	    case 4:
-    	        // XD:242:3: K_VARCHAR K_LP NUM_INT K_RP
+    	        // GSql.g:242:3: K_VARCHAR K_LP NUM_INT K_RP
     	        {
     	        	// VARCHAR also requires its length; VARCHAR(255) yields a node built from the
     	        	// VARCHAR and 255 tokens.
@@ -343,7 +343,7 @@ public partial class GSqlParser : Parser {
     	        	root_0 = (GSqlCommonTree)adaptor.Nil();
     	        	// 242:31: -> ^( DATATYPE K_VARCHAR NUM_INT )
     	        	{
-    	        	    // XD:242:34: ^( DATATYPE K_VARCHAR NUM_INT )
+    	        	    // GSql.g:242:34: ^( DATATYPE K_VARCHAR NUM_INT )
     	        	    {
     	        	    GSqlCommonTree root_1 = (GSqlCommonTree)adaptor.Nil();
     	        	    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new VALRELIO.Runtime.GSql.Tree.Element.DataTypeTree(DATATYPE, typeToken, lengthToken), root_1);
@@ -358,7 +358,7 @@ public partial class GSqlParser : Parser {
     	        }
     	        break;
     	    case 5:
-    	        // XD:243:3: K_NVARCHAR K_LP NUM_INT K_RP
+    	        // GSql.g:243:3: K_NVARCHAR K_LP NUM_INT K_RP
     	        {
     	        	// NVARCHAR repeats the required-length pattern with its own keyword.
     	        	typeToken=(IToken)Match(input, K_NVARCHAR, Follow._K_NVARCHAR_in_dataType1839); if (state.failed) return retval; 
@@ -384,7 +384,7 @@ public partial class GSqlParser : Parser {
     	        	root_0 = (GSqlCommonTree)adaptor.Nil();
     	        	// 243:32: -> ^( DATATYPE K_NVARCHAR NUM_INT )
     	        	{
-    	        	    // XD:243:35: ^( DATATYPE K_NVARCHAR NUM_INT )
+    	        	    // GSql.g:243:35: ^( DATATYPE K_NVARCHAR NUM_INT )
     	        	    {
     	        	    GSqlCommonTree root_1 = (GSqlCommonTree)adaptor.Nil();
     	        	    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new VALRELIO.Runtime.GSql.Tree.Element.DataTypeTree(DATATYPE, typeToken, lengthToken), root_1);
@@ -399,13 +399,13 @@ public partial class GSqlParser : Parser {
     	        }
     	        break;
     	    case 6:
-    	        // XD:244:3: K_VARBINARY ( K_LP NUM_INT K_RP )?
+    	        // GSql.g:244:3: K_VARBINARY ( K_LP NUM_INT K_RP )?
     	        {
     	        	// VARBINARY is the only sized type here whose size is optional.
     	        	typeToken=(IToken)Match(input, K_VARBINARY, Follow._K_VARBINARY_in_dataType1865); if (state.failed) return retval; 
     	        	if ( state.backtracking == 0 ) stream_K_VARBINARY.Add(typeToken);
 
-    	        	// XD:244:15: ( K_LP NUM_INT K_RP )?
+    	        	// GSql.g:244:15: ( K_LP NUM_INT K_RP )?
     	        	int alt30 = 2;
     	        	// A single token decides: K_LP means the size is present; any other token
     	        	// leaves alt30 at 2 and skips the size without consuming anything.
@@ -418,7 +418,7 @@ public partial class GSqlParser : Parser {
     	        	switch (alt30) 
     	        	{
     	        	    case 1:
-    	        	        // XD:244:16: K_LP NUM_INT K_RP
+    	        	        // GSql.g:244:16: K_LP NUM_INT K_RP
     	        	        {
     	        	        	// Once K_LP is seen, NUM_INT and K_RP are required, so VARBINARY
     	        	        	// followed by an opening parenthesis and no number mismatches at
@@ -450,7 +450,7 @@ public partial class GSqlParser : Parser {
     	        	root_0 = (GSqlCommonTree)adaptor.Nil();
     	        	// 244:37: -> ^( DATATYPE K_VARBINARY NUM_INT )
     	        	{
-    	        	    // XD:244:40: ^( DATATYPE K_VARBINARY NUM_INT )
+    	        	    // GSql.g:244:40: ^( DATATYPE K_VARBINARY NUM_INT )
     	        	    {
     	        	    GSqlCommonTree root_1 = (GSqlCommonTree)adaptor.Nil();
     	        	    // For a bare VARBINARY lengthToken is still null here, so the constructor
@@ -467,7 +467,7 @@ public partial class GSqlParser : Parser {
     	        }
     	        break;
     	    case 7:
-    	        // XD:245:3: K_BLOB
+    	        // GSql.g:245:3: K_BLOB
     	        {
     	        	// BLOB, CLOB, NCLOB and DATETIME take no size, so any parenthesis after them
     	        	// stays in the input for the calling rule.
@@ -485,7 +485,7 @@ public partial class GSqlParser : Parser {
     	        	root_0 = (GSqlCommonTree)adaptor.Nil();
     	        	// 245:10: -> ^( DATATYPE K_BLOB )
     	        	{
-    	        	    // XD:245:13: ^( DATATYPE K_BLOB )
+    	        	    // GSql.g:245:13: ^( DATATYPE K_BLOB )
     	        	    {
     	        	    GSqlCommonTree root_1 = (GSqlCommonTree)adaptor.Nil();
     	        	    // Built like BOOLEAN: only the DATATYPE token type and the keyword.
@@ -501,7 +501,7 @@ public partial class GSqlParser : Parser {
     	        }
     	        break;
     	    case 8:
-    	        // XD:246:3: K_CLOB
+    	        // GSql.g:246:3: K_CLOB
     	        {
     	        	typeToken=(IToken)Match(input, K_CLOB, Follow._K_CLOB_in_dataType1914); if (state.failed) return retval; 
     	        	if ( state.backtracking == 0 ) stream_K_CLOB.Add(typeToken);
@@ -517,7 +517,7 @@ public partial class GSqlParser : Parser {
     	        	root_0 = (GSqlCommonTree)adaptor.Nil();
     	        	// 246:10: -> ^( DATATYPE K_CLOB )
     	        	{
-    	        	    // XD:246:13: ^( DATATYPE K_CLOB )
+    	        	    // GSql.g:246:13: ^( DATATYPE K_CLOB )
     	        	    {
     	        	    GSqlCommonTree root_1 = (GSqlCommonTree)adaptor.Nil();
     	        	    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new VALRELIO.Runtime.GSql.Tree.Element.DataTypeTree(DATATYPE, typeToken), root_1);
@@ -532,7 +532,7 @@ public partial class GSqlParser : Parser {
     	        }
     	        break;
     	    case 9:
-    	        // XD:247:3: K_NCLOB
+    	        // GSql.g:247:3: K_NCLOB
     	        {
     	        	typeToken=(IToken)Match(input, K_NCLOB, Follow._K_NCLOB_in_dataType1935); if (state.failed) return retval; 
     	        	if ( state.backtracking == 0 ) stream_K_NCLOB.Add(typeToken);
@@ -548,7 +548,7 @@ public partial class GSqlParser : Parser {
     	        	root_0 = (GSqlCommonTree)adaptor.Nil();
     	        	// 247:10: -> ^( DATATYPE K_NCLOB )
     	        	{
-    	        	    // XD:247:13: ^( DATATYPE K_NCLOB )
+    	        	    // GSql.g:247:13: ^( DATATYPE K_NCLOB )
     	        	    {
     	        	    GSqlCommonTree root_1 = (GSqlCommonTree)adaptor.Nil();
     	        	    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new VALRELIO.Runtime.GSql.Tree.Element.DataTypeTree(DATATYPE, typeToken), root_1);
@@ -563,7 +563,7 @@ public partial class GSqlParser : Parser {
     	        }
     	        break;
     	    case 10:
-    	        // XD:248:3: K_NUMBER K_LP NUM_INT ( K_COMMA NUM_INT )? K_RP
+    	        // GSql.g:248:3: K_NUMBER K_LP NUM_INT ( K_COMMA NUM_INT )? K_RP
     	        {
     	        	// NUMBER requires a precision; the scale is optional.
     	        	typeToken=(IToken)Match(input, K_NUMBER, Follow._K_NUMBER_in_dataType1957); if (state.failed) return retval; 
@@ -576,7 +576,7 @@ public partial class GSqlParser : Parser {
     	        	precisionToken=(IToken)Match(input, NUM_INT, Follow._NUM_INT_in_dataType1963); if (state.failed) return retval; 
     	        	if ( state.backtracking == 0 ) stream_NUM_INT.Add(precisionToken);
 
-    	        	// XD:248:24: ( K_COMMA NUM_INT )?
+    	        	// GSql.g:248:24: ( K_COMMA NUM_INT )?
     	        	int alt31 = 2;
     	        	// A comma as the next token selects the scale part; NUMBER(10) sees K_RP here,
     	        	// skips the part and leaves scaleToken null.
@@ -589,7 +589,7 @@ public partial class GSqlParser : Parser {
     	        	switch (alt31) 
     	        	{
     	        	    case 1:
-    	        	        // XD:248:25: K_COMMA NUM_INT
+    	        	        // GSql.g:248:25: K_COMMA NUM_INT
     	        	        {
     	        	        	comma1=(IToken)Match(input, K_COMMA, Follow._K_COMMA_in_dataType1966); if (state.failed) return retval; 
     	        	        	if ( state.backtracking == 0 ) stream_K_COMMA.Add(comma1);
@@ -623,7 +623,7 @@ public partial class GSqlParser : Parser {
     	        	root_0 = (GSqlCommonTree)adaptor.Nil();
     	        	// 248:56: -> ^( DATATYPE K_NUMBER NUM_INT NUM_INT )
     	        	{
-    	        	    // XD:248:59: ^( DATATYPE K_NUMBER NUM_INT NUM_INT )
+    	        	    // GSql.g:248:59: ^( DATATYPE K_NUMBER NUM_INT NUM_INT )
     	        	    {
     	        	    GSqlCommonTree root_1 = (GSqlCommonTree)adaptor.Nil();
     	        	    // Precision and scale go to the constructor in that order; NUMBER(10)
@@ -640,7 +640,7 @@ public partial class GSqlParser : Parser {
     	        }
     	        break;
     	    case 11:
-    	        // XD:249:3: K_DATETIME
+    	        // GSql.g:249:3: K_DATETIME
     	        {
     	        	// DATETIME takes no size arguments.
     	        	typeToken=(IToken)Match(input, K_DATETIME, Follow._K_DATETIME_in_dataType1991); if (state.failed) return retval; 
@@ -657,7 +657,7 @@ public partial class GSqlParser : Parser {
     	        	root_0 = (GSqlCommonTree)adaptor.Nil();
     	        	// 249:14: -> ^( DATATYPE K_DATETIME )
     	        	{
-    	        	    // XD:249:17: ^( DATATYPE K_DATETIME )
+    	        	    // GSql.g:249:17: ^( DATATYPE K_DATETIME )
     	        	    {
     	        	    GSqlCommonTree root_1 = (GSqlCommonTree)adaptor.Nil();
     	        	    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new VALRELIO.Runtime.GSql.Tree.Element.DataTypeTree(DATATYPE, typeToken), root_1);
