@@ -267,7 +267,7 @@ public partial class GSqlParser : Parser
 		                                	    // the left operand tree and the right operand tree
 		                                	    // through its constructor; no children are added to
 		                                	    // it here.
-		                                	    root_1 = (GSqlCommonTree)adaptor.BecomeRoot((object)new PredicateRelationalTree(PREDRELATION, relational_op7.Tree.Token, expr3.Tree, expr10.Tree)
+		                                	    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new PredicateRelationalTree(PREDRELATION, relational_op7.Tree.Token, expr3.Tree, expr10.Tree)
 		                                	    , root_1);
 
 		                                	    adaptor.AddChild(root_0, root_1);
@@ -377,7 +377,7 @@ public partial class GSqlParser : Parser
 		                                    // The quantified node receives the operator token, the
 		                                    // quantifier token, the left operand and the subquery.
 		                                    // This form has no right-hand expression.
-		                                    root_1 = (GSqlCommonTree)adaptor.BecomeRoot((object)new PredicateQueryRelationalTree(PREDQUERYRELATION, relational_op7.Tree.Token, q_1, expr3.Tree, selectStatement19.Tree)
+		                                    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new PredicateQueryRelationalTree(PREDQUERYRELATION, relational_op7.Tree.Token, q_1, expr3.Tree, selectStatement19.Tree)
 		                                    , root_1);
 
 		                                    adaptor.AddChild(root_0, root_1);
@@ -542,7 +542,7 @@ public partial class GSqlParser : Parser
 		                                        	    // then the left operand last. For example, "name NOT
 		                                        	    // LIKE 'a%' ESCAPE '!'" passes the NOT token, the
 		                                        	    // 'a%' tree, the '!' token and the name tree.
-		                                        	    root_1 = (GSqlCommonTree)adaptor.BecomeRoot((object)new PredicateLikeTree(PREDLIKE, K_NOT5, expr14.Tree, p, expr3.Tree)
+		                                        	    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new PredicateLikeTree(PREDLIKE, K_NOT5, expr14.Tree, p, expr3.Tree)
 		                                        	    , root_1);
 
 		                                        	    adaptor.AddChild(root_0, root_1);
@@ -592,7 +592,7 @@ public partial class GSqlParser : Parser
 		                                        	    GSqlCommonTree root_1 = (GSqlCommonTree)adaptor.Nil();
 		                                        	    // For example, "age NOT BETWEEN 18 AND 65" passes
 		                                        	    // the NOT token, age, 18 and 65, in that order.
-		                                        	    root_1 = (GSqlCommonTree)adaptor.BecomeRoot((object)new PredicateBetweenTree(PREDBETWEEN, K_NOT5, expr3.Tree, expr15.Tree, expr21.Tree)
+		                                        	    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new PredicateBetweenTree(PREDBETWEEN, K_NOT5, expr3.Tree, expr15.Tree, expr21.Tree)
 		                                        	    , root_1);
 
 		                                        	    adaptor.AddChild(root_0, root_1);
@@ -660,7 +660,7 @@ public partial class GSqlParser : Parser
 		                                                	    GSqlCommonTree root_1 = (GSqlCommonTree)adaptor.Nil();
 		                                                	    // The IN-subquery node receives the NOT token (or
 		                                                	    // null), the left operand and the subquery tree.
-		                                                	    root_1 = (GSqlCommonTree)adaptor.BecomeRoot((object)new PredicateInSubqueryTree(PREDINSUBQUERY, K_NOT5, expr3.Tree, selectStatement19.Tree)
+		                                                	    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new PredicateInSubqueryTree(PREDINSUBQUERY, K_NOT5, expr3.Tree, selectStatement19.Tree)
 		                                                	    , root_1);
 
 		                                                	    adaptor.AddChild(root_0, root_1);
@@ -722,7 +722,7 @@ public partial class GSqlParser : Parser
 		                                                	    // The constructor receives only the NOT token and
 		                                                	    // the left operand; the values are attached
 		                                                	    // afterwards as children.
-		                                                	    root_1 = (GSqlCommonTree)adaptor.BecomeRoot((object)new PredicateInValuesTree(PREDINVALUES, K_NOT5, expr3.Tree)
+		                                                	    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new PredicateInValuesTree(PREDINVALUES, K_NOT5, expr3.Tree)
 		                                                	    , root_1);
 
 		                                                	    // Every tree added to stream_expr in this call is
@@ -813,7 +813,7 @@ public partial class GSqlParser : Parser
 		                                	    // For example, "deleted_at IS NOT NULL" passes the
 		                                	    // NOT token and the left operand; without NOT,
 		                                	    // K_NOT16 is null.
-		                                	    root_1 = (GSqlCommonTree)adaptor.BecomeRoot((object)new PredicateIsNullTree(PREDISNULL, K_NOT16, expr3.Tree)
+		                                	    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new PredicateIsNullTree(PREDISNULL, K_NOT16, expr3.Tree)
 		                                	    , root_1);
 
 		                                	    adaptor.AddChild(root_0, root_1);
@@ -871,7 +871,7 @@ public partial class GSqlParser : Parser
 		                	    GSqlCommonTree root_1 = (GSqlCommonTree)adaptor.Nil();
 		                	    // For example, "EXISTS (SELECT ...)" yields a node holding only
 		                	    // the subquery tree.
-		                	    root_1 = (GSqlCommonTree)adaptor.BecomeRoot((object)new PredicateExistsTree(PREDEXIST, selectStatement19.Tree)
+		                	    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new PredicateExistsTree(PREDEXIST, selectStatement19.Tree)
 		                	    , root_1);
 
 		                	    adaptor.AddChild(root_0, root_1);

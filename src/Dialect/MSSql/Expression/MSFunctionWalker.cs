@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Text;
-using Antlr.Runtime.Tree;
 using VALRELIO.Runtime.GSql.Tree.Expression;
 using VALRELIO.Runtime.GSql.Dialect.GSql.Expression;
 using VALRELIO.Runtime.GSql.Tree;
@@ -18,9 +17,9 @@ namespace VALRELIO.Runtime.GSql.Dialect.MSSql.Expression
             {
                 case GSqlLexer.K_EXISTS_OBJECT:
 			        buf.Append("dbo.EXISTS_OBJECT(");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(",");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[1] as GSqlCommonTree, buf);
 
 			        if (function.GetParamCount() == 2)
 			        {
@@ -29,53 +28,53 @@ namespace VALRELIO.Runtime.GSql.Dialect.MSSql.Expression
 			        else
 			        {
 				        buf.Append(",");
-                        dialect.ToNativeSnippet(((BaseTree)function).Children[2] as GSqlCommonTree, buf);
+                        dialect.ToNativeSnippet(function.Children[2] as GSqlCommonTree, buf);
 			        }
 
 			        buf.Append(")");
                     break;
 		        case GSqlLexer.K_EXISTSTABLE:
 			        buf.Append("dbo.EXISTSTABLE(");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 		        case GSqlLexer.K_TO_CHAR:
 			        if (function.GetParamCount() == 1)
 			        {
 				        buf.Append("CONVERT(VARCHAR,");
-				        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+				        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        }
 			        else
 			        {
-				        string chartype = ((GSqlCommonTree)((BaseTree)function).Children[1]).Token.Text;
+				        string chartype = ((GSqlCommonTree)function.Children[1]).Token.Text;
 				        if ("'d'".Equals(chartype))
 				        {
 					        buf.Append("CONVERT(CHAR(10),");
-					        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+					        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 					        buf.Append(",120");
 				        }
 				        else if ("'t'".Equals(chartype))
 				        {
 					        buf.Append("CONVERT(CHAR(8),");
-					        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+					        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 					        buf.Append(",114");
 				        }
 				        else if ("'ts'".Equals(chartype))
 				        {
 					        buf.Append("CONVERT(CHAR(19),");
-					        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+					        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 					        buf.Append(",120");
 				        }
 				        else if ("'tm'".Equals(chartype))
 				        {
 					        buf.Append("CONVERT(VARCHAR,");
-					        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+					        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 					        buf.Append(",121");
 				        }
 				        else
 				        {
 					        buf.Append("CONVERT(VARCHAR,");
-					        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+					        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 				        }
 			        }
 
@@ -83,38 +82,38 @@ namespace VALRELIO.Runtime.GSql.Dialect.MSSql.Expression
                     break;
 		        case GSqlLexer.K_TO_NUMBER:
 			        buf.Append("CONVERT(FLOAT,");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 		        case GSqlLexer.K_TO_DATE:
 			        buf.Append("CONVERT(DATETIME,");
 			        if (function.GetParamCount() == 1)
 			        {
-				        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+				        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 				        buf.Append(",120");
 			        }
 			        else
 			        {
-				        string chartype = ((GSqlCommonTree)((BaseTree)function).Children[1]).Token.Text;
+				        string chartype = ((GSqlCommonTree)function.Children[1]).Token.Text;
 				        if ("'d'".Equals(chartype))
 				        {
-					        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+					        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 					        buf.Append("+' 00:00:00',120");
 				        }
                         else if ("'t'".Equals(chartype))
 				        {
 					        buf.Append("'1900-01-01 '+");
-                            dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+                            dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 					        buf.Append(",120");
 				        }
 				        else if ("'ts'".Equals(chartype))
 				        {
-					        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+					        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 					        buf.Append(",120");
 				        }
 				        else if ("'tm'".Equals(chartype))
 				        {
-					        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+					        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 					        buf.Append(",121");
                         }
 			        }
@@ -126,22 +125,22 @@ namespace VALRELIO.Runtime.GSql.Dialect.MSSql.Expression
 		        case GSqlLexer.K_MOD:
 			        buf.Append("(");
 
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(" % ");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[1] as GSqlCommonTree, buf);
 
 			        buf.Append(")");
                     break;
 		        case GSqlLexer.K_CONCAT:
 
 			        buf.Append("(");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 
 			        int last = function.GetParamCount();
 			        for (int i = 1; i < last; i++)
 			        {
 				        buf.Append(" + ");
-				        dialect.ToNativeSnippet(((BaseTree)function).Children[i] as GSqlCommonTree, buf);
+				        dialect.ToNativeSnippet(function.Children[i] as GSqlCommonTree, buf);
 			        }
 
 			        buf.Append(")");
@@ -149,26 +148,26 @@ namespace VALRELIO.Runtime.GSql.Dialect.MSSql.Expression
 		        case GSqlLexer.K_SUBSTRING:
 			        buf.Append("SUBSTRING");
 			        buf.Append("(");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(",CONVERT(INT,");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[1] as GSqlCommonTree, buf);
 			        buf.Append(")");
 			        buf.Append(",CONVERT(INT,");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[2] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[2] as GSqlCommonTree, buf);
 			        buf.Append(")");
 			        buf.Append(")");
                     break;
 		        case GSqlLexer.K_CHARINDEX:
 			        buf.Append("CHARINDEX");
 			        buf.Append("(");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(",");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[1] as GSqlCommonTree, buf);
 
 			        if (function.GetParamCount() >= 3)
 			        {
 				        buf.Append(",CONVERT(INT,");
-				        dialect.ToNativeSnippet(((BaseTree)function).Children[2] as GSqlCommonTree, buf);
+				        dialect.ToNativeSnippet(function.Children[2] as GSqlCommonTree, buf);
 				        buf.Append(")");
 			        }
 
@@ -191,162 +190,162 @@ namespace VALRELIO.Runtime.GSql.Dialect.MSSql.Expression
                     break;
 		        case GSqlLexer.K_MONTHNAME:
 			        buf.Append("DATENAME(MONTH,");
-                    dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+                    dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 		        case GSqlLexer.K_DAYNAME:
 			        buf.Append("DATENAME(WEEKDAY,");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 		        case GSqlLexer.K_YEAR:
 			        buf.Append("YEAR(");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 		        case GSqlLexer.K_MONTH:
 			        buf.Append("MONTH(");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 		        case GSqlLexer.K_DAYOFYEAR:
 			        buf.Append("DATEPART(DAYOFYEAR,");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 		        case GSqlLexer.K_DAYOFMONTH:
 			        buf.Append("DAY(");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 		        case GSqlLexer.K_DAYOFWEEK:
 			        buf.Append("DATEPART(WEEKDAY,");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 
 		        case GSqlLexer.K_HOUR:
 			        buf.Append("DATEPART(HOUR,");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 		        case GSqlLexer.K_MINUTE:
 			        buf.Append("DATEPART(MINUTE,");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 		        case GSqlLexer.K_SECOND:
 			        buf.Append("DATEPART(SECOND,");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 		        case GSqlLexer.K_QUARTER:
 			        buf.Append("DATEPART(QUARTER,");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 		        case GSqlLexer.K_WEEK:
 			        buf.Append("DATEPART(WEEK,");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 		        case GSqlLexer.K_INCYEAR:
 			        buf.Append("DATEADD(YEAR,");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[1] as GSqlCommonTree, buf);
 			        buf.Append(",");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 		        case GSqlLexer.K_INCMONTH:
 			        buf.Append("DATEADD(MONTH,");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[1] as GSqlCommonTree, buf);
 			        buf.Append(",");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 		        case GSqlLexer.K_INCDAY:
 			        buf.Append("DATEADD(DAY,");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[1] as GSqlCommonTree, buf);
 			        buf.Append(",");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 		        case GSqlLexer.K_INCHOUR:
 			        buf.Append("DATEADD(HOUR,");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[1] as GSqlCommonTree, buf);
 			        buf.Append(",");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 		        case GSqlLexer.K_INCMINUTE:
 			        buf.Append("DATEADD(MINUTE,");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[1] as GSqlCommonTree, buf);
 			        buf.Append(",");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 		        case GSqlLexer.K_INCSECOND:
 			        buf.Append("DATEADD(SECOND,");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[1] as GSqlCommonTree, buf);
 			        buf.Append(",");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 		        case GSqlLexer.K_INCWEEK:
 			        buf.Append("DATEADD(WEEK,");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[1] as GSqlCommonTree, buf);
 			        buf.Append(",");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 
 		        case GSqlLexer.K_DIFFYEAR:
 			        buf.Append("DATEDIFF(YEAR,");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(",");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[1] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 		        case GSqlLexer.K_DIFFMONTH:
 			        buf.Append("DATEDIFF(MONTH,");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(",");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[1] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 		        case GSqlLexer.K_DIFFDAY:
 			        buf.Append("DATEDIFF(DAY,");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(",");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[1] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 		        case GSqlLexer.K_DIFFHOUR:
 			        buf.Append("DATEDIFF(HOUR,");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(",");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[1] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 		        case GSqlLexer.K_DIFFMINUTE:
 			        buf.Append("DATEDIFF(MINUTE,");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(",");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[1] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 		        case GSqlLexer.K_DIFFSECOND:
 			        buf.Append("DATEDIFF(SECOND,");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(",");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[1] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 		        case GSqlLexer.K_DIFFWEEK:
 			        buf.Append("DATEDIFF(WEEK,");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[0] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[0] as GSqlCommonTree, buf);
 			        buf.Append(",");
-			        dialect.ToNativeSnippet(((BaseTree)function).Children[1] as GSqlCommonTree, buf);
+			        dialect.ToNativeSnippet(function.Children[1] as GSqlCommonTree, buf);
 			        buf.Append(")");
                     break;
 		        default:
