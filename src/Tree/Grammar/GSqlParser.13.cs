@@ -27,104 +27,104 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
         {
             // The return object is filled in step by step. Start is fixed now, but Tree and Stop
             // are set only after success, so an early return while backtracking leaves Tree null.
-            joinClause_return return2 = new joinClause_return();
-            return2.Start = input.LT(1);
-            GSqlCommonTree tree = null;
-            IToken node = null;
-            joinType_return return3 = null;
-            tableItem_return return4 = null;
-            searchCondition_return return5 = null;
+            joinClause_return retval = new joinClause_return();
+            retval.Start = input.LT(1);
+            GSqlCommonTree root_0 = null;
+            IToken K_ON1 = null;
+            joinType_return joinType3 = null;
+            tableItem_return tableItem4 = null;
+            searchCondition_return searchCondition5 = null;
             // Each stream gathers one kind of element across all loop iterations. The rewrite
             // reads them back in the same order, so the n-th join type pairs with the n-th table
             // and the n-th condition.
-            RewriteRuleTokenStream stream = new RewriteRuleTokenStream(adaptor, "token K_ON");
-            RewriteRuleSubtreeStream stream2 = new RewriteRuleSubtreeStream(adaptor, "rule tableItem");
-            RewriteRuleSubtreeStream stream3 = new RewriteRuleSubtreeStream(adaptor, "rule searchCondition");
-            RewriteRuleSubtreeStream stream4 = new RewriteRuleSubtreeStream(adaptor, "rule joinType");
+            RewriteRuleTokenStream stream_K_ON = new RewriteRuleTokenStream(adaptor, "token K_ON");
+            RewriteRuleSubtreeStream stream_tableItem = new RewriteRuleSubtreeStream(adaptor, "rule tableItem");
+            RewriteRuleSubtreeStream stream_searchCondition = new RewriteRuleSubtreeStream(adaptor, "rule searchCondition");
+            RewriteRuleSubtreeStream stream_joinType = new RewriteRuleSubtreeStream(adaptor, "rule joinType");
             try
             {
                 // Counts completed joins; at least one is required, and this is checked when the
                 // loop can no longer continue.
-                int num = 0;
+                int cnt85 = 0;
                 while (true)
                 {
-                    int num2 = 2;
-                    int num3 = input.LA(1);
+                    int alt85 = 2;
+                    int LA85_0 = input.LA(1);
                     // Any token type numerically between K_INNER and K_FULL inclusive, or a bare
                     // JOIN, is taken as the start of another join; anything else ends the loop.
                     // The finer choice among the join keywords is made inside joinType.
-                    if (((num3 >= K_INNER) && (num3 <= K_FULL)) || (num3 == K_JOIN))
+                    if (((LA85_0 >= K_INNER) && (LA85_0 <= K_FULL)) || (LA85_0 == K_JOIN))
                     {
-                        num2 = 1;
+                        alt85 = 1;
                     }
-                    switch (num2)
+                    switch (alt85)
                     {
                         case 1:
                             {
                                 PushFollow(Follow._joinType_in_joinClause3098);
-                                return3 = this.joinType();
+                                joinType3 = this.joinType();
                                 PopFollow();
                                 // state.failed is only raised while backtracking, so returning at
                                 // once passes the failed attempt up without consuming more input.
                                 if (state.failed)
                                 {
-                                    return return2;
+                                    return retval;
                                 }
                                 // Subtrees are collected only on a real parse, because a
                                 // speculative pass discards its results anyway.
                                 if (state.backtracking == 0)
                                 {
-                                    stream4.Add(return3.Tree);
+                                    stream_joinType.Add(joinType3.Tree);
                                 }
                                 PushFollow(Follow._tableItem_in_joinClause3100);
-                                return4 = this.tableItem();
+                                tableItem4 = this.tableItem();
                                 PopFollow();
                                 if (state.failed)
                                 {
-                                    return return2;
+                                    return retval;
                                 }
                                 if (state.backtracking == 0)
                                 {
-                                    stream2.Add(return4.Tree);
+                                    stream_tableItem.Add(tableItem4.Tree);
                                 }
                                 // The ON token is recorded in its stream, but the rewrite below
                                 // never reads that stream, so ON does not appear in the resulting
                                 // tree.
-                                node = (IToken)this.Match(input, K_ON, Follow._K_ON_in_joinClause3102);
+                                K_ON1 = (IToken)this.Match(input, K_ON, Follow._K_ON_in_joinClause3102);
                                 if (state.failed)
                                 {
-                                    return return2;
+                                    return retval;
                                 }
                                 if (state.backtracking == 0)
                                 {
-                                    stream.Add(node);
+                                    stream_K_ON.Add(K_ON1);
                                 }
                                 PushFollow(Follow._searchCondition_in_joinClause3104);
-                                return5 = this.searchCondition();
+                                searchCondition5 = this.searchCondition();
                                 PopFollow();
                                 if (state.failed)
                                 {
-                                    return return2;
+                                    return retval;
                                 }
                                 if (state.backtracking == 0)
                                 {
-                                    stream3.Add(return5.Tree);
+                                    stream_searchCondition.Add(searchCondition5.Tree);
                                 }
-                                num++;
+                                cnt85++;
                                 continue;
                             }
                         default:
                             {
                                 // Reached when the next token cannot start a join. With at least
                                 // one join parsed the rule succeeds; with none it is an error.
-                                if (num >= 1)
+                                if (cnt85 >= 1)
                                 {
                                     if (state.backtracking == 0)
                                     {
-                                        return2.Tree = tree;
-                                        new RewriteRuleSubtreeStream(adaptor, "rule retval", return2 != null ? return2.Tree : null);
-                                        tree = (GSqlCommonTree)adaptor.Nil();
-                                        if (!stream3.HasNext && !stream4.HasNext && !stream2.HasNext)
+                                        retval.Tree = root_0;
+                                        new RewriteRuleSubtreeStream(adaptor, "rule retval", retval != null ? retval.Tree : null);
+                                        root_0 = (GSqlCommonTree)adaptor.Nil();
+                                        if (!stream_searchCondition.HasNext && !stream_joinType.HasNext && !stream_tableItem.HasNext)
                                         {
                                             throw new RewriteEarlyExitException();
                                         }
@@ -132,34 +132,34 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                                         // the root, and the table item and condition are appended
                                         // in that order. For two joins, the nil root ends up with
                                         // two such subtrees as children.
-                                        while (stream3.HasNext || stream4.HasNext || stream2.HasNext)
+                                        while (stream_searchCondition.HasNext || stream_joinType.HasNext || stream_tableItem.HasNext)
                                         {
-                                            GSqlCommonTree newChild = (GSqlCommonTree)adaptor.Nil();
-                                            newChild = (GSqlCommonTree)adaptor.BecomeRoot(stream4.NextNode(), newChild);
-                                            adaptor.AddChild(newChild, stream2.NextTree());
-                                            adaptor.AddChild(newChild, stream3.NextTree());
-                                            adaptor.AddChild(tree, newChild);
+                                            GSqlCommonTree root_1 = (GSqlCommonTree)adaptor.Nil();
+                                            root_1 = (GSqlCommonTree)adaptor.BecomeRoot(stream_joinType.NextNode(), root_1);
+                                            adaptor.AddChild(root_1, stream_tableItem.NextTree());
+                                            adaptor.AddChild(root_1, stream_searchCondition.NextTree());
+                                            adaptor.AddChild(root_0, root_1);
                                         }
                                         // Resetting rewinds the streams so that any later pass
                                         // over them would start again from the first element.
-                                        stream3.Reset();
-                                        stream4.Reset();
-                                        stream2.Reset();
-                                        return2.Tree = tree;
+                                        stream_searchCondition.Reset();
+                                        stream_joinType.Reset();
+                                        stream_tableItem.Reset();
+                                        retval.Tree = root_0;
                                     }
                                     // LT(-1) is the last token consumed, so Start and Stop
                                     // together span the text of all the joins.
-                                    return2.Stop = input.LT(-1);
+                                    retval.Stop = input.LT(-1);
                                     if (state.backtracking == 0)
                                     {
                                         // The library's post-processing unwraps a nil root holding
                                         // a single child. A single join therefore comes back as
                                         // its own subtree, while several stay as a flat list under
                                         // a nil root for the caller to splice in.
-                                        return2.Tree = (GSqlCommonTree)adaptor.RulePostProcessing(tree);
-                                        adaptor.SetTokenBoundaries(return2.Tree, return2.Start, return2.Stop);
+                                        retval.Tree = (GSqlCommonTree)adaptor.RulePostProcessing(root_0);
+                                        adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
                                     }
-                                    return return2;
+                                    return retval;
                                 }
                                 // With zero joins, outside backtracking this is thrown as an
                                 // early-exit error and caught below; during backtracking it only
@@ -170,7 +170,7 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                                     throw e;
                                 }
                                 state.failed = true;
-                                return return2;
+                                return retval;
                             }
                     }
                 }
@@ -182,9 +182,9 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                 // consumed one replaces the tree, so the caller can keep parsing.
                 this.ReportError(exception);
                 this.Recover(input, exception);
-                return2.Tree = (GSqlCommonTree)adaptor.ErrorNode(input, return2.Start, input.LT(-1), exception);
+                retval.Tree = (GSqlCommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), exception);
             }
-            return return2;
+            return retval;
         }
 
         /// <summary>
@@ -195,75 +195,75 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
         [GrammarRule("joinType")]
         private joinType_return joinType()
         {
-            joinType_return return2 = new joinType_return();
-            return2.Start = input.LT(1);
-            GSqlCommonTree tree = null;
-            IToken node = null;
-            // token2 to token5 hold LEFT, RIGHT, FULL and OUTER in that order. Each stays null
+            joinType_return retval = new joinType_return();
+            retval.Start = input.LT(1);
+            GSqlCommonTree root_0 = null;
+            IToken K_INNER1 = null;
+            // K_LEFT2 to K_OUTER5 hold LEFT, RIGHT, FULL and OUTER in that order. Each stays null
             // unless its keyword is matched, and the tree constructor receives that pattern of
             // nulls.
-            IToken token2 = null;
-            IToken token3 = null;
-            IToken token4 = null;
-            IToken token5 = null;
-            IToken token6 = null;
-            RewriteRuleTokenStream stream = new RewriteRuleTokenStream(adaptor, "token K_RIGHT");
-            RewriteRuleTokenStream stream2 = new RewriteRuleTokenStream(adaptor, "token K_OUTER");
-            RewriteRuleTokenStream stream3 = new RewriteRuleTokenStream(adaptor, "token K_INNER");
-            RewriteRuleTokenStream stream4 = new RewriteRuleTokenStream(adaptor, "token K_LEFT");
-            RewriteRuleTokenStream stream5 = new RewriteRuleTokenStream(adaptor, "token K_JOIN");
-            RewriteRuleTokenStream stream6 = new RewriteRuleTokenStream(adaptor, "token K_FULL");
+            IToken K_LEFT2 = null;
+            IToken K_RIGHT3 = null;
+            IToken K_FULL4 = null;
+            IToken K_OUTER5 = null;
+            IToken K_JOIN6 = null;
+            RewriteRuleTokenStream stream_K_RIGHT = new RewriteRuleTokenStream(adaptor, "token K_RIGHT");
+            RewriteRuleTokenStream stream_K_OUTER = new RewriteRuleTokenStream(adaptor, "token K_OUTER");
+            RewriteRuleTokenStream stream_K_INNER = new RewriteRuleTokenStream(adaptor, "token K_INNER");
+            RewriteRuleTokenStream stream_K_LEFT = new RewriteRuleTokenStream(adaptor, "token K_LEFT");
+            RewriteRuleTokenStream stream_K_JOIN = new RewriteRuleTokenStream(adaptor, "token K_JOIN");
+            RewriteRuleTokenStream stream_K_FULL = new RewriteRuleTokenStream(adaptor, "token K_FULL");
             try
             {
-                int num3;
-                int num5;
+                int alt86;
+                int alt87;
                 // Alternative 3, a bare JOIN, is the default. It matches nothing in the switch and
                 // falls straight through to the mandatory JOIN match below.
-                int num2 = 3;
-                int num4 = input.LA(1);
+                int alt88 = 3;
+                int LA88_0 = input.LA(1);
                 // INNER is tested first, then the range K_LEFT to K_FULL is treated as the
                 // outer-join family; the nested switch decides which keyword it is.
-                if (num4 == K_INNER)
+                if (LA88_0 == K_INNER)
                 {
-                    num2 = 1;
+                    alt88 = 1;
                 }
-                else if ((num4 >= K_LEFT) && (num4 <= K_FULL))
+                else if ((LA88_0 >= K_LEFT) && (LA88_0 <= K_FULL))
                 {
-                    num2 = 2;
+                    alt88 = 2;
                 }
-                switch (num2)
+                switch (alt88)
                 {
                     case 1:
-                        node = (IToken)this.Match(input, K_INNER, Follow._K_INNER_in_joinType3135);
+                        K_INNER1 = (IToken)this.Match(input, K_INNER, Follow._K_INNER_in_joinType3135);
                         if (state.failed)
                         {
-                            return return2;
+                            return retval;
                         }
                         if (state.backtracking == 0)
                         {
-                            stream3.Add(node);
+                            stream_K_INNER.Add(K_INNER1);
                         }
                         break;
 
                     case 2:
-                        num3 = 3;
+                        alt86 = 3;
                         // Re-reads the same lookahead to pick LEFT, RIGHT or FULL. A token type
                         // inside the range that is none of the three lands in the default branch,
                         // giving a no-viable-alternative error or a silent failure while
                         // backtracking.
-                        int num7 = input.LA(1);
-                        switch (num7)
+                        int LA86_0 = input.LA(1);
+                        switch (LA86_0)
                         {
                             case K_LEFT:
-                                num3 = 1;
+                                alt86 = 1;
                                 break;
 
                             case K_RIGHT:
-                                num3 = 2;
+                                alt86 = 2;
                                 break;
 
                             case K_FULL:
-                                num3 = 3;
+                                alt86 = 3;
                                 break;
 
                             default:
@@ -273,66 +273,66 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                                     throw exception;
                                 }
                                 state.failed = true;
-                                return return2;
+                                return retval;
                         }
-                        switch (num3)
+                        switch (alt86)
                         {
                             case 1:
-                                token2 = (IToken)this.Match(input, K_LEFT, Follow._K_LEFT_in_joinType3143);
+                                K_LEFT2 = (IToken)this.Match(input, K_LEFT, Follow._K_LEFT_in_joinType3143);
                                 if (state.failed)
                                 {
-                                    return return2;
+                                    return retval;
                                 }
                                 if (state.backtracking == 0)
                                 {
-                                    stream4.Add(token2);
+                                    stream_K_LEFT.Add(K_LEFT2);
                                 }
                                 break;
 
                             case 2:
-                                token3 = (IToken)this.Match(input, K_RIGHT, Follow._K_RIGHT_in_joinType3147);
+                                K_RIGHT3 = (IToken)this.Match(input, K_RIGHT, Follow._K_RIGHT_in_joinType3147);
                                 if (state.failed)
                                 {
-                                    return return2;
+                                    return retval;
                                 }
                                 if (state.backtracking == 0)
                                 {
-                                    stream.Add(token3);
+                                    stream_K_RIGHT.Add(K_RIGHT3);
                                 }
                                 break;
 
                             case 3:
-                                token4 = (IToken)this.Match(input, K_FULL, Follow._K_FULL_in_joinType3151);
+                                K_FULL4 = (IToken)this.Match(input, K_FULL, Follow._K_FULL_in_joinType3151);
                                 if (state.failed)
                                 {
-                                    return return2;
+                                    return retval;
                                 }
                                 if (state.backtracking == 0)
                                 {
-                                    stream6.Add(token4);
+                                    stream_K_FULL.Add(K_FULL4);
                                 }
                                 break;
                         }
                         // OUTER is optional and is checked only after LEFT, RIGHT or FULL. "INNER
                         // OUTER JOIN" therefore fails at the JOIN match, because the INNER branch
                         // never looks for OUTER.
-                        num5 = 2;
-                        int num6 = input.LA(1);
-                        if (num6 == K_OUTER)
+                        alt87 = 2;
+                        int LA87_0 = input.LA(1);
+                        if (LA87_0 == K_OUTER)
                         {
-                            num5 = 1;
+                            alt87 = 1;
                         }
-                        switch (num5)
+                        switch (alt87)
                         {
                             case 1:
-                                token5 = (IToken)this.Match(input, K_OUTER, Follow._K_OUTER_in_joinType3157);
+                                K_OUTER5 = (IToken)this.Match(input, K_OUTER, Follow._K_OUTER_in_joinType3157);
                                 if (state.failed)
                                 {
-                                    return return2;
+                                    return retval;
                                 }
                                 if (state.backtracking == 0)
                                 {
-                                    stream2.Add(token5);
+                                    stream_K_OUTER.Add(K_OUTER5);
                                 }
                                 break;
                         }
@@ -340,42 +340,42 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                 }
                 // Every alternative ends with JOIN, so it is matched once after the switch. If it
                 // is missing, Match throws outside backtracking or sets state.failed within it.
-                token6 = (IToken)this.Match(input, K_JOIN, Follow._K_JOIN_in_joinType3164);
+                K_JOIN6 = (IToken)this.Match(input, K_JOIN, Follow._K_JOIN_in_joinType3164);
                 if (state.failed)
                 {
-                    return return2;
+                    return retval;
                 }
                 if (state.backtracking == 0)
                 {
-                    stream5.Add(token6);
+                    stream_K_JOIN.Add(K_JOIN6);
                 }
                 if (state.backtracking == 0)
                 {
-                    return2.Tree = tree;
-                    new RewriteRuleSubtreeStream(adaptor, "rule retval", return2 != null ? return2.Tree : null);
-                    tree = (GSqlCommonTree)adaptor.Nil();
-                    GSqlCommonTree newChild = (GSqlCommonTree)adaptor.Nil();
-                    // For "LEFT OUTER JOIN" the constructor gets node null, token2 LEFT, token3
-                    // and token4 null, and token5 OUTER; for a bare JOIN all five are null. The
+                    retval.Tree = root_0;
+                    new RewriteRuleSubtreeStream(adaptor, "rule retval", retval != null ? retval.Tree : null);
+                    root_0 = (GSqlCommonTree)adaptor.Nil();
+                    GSqlCommonTree root_1 = (GSqlCommonTree)adaptor.Nil();
+                    // For "LEFT OUTER JOIN" the constructor gets K_INNER1 null, K_LEFT2 LEFT, K_RIGHT3
+                    // and K_FULL4 null, and K_OUTER5 OUTER; for a bare JOIN all five are null. The
                     // matched JOIN token itself is not passed, only the K_JOIN type.
-                    newChild = (GSqlCommonTree)adaptor.BecomeRoot(new JoinTypeTree(K_JOIN, node, token2, token3, token4, token5), newChild);
-                    adaptor.AddChild(tree, newChild);
-                    return2.Tree = tree;
+                    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new JoinTypeTree(K_JOIN, K_INNER1, K_LEFT2, K_RIGHT3, K_FULL4, K_OUTER5), root_1);
+                    adaptor.AddChild(root_0, root_1);
+                    retval.Tree = root_0;
                 }
-                return2.Stop = input.LT(-1);
+                retval.Stop = input.LT(-1);
                 if (state.backtracking == 0)
                 {
-                    return2.Tree = (GSqlCommonTree)adaptor.RulePostProcessing(tree);
-                    adaptor.SetTokenBoundaries(return2.Tree, return2.Start, return2.Stop);
+                    retval.Tree = (GSqlCommonTree)adaptor.RulePostProcessing(root_0);
+                    adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
                 }
             }
             catch (RecognitionException exception2)
             {
                 this.ReportError(exception2);
                 this.Recover(input, exception2);
-                return2.Tree = (GSqlCommonTree)adaptor.ErrorNode(input, return2.Start, input.LT(-1), exception2);
+                retval.Tree = (GSqlCommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), exception2);
             }
-            return return2;
+            return retval;
         }
 
         /// <summary>
@@ -386,285 +386,285 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
         [GrammarRule("tableItem")]
         private tableItem_return tableItem()
         {
-            tableItem_return return2 = new tableItem_return();
-            return2.Start = input.LT(1);
-            GSqlCommonTree tree = null;
-            // In both alternatives node holds AS and token2 holds the alias name. token5 holds
+            tableItem_return retval = new tableItem_return();
+            retval.Start = input.LT(1);
+            GSqlCommonTree root_0 = null;
+            // In both alternatives K_AS1 holds AS and OBJECT_REF2 holds the alias name. K_NOLOCK5 holds
             // NOLOCK and is used only by the table-identifier branch.
-            IToken node = null;
-            IToken token2 = null;
-            IToken token3 = null;
-            IToken token4 = null;
-            IToken token5 = null;
-            IToken token6 = null;
-            IToken token7 = null;
-            IToken token8 = null;
-            tableID_return return3 = null;
-            selectStatement_return return4 = null;
-            RewriteRuleTokenStream stream = new RewriteRuleTokenStream(adaptor, "token K_WITH");
-            RewriteRuleTokenStream stream2 = new RewriteRuleTokenStream(adaptor, "token K_LP");
-            RewriteRuleTokenStream stream3 = new RewriteRuleTokenStream(adaptor, "token K_AS");
-            RewriteRuleTokenStream stream4 = new RewriteRuleTokenStream(adaptor, "token K_NOLOCK");
-            RewriteRuleTokenStream stream5 = new RewriteRuleTokenStream(adaptor, "token K_RP");
-            RewriteRuleTokenStream stream6 = new RewriteRuleTokenStream(adaptor, "token OBJECT_REF");
-            RewriteRuleSubtreeStream stream7 = new RewriteRuleSubtreeStream(adaptor, "rule selectStatement");
-            RewriteRuleSubtreeStream stream8 = new RewriteRuleSubtreeStream(adaptor, "rule tableID");
+            IToken K_AS1 = null;
+            IToken OBJECT_REF2 = null;
+            IToken K_WITH9 = null;
+            IToken K_LP10 = null;
+            IToken K_NOLOCK5 = null;
+            IToken K_RP6 = null;
+            IToken K_LP7 = null;
+            IToken K_RP8 = null;
+            tableID_return tableID3 = null;
+            selectStatement_return selectStatement4 = null;
+            RewriteRuleTokenStream stream_K_WITH = new RewriteRuleTokenStream(adaptor, "token K_WITH");
+            RewriteRuleTokenStream stream_K_LP = new RewriteRuleTokenStream(adaptor, "token K_LP");
+            RewriteRuleTokenStream stream_K_AS = new RewriteRuleTokenStream(adaptor, "token K_AS");
+            RewriteRuleTokenStream stream_K_NOLOCK = new RewriteRuleTokenStream(adaptor, "token K_NOLOCK");
+            RewriteRuleTokenStream stream_K_RP = new RewriteRuleTokenStream(adaptor, "token K_RP");
+            RewriteRuleTokenStream stream_OBJECT_REF = new RewriteRuleTokenStream(adaptor, "token OBJECT_REF");
+            RewriteRuleSubtreeStream stream_selectStatement = new RewriteRuleSubtreeStream(adaptor, "rule selectStatement");
+            RewriteRuleSubtreeStream stream_tableID = new RewriteRuleSubtreeStream(adaptor, "rule tableID");
             try
             {
-                int num3;
-                int num4;
-                int num6;
-                int num7;
-                GSqlCommonTree tree3;
-                RewriteRuleSubtreeStream stream9;
-                GSqlCommonTree newChild;
-                int num2 = 2;
-                int num5 = input.LA(1);
+                int alt90;
+                int alt89;
+                int alt91;
+                int alt92;
+                GSqlCommonTree root_1;
+                RewriteRuleSubtreeStream stream_subquery;
+                GSqlCommonTree root_2;
+                int alt93 = 2;
+                int LA93_0 = input.LA(1);
                 // A table identifier may start with OBJECT_REF, token type 97 or TEMP_TABLE_ID,
                 // while an opening parenthesis means a subquery. Any other token is a
                 // no-viable-alternative error, or a silent failure while backtracking.
-                switch (num5)
+                switch (LA93_0)
                 {
                     case OBJECT_REF:
                     case 97:
                     case TEMP_TABLE_ID:
-                        num2 = 1;
+                        alt93 = 1;
                         break;
 
                     case K_LP:
-                        num2 = 2;
+                        alt93 = 2;
                         break;
 
                     default:
                         if (state.backtracking > 0)
                         {
                             state.failed = true;
-                            return return2;
+                            return retval;
                         }
                         NoViableAltException e = new NoViableAltException("", 93, 0, input);
                         throw e;
                 }
-                switch (num2)
+                switch (alt93)
                 {
                     case 1:
                         PushFollow(Follow._tableID_in_tableItem3193);
-                        return3 = this.tableID();
+                        tableID3 = this.tableID();
                         PopFollow();
                         if (state.failed)
                         {
-                            return return2;
+                            return retval;
                         }
                         if (state.backtracking == 0)
                         {
-                            stream8.Add(return3.Tree);
+                            stream_tableID.Add(tableID3.Tree);
                         }
-                        num3 = 2;
-                        num5 = input.LA(1);
+                        alt90 = 2;
+                        LA93_0 = input.LA(1);
                         // An alias is present when the next token is AS or an identifier. Once AS
                         // is seen, OBJECT_REF must follow, so AS with no name after it is an error
                         // rather than an absent alias.
-                        if ((num5 == K_AS) || (num5 == OBJECT_REF))
+                        if ((LA93_0 == K_AS) || (LA93_0 == OBJECT_REF))
                         {
-                            num3 = 1;
+                            alt90 = 1;
                         }
-                        switch (num3)
+                        switch (alt90)
                         {
                             case 1:
-                                num4 = 2;
-                                num5 = input.LA(1);
-                                if (num5 == K_AS)
+                                alt89 = 2;
+                                LA93_0 = input.LA(1);
+                                if (LA93_0 == K_AS)
                                 {
-                                    num4 = 1;
+                                    alt89 = 1;
                                 }
-                                switch (num4)
+                                switch (alt89)
                                 {
                                     case 1:
-                                        node = (IToken)this.Match(input, K_AS, Follow._K_AS_in_tableItem3199);
+                                        K_AS1 = (IToken)this.Match(input, K_AS, Follow._K_AS_in_tableItem3199);
                                         if (state.failed)
                                         {
-                                            return return2;
+                                            return retval;
                                         }
                                         if (state.backtracking == 0)
                                         {
-                                            stream3.Add(node);
+                                            stream_K_AS.Add(K_AS1);
                                         }
                                         break;
                                 }
-                                token2 = (IToken)this.Match(input, OBJECT_REF, Follow._OBJECT_REF_in_tableItem3204);
+                                OBJECT_REF2 = (IToken)this.Match(input, OBJECT_REF, Follow._OBJECT_REF_in_tableItem3204);
                                 if (state.failed)
                                 {
-                                    return return2;
+                                    return retval;
                                 }
                                 if (state.backtracking == 0)
                                 {
-                                    stream6.Add(token2);
+                                    stream_OBJECT_REF.Add(OBJECT_REF2);
                                 }
                                 break;
                         }
                         // The hint is all or nothing: once WITH is seen, the exact sequence "(",
                         // NOLOCK, ")" must follow, and no other hint is accepted here.
-                        num6 = 2;
-                        num5 = input.LA(1);
-                        if (num5 == K_WITH)
+                        alt91 = 2;
+                        LA93_0 = input.LA(1);
+                        if (LA93_0 == K_WITH)
                         {
-                            num6 = 1;
+                            alt91 = 1;
                         }
-                        switch (num6)
+                        switch (alt91)
                         {
                             case 1:
-                                token3 = (IToken)this.Match(input, K_WITH, Follow._K_WITH_in_tableItem3209);
+                                K_WITH9 = (IToken)this.Match(input, K_WITH, Follow._K_WITH_in_tableItem3209);
                                 if (state.failed)
                                 {
-                                    return return2;
+                                    return retval;
                                 }
                                 if (state.backtracking == 0)
                                 {
-                                    stream.Add(token3);
+                                    stream_K_WITH.Add(K_WITH9);
                                 }
-                                token4 = (IToken)this.Match(input, K_LP, Follow._K_LP_in_tableItem3211);
+                                K_LP10 = (IToken)this.Match(input, K_LP, Follow._K_LP_in_tableItem3211);
                                 if (state.failed)
                                 {
-                                    return return2;
+                                    return retval;
                                 }
                                 if (state.backtracking == 0)
                                 {
-                                    stream2.Add(token4);
+                                    stream_K_LP.Add(K_LP10);
                                 }
-                                token5 = (IToken)this.Match(input, K_NOLOCK, Follow._K_NOLOCK_in_tableItem3215);
+                                K_NOLOCK5 = (IToken)this.Match(input, K_NOLOCK, Follow._K_NOLOCK_in_tableItem3215);
                                 if (state.failed)
                                 {
-                                    return return2;
+                                    return retval;
                                 }
                                 if (state.backtracking == 0)
                                 {
-                                    stream4.Add(token5);
+                                    stream_K_NOLOCK.Add(K_NOLOCK5);
                                 }
-                                token6 = (IToken)this.Match(input, K_RP, Follow._K_RP_in_tableItem3217);
+                                K_RP6 = (IToken)this.Match(input, K_RP, Follow._K_RP_in_tableItem3217);
                                 if (state.failed)
                                 {
-                                    return return2;
+                                    return retval;
                                 }
                                 if (state.backtracking == 0)
                                 {
-                                    stream5.Add(token6);
+                                    stream_K_RP.Add(K_RP6);
                                 }
                                 break;
                         }
                         if (state.backtracking == 0)
                         {
-                            return2.Tree = tree;
-                            new RewriteRuleSubtreeStream(adaptor, "rule retval", return2 != null ? return2.Tree : null);
-                            tree = (GSqlCommonTree)adaptor.Nil();
-                            tree3 = (GSqlCommonTree)adaptor.Nil();
+                            retval.Tree = root_0;
+                            new RewriteRuleSubtreeStream(adaptor, "rule retval", retval != null ? retval.Tree : null);
+                            root_0 = (GSqlCommonTree)adaptor.Nil();
+                            root_1 = (GSqlCommonTree)adaptor.Nil();
                             // Receives the tableID result, the AS token, the alias token and the
                             // NOLOCK token, with null for any absent part. "Orders AS o WITH
                             // (NOLOCK)" passes AS, o and NOLOCK, while "Orders o" passes null, o
                             // and null.
-                            tree3 = (GSqlCommonTree)adaptor.BecomeRoot(new TableItemTree(TABLEITEM, return3, node, token2, token5), tree3);
-                            adaptor.AddChild(tree, tree3);
-                            return2.Tree = tree;
+                            root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new TableItemTree(TABLEITEM, tableID3, K_AS1, OBJECT_REF2, K_NOLOCK5), root_1);
+                            adaptor.AddChild(root_0, root_1);
+                            retval.Tree = root_0;
                         }
                         break;
 
                     case 2:
                         // In the subquery branch the parentheses must enclose a full
                         // selectStatement.
-                        token7 = (IToken)this.Match(input, K_LP, Follow._K_LP_in_tableItem3237);
+                        K_LP7 = (IToken)this.Match(input, K_LP, Follow._K_LP_in_tableItem3237);
                         if (state.failed)
                         {
-                            return return2;
+                            return retval;
                         }
                         if (state.backtracking == 0)
                         {
-                            stream2.Add(token7);
+                            stream_K_LP.Add(K_LP7);
                         }
                         PushFollow(Follow._selectStatement_in_tableItem3241);
-                        return4 = this.selectStatement();
+                        selectStatement4 = this.selectStatement();
                         PopFollow();
                         if (state.failed)
                         {
-                            return return2;
+                            return retval;
                         }
                         if (state.backtracking == 0)
                         {
-                            stream7.Add(return4.Tree);
+                            stream_selectStatement.Add(selectStatement4.Tree);
                         }
-                        token8 = (IToken)this.Match(input, K_RP, Follow._K_RP_in_tableItem3243);
+                        K_RP8 = (IToken)this.Match(input, K_RP, Follow._K_RP_in_tableItem3243);
                         if (state.failed)
                         {
-                            return return2;
+                            return retval;
                         }
                         if (state.backtracking == 0)
                         {
-                            stream5.Add(token8);
+                            stream_K_RP.Add(K_RP8);
                         }
-                        num7 = 2;
-                        num5 = input.LA(1);
-                        if (num5 == K_AS)
+                        alt92 = 2;
+                        LA93_0 = input.LA(1);
+                        if (LA93_0 == K_AS)
                         {
-                            num7 = 1;
+                            alt92 = 1;
                         }
-                        switch (num7)
+                        switch (alt92)
                         {
                             case 1:
-                                node = (IToken)this.Match(input, K_AS, Follow._K_AS_in_tableItem3247);
+                                K_AS1 = (IToken)this.Match(input, K_AS, Follow._K_AS_in_tableItem3247);
                                 if (state.failed)
                                 {
-                                    return return2;
+                                    return retval;
                                 }
                                 if (state.backtracking == 0)
                                 {
-                                    stream3.Add(node);
+                                    stream_K_AS.Add(K_AS1);
                                 }
                                 break;
                         }
                         // Unlike the table-identifier branch, the alias name is matched
                         // unconditionally, so a subquery with no name after its closing
                         // parenthesis fails here.
-                        token2 = (IToken)this.Match(input, OBJECT_REF, Follow._OBJECT_REF_in_tableItem3252);
+                        OBJECT_REF2 = (IToken)this.Match(input, OBJECT_REF, Follow._OBJECT_REF_in_tableItem3252);
                         if (state.failed)
                         {
-                            return return2;
+                            return retval;
                         }
                         if (state.backtracking == 0)
                         {
-                            stream6.Add(token2);
+                            stream_OBJECT_REF.Add(OBJECT_REF2);
                         }
                         if (state.backtracking == 0)
                         {
-                            return2.Tree = tree;
-                            new RewriteRuleSubtreeStream(adaptor, "rule retval", return2 != null ? return2.Tree : null);
+                            retval.Tree = root_0;
+                            new RewriteRuleSubtreeStream(adaptor, "rule retval", retval != null ? retval.Tree : null);
                             // The subquery stream is seeded directly from the SELECT's tree and
                             // read once below to attach that tree as the only child of the
                             // table-item node.
-                            stream9 = new RewriteRuleSubtreeStream(adaptor, "rule subquery", return4 != null ? return4.Tree : null);
-                            tree = (GSqlCommonTree)adaptor.Nil();
-                            newChild = (GSqlCommonTree)adaptor.Nil();
+                            stream_subquery = new RewriteRuleSubtreeStream(adaptor, "rule subquery", selectStatement4 != null ? selectStatement4.Tree : null);
+                            root_0 = (GSqlCommonTree)adaptor.Nil();
+                            root_2 = (GSqlCommonTree)adaptor.Nil();
                             // Only AS and the alias reach this constructor, so a subquery never
                             // carries a NOLOCK hint.
-                            newChild = (GSqlCommonTree)adaptor.BecomeRoot(new TableItemTree(TABLEITEM, node, token2), newChild);
-                            adaptor.AddChild(newChild, stream9.NextTree());
-                            adaptor.AddChild(tree, newChild);
-                            return2.Tree = tree;
+                            root_2 = (GSqlCommonTree)adaptor.BecomeRoot(new TableItemTree(TABLEITEM, K_AS1, OBJECT_REF2), root_2);
+                            adaptor.AddChild(root_2, stream_subquery.NextTree());
+                            adaptor.AddChild(root_0, root_2);
+                            retval.Tree = root_0;
                         }
                         break;
                 }
                 // Both branches share this finish: record the last consumed token, and on a real
                 // parse post-process the tree and set its token span.
-                return2.Stop = input.LT(-1);
+                retval.Stop = input.LT(-1);
                 if (state.backtracking == 0)
                 {
-                    return2.Tree = (GSqlCommonTree)adaptor.RulePostProcessing(tree);
-                    adaptor.SetTokenBoundaries(return2.Tree, return2.Start, return2.Stop);
+                    retval.Tree = (GSqlCommonTree)adaptor.RulePostProcessing(root_0);
+                    adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
                 }
             }
             catch (RecognitionException exception)
             {
                 this.ReportError(exception);
                 this.Recover(input, exception);
-                return2.Tree = (GSqlCommonTree)adaptor.ErrorNode(input, return2.Start, input.LT(-1), exception);
+                retval.Tree = (GSqlCommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), exception);
             }
-            return return2;
+            return retval;
         }
 
         /// <summary>
@@ -674,64 +674,64 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
         [GrammarRule("whereClause")]
         private whereClause_return whereClause()
         {
-            whereClause_return return2 = new whereClause_return();
-            return2.Start = input.LT(1);
-            GSqlCommonTree tree = null;
-            IToken node = null;
-            searchCondition_return return3 = null;
-            RewriteRuleTokenStream stream = new RewriteRuleTokenStream(adaptor, "token K_WHERE");
-            RewriteRuleSubtreeStream stream2 = new RewriteRuleSubtreeStream(adaptor, "rule searchCondition");
+            whereClause_return retval = new whereClause_return();
+            retval.Start = input.LT(1);
+            GSqlCommonTree root_0 = null;
+            IToken K_WHERE1 = null;
+            searchCondition_return searchCondition3 = null;
+            RewriteRuleTokenStream stream_K_WHERE = new RewriteRuleTokenStream(adaptor, "token K_WHERE");
+            RewriteRuleSubtreeStream stream_searchCondition = new RewriteRuleSubtreeStream(adaptor, "rule searchCondition");
             try
             {
                 // If WHERE is not next, Match throws outside backtracking, and the handler below
                 // turns that into an error node.
-                node = (IToken)this.Match(input, K_WHERE, Follow._K_WHERE_in_whereClause3281);
+                K_WHERE1 = (IToken)this.Match(input, K_WHERE, Follow._K_WHERE_in_whereClause3281);
                 if (state.failed)
                 {
-                    return return2;
+                    return retval;
                 }
                 if (state.backtracking == 0)
                 {
-                    stream.Add(node);
+                    stream_K_WHERE.Add(K_WHERE1);
                 }
                 PushFollow(Follow._searchCondition_in_whereClause3283);
-                return3 = this.searchCondition();
+                searchCondition3 = this.searchCondition();
                 PopFollow();
                 if (state.failed)
                 {
-                    return return2;
+                    return retval;
                 }
                 if (state.backtracking == 0)
                 {
-                    stream2.Add(return3.Tree);
+                    stream_searchCondition.Add(searchCondition3.Tree);
                 }
                 if (state.backtracking == 0)
                 {
-                    return2.Tree = tree;
-                    new RewriteRuleSubtreeStream(adaptor, "rule retval", return2 != null ? return2.Tree : null);
-                    tree = (GSqlCommonTree)adaptor.Nil();
-                    GSqlCommonTree newChild = (GSqlCommonTree)adaptor.Nil();
+                    retval.Tree = root_0;
+                    new RewriteRuleSubtreeStream(adaptor, "rule retval", retval != null ? retval.Tree : null);
+                    root_0 = (GSqlCommonTree)adaptor.Nil();
+                    GSqlCommonTree root_1 = (GSqlCommonTree)adaptor.Nil();
                     // The WHERE token is taken back out of its stream, so the clause node is built
                     // from the actual matched token.
-                    newChild = (GSqlCommonTree)adaptor.BecomeRoot(new WhereClauseTree(stream.NextToken()), newChild);
-                    adaptor.AddChild(newChild, stream2.NextTree());
-                    adaptor.AddChild(tree, newChild);
-                    return2.Tree = tree;
+                    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new WhereClauseTree(stream_K_WHERE.NextToken()), root_1);
+                    adaptor.AddChild(root_1, stream_searchCondition.NextTree());
+                    adaptor.AddChild(root_0, root_1);
+                    retval.Tree = root_0;
                 }
-                return2.Stop = input.LT(-1);
+                retval.Stop = input.LT(-1);
                 if (state.backtracking == 0)
                 {
-                    return2.Tree = (GSqlCommonTree)adaptor.RulePostProcessing(tree);
-                    adaptor.SetTokenBoundaries(return2.Tree, return2.Start, return2.Stop);
+                    retval.Tree = (GSqlCommonTree)adaptor.RulePostProcessing(root_0);
+                    adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
                 }
             }
             catch (RecognitionException exception)
             {
                 this.ReportError(exception);
                 this.Recover(input, exception);
-                return2.Tree = (GSqlCommonTree)adaptor.ErrorNode(input, return2.Start, input.LT(-1), exception);
+                retval.Tree = (GSqlCommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), exception);
             }
-            return return2;
+            return retval;
         }
 
         /// <summary>
@@ -742,87 +742,87 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
         [GrammarRule("groupClause")]
         private groupClause_return groupClause()
         {
-            groupClause_return return3 = new groupClause_return();
-            return3.Start = input.LT(1);
-            GSqlCommonTree tree = null;
-            IToken node = null;
-            IToken token2 = null;
-            IToken token3 = null;
-            expr_return return4 = null;
-            expr_return return5 = null;
-            RewriteRuleTokenStream stream = new RewriteRuleTokenStream(adaptor, "token K_BY");
-            RewriteRuleTokenStream stream2 = new RewriteRuleTokenStream(adaptor, "token K_GROUP");
-            RewriteRuleTokenStream stream3 = new RewriteRuleTokenStream(adaptor, "token K_COMMA");
-            RewriteRuleSubtreeStream stream4 = new RewriteRuleSubtreeStream(adaptor, "rule expr");
+            groupClause_return retval = new groupClause_return();
+            retval.Start = input.LT(1);
+            GSqlCommonTree root_0 = null;
+            IToken K_GROUP1 = null;
+            IToken K_BY2 = null;
+            IToken K_COMMA3 = null;
+            expr_return expr4 = null;
+            expr_return expr5 = null;
+            RewriteRuleTokenStream stream_K_BY = new RewriteRuleTokenStream(adaptor, "token K_BY");
+            RewriteRuleTokenStream stream_K_GROUP = new RewriteRuleTokenStream(adaptor, "token K_GROUP");
+            RewriteRuleTokenStream stream_K_COMMA = new RewriteRuleTokenStream(adaptor, "token K_COMMA");
+            RewriteRuleSubtreeStream stream_expr = new RewriteRuleSubtreeStream(adaptor, "rule expr");
             try
             {
-                node = (IToken)this.Match(input, K_GROUP, Follow._K_GROUP_in_groupClause3305);
+                K_GROUP1 = (IToken)this.Match(input, K_GROUP, Follow._K_GROUP_in_groupClause3305);
                 if (state.failed)
                 {
-                    return return3;
+                    return retval;
                 }
                 if (state.backtracking == 0)
                 {
-                    stream2.Add(node);
+                    stream_K_GROUP.Add(K_GROUP1);
                 }
-                token2 = (IToken)this.Match(input, K_BY, Follow._K_BY_in_groupClause3307);
+                K_BY2 = (IToken)this.Match(input, K_BY, Follow._K_BY_in_groupClause3307);
                 if (state.failed)
                 {
-                    return return3;
+                    return retval;
                 }
                 if (state.backtracking == 0)
                 {
-                    stream.Add(token2);
+                    stream_K_BY.Add(K_BY2);
                 }
                 // The first expression is mandatory, so GROUP BY followed by something that is not
                 // an expression is an error.
                 PushFollow(Follow._expr_in_groupClause3309);
-                return4 = this.expr();
+                expr4 = this.expr();
                 PopFollow();
                 if (state.failed)
                 {
-                    return return3;
+                    return retval;
                 }
                 if (state.backtracking == 0)
                 {
-                    stream4.Add(return4.Tree);
+                    stream_expr.Add(expr4.Tree);
                 }
                 // The loop stops at the first token that is not a comma. Each comma must be
                 // followed by another expression, so a trailing comma makes expr fail on whatever
                 // comes next.
                 while (true)
                 {
-                    int num2 = 2;
-                    int num3 = input.LA(1);
-                    if (num3 != K_COMMA)
+                    int alt94 = 2;
+                    int LA94_0 = input.LA(1);
+                    if (LA94_0 != K_COMMA)
                     {
                         break;
                     }
                     // The switch only ever sees alternative 1, because the non-comma case has
                     // already left the loop.
-                    num2 = 1;
-                    switch (num2)
+                    alt94 = 1;
+                    switch (alt94)
                     {
                         case 1:
-                            token3 = (IToken)this.Match(input, K_COMMA, Follow._K_COMMA_in_groupClause3312);
+                            K_COMMA3 = (IToken)this.Match(input, K_COMMA, Follow._K_COMMA_in_groupClause3312);
                             if (state.failed)
                             {
-                                return return3;
+                                return retval;
                             }
                             if (state.backtracking == 0)
                             {
-                                stream3.Add(token3);
+                                stream_K_COMMA.Add(K_COMMA3);
                             }
                             PushFollow(Follow._expr_in_groupClause3314);
-                            return5 = this.expr();
+                            expr5 = this.expr();
                             PopFollow();
                             if (state.failed)
                             {
-                                return return3;
+                                return retval;
                             }
                             if (state.backtracking == 0)
                             {
-                                stream4.Add(return5.Tree);
+                                stream_expr.Add(expr5.Tree);
                             }
                             continue;
                     }
@@ -830,35 +830,35 @@ namespace VALRELIO.Runtime.GSql.Tree.Grammar
                 }
                 if (state.backtracking == 0)
                 {
-                    return3.Tree = tree;
-                    new RewriteRuleSubtreeStream(adaptor, "rule retval", return3 != null ? return3.Tree : null);
-                    tree = (GSqlCommonTree)adaptor.Nil();
-                    GSqlCommonTree newChild = (GSqlCommonTree)adaptor.Nil();
-                    newChild = (GSqlCommonTree)adaptor.BecomeRoot(new GroupClauseTree(stream2.NextToken()), newChild);
+                    retval.Tree = root_0;
+                    new RewriteRuleSubtreeStream(adaptor, "rule retval", retval != null ? retval.Tree : null);
+                    root_0 = (GSqlCommonTree)adaptor.Nil();
+                    GSqlCommonTree root_1 = (GSqlCommonTree)adaptor.Nil();
+                    root_1 = (GSqlCommonTree)adaptor.BecomeRoot(new GroupClauseTree(stream_K_GROUP.NextToken()), root_1);
                     // For "GROUP BY a, b, c" the stream holds three expression trees, and this
                     // loop attaches them as three children of the group node, in that order.
-                    while (stream4.HasNext)
+                    while (stream_expr.HasNext)
                     {
-                        adaptor.AddChild(newChild, stream4.NextTree());
+                        adaptor.AddChild(root_1, stream_expr.NextTree());
                     }
-                    stream4.Reset();
-                    adaptor.AddChild(tree, newChild);
-                    return3.Tree = tree;
+                    stream_expr.Reset();
+                    adaptor.AddChild(root_0, root_1);
+                    retval.Tree = root_0;
                 }
-                return3.Stop = input.LT(-1);
+                retval.Stop = input.LT(-1);
                 if (state.backtracking == 0)
                 {
-                    return3.Tree = (GSqlCommonTree)adaptor.RulePostProcessing(tree);
-                    adaptor.SetTokenBoundaries(return3.Tree, return3.Start, return3.Stop);
+                    retval.Tree = (GSqlCommonTree)adaptor.RulePostProcessing(root_0);
+                    adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
                 }
             }
             catch (RecognitionException exception)
             {
                 this.ReportError(exception);
                 this.Recover(input, exception);
-                return3.Tree = (GSqlCommonTree)adaptor.ErrorNode(input, return3.Start, input.LT(-1), exception);
+                retval.Tree = (GSqlCommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), exception);
             }
-            return return3;
+            return retval;
         }
     }
 }
