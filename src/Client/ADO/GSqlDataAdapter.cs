@@ -40,6 +40,14 @@ namespace VALRELIO.Runtime.GSql.Client.ADO
             _nativeAdapter = nativeFactory.CreateDataAdapter();
         }
 
+		/// <summary>
+		/// 底层适配器使用的命令：GSqlCommand 交出其底层命令，其他 DbCommand（或 null）原样使用。
+		/// </summary>
+		private static DbCommand nativeCommandOf(DbCommand value)
+		{
+			return value is GSqlCommand gsqlCommand ? gsqlCommand.NativeCommand : value;
+		}
+
 		private void checkNativeDB()
 		{
 			if(_nativeAdapter == null)
@@ -61,7 +69,7 @@ namespace VALRELIO.Runtime.GSql.Client.ADO
 			set
 			{
 				checkNativeDB();
-                _nativeAdapter.DeleteCommand = (value is GSqlCommand) ? ((value as GSqlCommand).NativeCommand) : value;
+                _nativeAdapter.DeleteCommand = nativeCommandOf(value);
 			}
 		}
 
@@ -78,7 +86,7 @@ namespace VALRELIO.Runtime.GSql.Client.ADO
 			set
 			{
 				checkNativeDB();
-				_nativeAdapter.InsertCommand = (value is GSqlCommand) ? ((value as GSqlCommand).NativeCommand) : value;
+				_nativeAdapter.InsertCommand = nativeCommandOf(value);
 			}
 		}
 
@@ -95,7 +103,7 @@ namespace VALRELIO.Runtime.GSql.Client.ADO
 			set
 			{
 				checkNativeDB();
-				_nativeAdapter.SelectCommand = (value is GSqlCommand) ? ((value as GSqlCommand).NativeCommand) : value;
+				_nativeAdapter.SelectCommand = nativeCommandOf(value);
 			}
 		}
 
@@ -129,7 +137,7 @@ namespace VALRELIO.Runtime.GSql.Client.ADO
 			set
 			{
 				checkNativeDB();
-				_nativeAdapter.UpdateCommand = (value is GSqlCommand) ? ((value as GSqlCommand).NativeCommand) : value;
+				_nativeAdapter.UpdateCommand = nativeCommandOf(value);
 			}
 		}
 
