@@ -77,6 +77,12 @@ namespace VALRELIO.Runtime.GSql.Tests
             Assert.Equal("@name", insert.GetNativeParameter(":name").ParameterName);
             Assert.Equal("b", insert.GetNativeParameter(":name").Value);
             Assert.Equal(2, insert.NativeCommand.Parameters.Count);
+            using (GSqlConnection other = Open())
+            {
+                insert.Connection = other; // a new native command, which must take the text again
+                Assert.Equal(1, insert.ExecuteNonQuery());
+                Assert.Equal(1L, Count(other));
+            }
 
             GSqlCommand scalar = conn.CreateCommand();
             scalar.CommandText = "select name from t where id = :id";

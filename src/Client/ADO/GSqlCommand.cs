@@ -324,7 +324,7 @@ namespace VALRELIO.Runtime.GSql.Client.ADO
         /// </summary>
         private void transToNativeCommand()
         {
-            if (_nativeCommand.CommandText == null || _commandTextChanged)
+            if (string.IsNullOrEmpty(_nativeCommand.CommandText) || _commandTextChanged)
             {
                 _nativeCommand.Parameters.Clear(); //清除参数
                 transGSqls();
